@@ -1,0 +1,17 @@
+namespace VelvaRia.Data
+{
+    using System;
+
+    
+    /// <summary>
+    /// Marker attribute with no data; only its presence on a class matters.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class)]
+    public class IgnoreAttribute : System.Attribute
+    {
+        public IgnoreAttribute()
+        {
+        }
+
+    }
+}

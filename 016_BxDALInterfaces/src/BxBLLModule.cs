@@ -1,0 +1,16 @@
+using BxLibCore;
+using TxLocalization;
+
+namespace BxDALInterfaces
+{
+	//===================================================================
+	// BxBLLModule
+	//
+	public class BxBLLModule : BxModuleBase
+	{
+		//-------------------------------------------------------
+		public BxBLLModule()
+		{
+		}
+	} // class BxBLLModule
+} // namespace BxDALInterfaces
