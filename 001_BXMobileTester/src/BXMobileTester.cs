@@ -455,7 +455,7 @@ namespace BXMobileTester
          {
             if (commandRequest != null)
             {
-               string request = JsonConvert.SerializeObject(commandRequest, myJsonSettings);
+               string request = JsonConvert.SerializeObject(commandRequest, typeof(BaseCommand), myJsonSettings);
                StringBuilder sb = new StringBuilder();
                sb.AppendFormat("{0}{1:D6}", MobileTester.MOBILE_HEADER, Encoding.UTF8.GetByteCount(request));
                sb.Append(request);
@@ -923,7 +923,7 @@ namespace BXMobileTester
                               if (response != null)
                               {
                                  string responseStr = JsonConvert.SerializeObject(
-                                    response, Formatting.None, myJsonSettings);
+                                    response, typeof(BaseCommand), Formatting.None, myJsonSettings);
                                  StringBuilder sb = new StringBuilder();
                                  sb.AppendFormat("{0}{1:D6}", MobileTester.MOBILE_HEADER, Encoding.UTF8.GetByteCount(responseStr));
                                  sb.Append(responseStr);

@@ -129,6 +129,13 @@ namespace VelvaRia.Data
     }
 
     /// <summary>
+    /// A custom sorting method of a screen, sent with the customisation data.
+    /// </summary>
+    public class CustomSortingMethod
+    {
+    }
+
+    /// <summary>
     /// A file delivered with the customisation, with its raw bytes and change time.
     /// </summary>
     public class CustomizationFile

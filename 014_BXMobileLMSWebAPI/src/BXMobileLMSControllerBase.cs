@@ -60,7 +60,7 @@ namespace BXMobileLMSWebAPI
 
         protected List<string> DecodeListOfString(string par)
         {
-            String[] result = par.Split(new string[] { VelvaRiaBase.LISTSEPARATOR }, StringSplitOptions.RemoveEmptyEntries);
+            String[] result = par.Split(new string[] { VelvaRia.Data.UserQueryNamedParameterUtil.UQPARAM_LISTSEPARATOR }, StringSplitOptions.RemoveEmptyEntries);
             if (result == null)
                 return new List<string>();
             else

@@ -1,6 +1,6 @@
 using BXMobileLMSBLL;
 using TelmeLor;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using System.Collections.Generic;
 
 namespace BXMobileLMSWebAPI

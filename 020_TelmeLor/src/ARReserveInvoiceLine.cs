@@ -1,7 +1,7 @@
 #region
 
 
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 
 #endregion
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 
 namespace TelmeLor
 {

@@ -4,7 +4,7 @@ namespace TelmeLor
 
     using System;
 
-    using TelmeLor.Enums;
+    using static TelmeLor.Enums;
 
     #endregion
 

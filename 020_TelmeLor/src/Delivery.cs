@@ -1,4 +1,4 @@
-using Enums;
+using static TelmeLor.Enums;
 using System.Collections.Generic;
 
 namespace TelmeLor

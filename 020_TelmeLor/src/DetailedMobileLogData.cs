@@ -1,5 +1,5 @@
 using System;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 
 namespace TelmeLor
 {

@@ -1,7 +1,7 @@
 #region Using Directives
 
 
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 
 #endregion
 

@@ -1,4 +1,4 @@
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using System;
 
 namespace TelmeLor

@@ -3,7 +3,7 @@
 using System;
 using System.Collections.Generic;
 
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 
 #endregion
 

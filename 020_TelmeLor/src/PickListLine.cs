@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Enums;
+using static TelmeLor.Enums;
 
 namespace TelmeLor
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 
 namespace TelmeLor
 {

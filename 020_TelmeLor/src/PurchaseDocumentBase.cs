@@ -2,7 +2,7 @@
 
 using System;
 
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 
 #endregion
 

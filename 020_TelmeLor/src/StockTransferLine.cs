@@ -1,4 +1,4 @@
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.IO;
 using BLServicesBaseInterfaces;
 using TelmeLor;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using BXMobileLMSServices;
 using BxLibCore;
 using BxLibCore.Config.Constants;

@@ -10,7 +10,7 @@ namespace BXMobileLMSBLL
     using BxMobileLMSBusinessLogicTransactions;
     using TelmeLor;
     using BxLibCore;
-    using TelmeLor.Enums;
+    using static TelmeLor.Enums;
     using BXMobileLMSServices;
     using BxDALInterfaces;
 

@@ -7,7 +7,7 @@ using BxMobileLMSBusinessLogicTransactions;
 using TxBOImplementations;
 using BLServicesBaseInterfaces;
 using TelmeLor;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using AlbeVio;
 using BxLibCore;
 

@@ -7,7 +7,7 @@ using BxDALInterfaces;
 using AlbeVio;
 using BxLibCore;
 using BxMobileLMSBusinessLogicTransactions;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using TxBOImplementations;
 
 namespace BXMobileLMSBLL

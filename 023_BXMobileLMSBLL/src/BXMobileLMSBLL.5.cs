@@ -6,7 +6,7 @@ using BxLibCore;
 using BLServicesBaseInterfaces;
 using BXMobileLMSServices;
 using TelmeLor;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using AlbeVio;
 using BxMobileLMSBusinessLogicTransactions;
 using BxMobileLMSBOImplementations;

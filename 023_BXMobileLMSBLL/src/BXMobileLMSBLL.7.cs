@@ -4,7 +4,7 @@ using BxDALInterfaces;
 using BxMobileLMSBOImplementations;
 using BxMobileLMSBusinessLogicTransactions;
 using TelmeLor;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using BXMobileLMSServices;
 using BxMobileLMSBOImplementations.BoDIManager;
 using System;

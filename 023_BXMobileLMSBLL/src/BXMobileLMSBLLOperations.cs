@@ -4,7 +4,7 @@ using System.Data;
 using System.Linq;
 using BxMobileLMSBusinessLogicTransactions;
 using TelmeLor;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using AlbeVio;
 using BXMobileLMSServices;
 using BxDALInterfaces;

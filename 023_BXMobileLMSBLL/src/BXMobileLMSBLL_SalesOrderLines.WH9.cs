@@ -4,7 +4,7 @@ using BxLibCore;
 using BxMobileLMSBOImplementations;
 using BxMobileLMSBusinessLogicTransactions;
 using TelmeLor;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using AlbeVio;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,7 @@ using BxMobileLMSBusinessLogicTransactions;
 using BxDALInterfaces;
 using BxDALforADONET;
 using TelmeLor;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using TxDataSets;
 using TxBOImplementations;
 using NLog;

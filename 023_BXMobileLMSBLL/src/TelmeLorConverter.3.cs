@@ -1,6 +1,6 @@
 using AlbeVio;
 using TelmeLor;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using System;
 using System.Collections.Generic;
 using System.Data;

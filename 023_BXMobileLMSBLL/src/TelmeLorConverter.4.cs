@@ -9,7 +9,7 @@ using NLog;
 using AlbeVio;
 using BxMobileLMSBusinessLogicTransactions;
 using TelmeLor;
-using TelmeLor.Enums;
+using static TelmeLor.Enums;
 using TxBoImplementations.Sql;
 using TxBoInterfaces.Extensions;
 using BxMobileLMSBOImplementations;

@@ -135,7 +135,7 @@ namespace SBOLicense
                                 {
                                     if (!validNames.Contains(userName))
                                     {
-                                        license.Status = SboLicenseStatus.UserNotAllowed;
+                                        license.Status = SboLicenseStatus.UserNotAssignedLicense;
                                         license.InvalidReasonText = string.Format(SboTranslationUserNotAssignedLicense, new object[]
 										{
                                             userName
@@ -149,7 +149,7 @@ namespace SBOLicense
                         {
                             if (!validNames.Contains(userName))
                             {
-                                license.Status = SboLicenseStatus.UserNotAllowed;
+                                license.Status = SboLicenseStatus.UserNotAssignedLicense;
                                 license.InvalidReasonText = string.Format(SboTranslationUserNotAssignedLicense, new object[]
 								{
                                     userName
@@ -160,7 +160,7 @@ namespace SBOLicense
                     }
                     if (!license.CustomerIdentifier.Equals(installationId))
                     {
-                        license.Status = SboLicenseStatus.InvalidCustomerId;
+                        license.Status = SboLicenseStatus.InvalidCustomerIdentifier;
                         license.InvalidReasonText = string.Format(SboTranslationInvalidCustomerId, new object[]
 						{
 							installationId,
@@ -592,7 +592,7 @@ namespace SBOLicense
 
             result = new License
             {
-                Status = SboLicenseStatus.DoesNotExist,
+                Status = SboLicenseStatus.LicenseDoesNotExist,
                 InvalidReasonText = SboTranslationLicenseDoesNotExist
             };
             return result;
@@ -601,7 +601,7 @@ namespace SBOLicense
         {
             License result;
             result = new License();
-            result.Status = SboLicenseStatus.TimeOut;
+            result.Status = SboLicenseStatus.Timeout;
             result.InvalidReasonText = reason;
             return result;
         }
@@ -667,7 +667,7 @@ namespace SBOLicense
 
             licenseComponent2 = licenseComponent;
 
-            licenseComponent2.Status = ((!userHasALicense) ? SboLicenseStatus.UserNotAllowed : SboLicenseStatus.Valid);
+            licenseComponent2.Status = ((!userHasALicense) ? SboLicenseStatus.UserNotAssignedLicense : SboLicenseStatus.Valid);
         }
         public static void SetComponentAsInvalidumberOfAssigedUsers(LicenseComponent licenseComponent)
         {

@@ -20,7 +20,12 @@ namespace SBOLicense
         Valid,
         LicenseDoesNotExist,
         Timeout,
-        InvalidData
+        InvalidData,
+        Negated,
+        InternalError,
+        TooHighVersion,
+        MalFormedXml,
+        MalFormedXmlWithParseErrors
     }
 
 }
