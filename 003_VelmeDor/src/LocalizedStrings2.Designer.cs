@@ -448,9 +448,9 @@ namespace VelmeDor {
             }
         }
         
-        public static string CFG_NewPmxVersionURL {
+        public static string CFG_NewTordeniaVersionURL {
             get {
-                return ResourceManager.GetString("CFG_NewPmxVersionURL", _resourceCulture);  
+                return ResourceManager.GetString("CFG_NewTordeniaVersionURL", _resourceCulture);  
             }
         }
         
@@ -1587,7 +1587,7 @@ namespace VelmeDor {
             
             public const string CFG_MustScanItemForSalesOrder = "CFG_MustScanItemForSalesOrder";
             
-            public const string CFG_NewPmxVersionURL = "CFG_NewPmxVersionURL";
+            public const string CFG_NewTordeniaVersionURL = "CFG_NewTordeniaVersionURL";
             
             public const string CFG_OptimizedSerialBinHandling = "CFG_OptimizedSerialBinHandling";
             
