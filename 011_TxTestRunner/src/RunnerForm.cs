@@ -213,8 +213,7 @@ namespace TxTestRunner
 			}
 			else
 			{
-				// E.g. "Login:TxTestMsg_Fail timeout". A null test gives ":TxTestMsg_Fail
-				// timeout".
+				// E.g. "Login:FailedTest timeout". A null test gives ":FailedTest timeout".
 				string messageAddition = (test == null ? "" : test.Name) + ":" + mtype.ToString() + " " + message;
 				Debug.WriteLine(messageAddition);
 				SetStatusText(messageAddition);
@@ -227,10 +226,8 @@ namespace TxTestRunner
 				{
 					switch (mtype)
 					{
-						case TxTestMessageTypeEnum.TxTestMsg_DetailedInfo:
-							break;
-						case TxTestMessageTypeEnum.TxTestMsg_Info:
-							// Info marks the start of a test: the previous test's group is
+						case TxTestMessageTypeEnum.StartedTest:
+							// StartedTest marks the start of a test: the previous test's group is
 							// collapsed when the group changes, and the current one is expanded
 							// and shown.
 							if (myLastExecutedNode != null)
@@ -248,7 +245,7 @@ namespace TxTestRunner
 							node.EnsureVisible();
 							CommandOutputHandler(message);
 							break;
-						case TxTestMessageTypeEnum.TxTestMsg_Success:
+						case TxTestMessageTypeEnum.FinishedTest:
 							// A passed test is unchecked, so starting again runs only the tests
 							// that have not passed. Its AfterCheck also unchecks its win
 							// sub-nodes.
@@ -256,16 +253,16 @@ namespace TxTestRunner
 							node.ForeColor = Color.Green;
 							CommandOutputHandler(message);
 							break;
-						case TxTestMessageTypeEnum.TxTestMsg_Fail:
+						case TxTestMessageTypeEnum.FailedTest:
 							node.ForeColor = Color.Red;
 							CommandOutputHandler(message);
 							break;
-						case TxTestMessageTypeEnum.TxTestMsg_Error:
+						case TxTestMessageTypeEnum.Message:
 							CommandOutputHandler(message);
 							break;
-						case TxTestMessageTypeEnum.TxTestMsg_All_Success:
+						case TxTestMessageTypeEnum.FinishedAllSuccess:
 							break;
-						case TxTestMessageTypeEnum.TxTestMsg_All_Fail:
+						case TxTestMessageTypeEnum.FinishedAllFail:
 							break;
 					}
 				}
@@ -274,9 +271,9 @@ namespace TxTestRunner
 					CommandOutputHandler(messageAddition);
 				}
 				// The run ends on these two types whether or not the test has a node.
-				if (mtype == TxTestMessageTypeEnum.TxTestMsg_All_Success || mtype == TxTestMessageTypeEnum.TxTestMsg_All_Fail)
+				if (mtype == TxTestMessageTypeEnum.FinishedAllSuccess || mtype == TxTestMessageTypeEnum.FinishedAllFail)
 				{
-					bool success = mtype == TxTestMessageTypeEnum.TxTestMsg_All_Success;
+					bool success = mtype == TxTestMessageTypeEnum.FinishedAllSuccess;
 					OnRunFinished(success);
 				}
 			}

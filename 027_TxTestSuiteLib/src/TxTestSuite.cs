@@ -5,9 +5,6 @@ using System.IO;
 using System.Diagnostics;
 using System.Reflection;
 
-// avoiding ambiguities
-using TXTesterLibrary = TXTesterLibrary;
-using BXMobileTester = BXMobileTester;
 using System.Windows.Forms;
 
 namespace TxTestSuiteLib

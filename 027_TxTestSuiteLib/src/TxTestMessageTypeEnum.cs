@@ -1,0 +1,15 @@
+namespace TxTestSuiteLib
+{
+    /// <summary>
+    /// Kind of a status message that TxTestSuite sends to its LogStatusHandler.
+    /// </summary>
+    public enum TxTestMessageTypeEnum
+    {
+        Message,
+        StartedTest,
+        FinishedTest,
+        FailedTest,
+        FinishedAllSuccess,
+        FinishedAllFail,
+    }
+}
