@@ -71,8 +71,8 @@ namespace BxDALInterfaces
             newRow.AddOnName = myConnectionParams.AddOnShortName;
             newRow.Message = started ? TxLocalization.F.TransactionStarted : TxLocalization.F.TransactionEnded;
             newRow.MessageTable = null;
-            newRow.MessageType = TxDataSet.VVMessageTypeEnum.Message;
-            newRow.RowType = TxDataSet.VVLogTypeEnum.TransactionLog;
+            newRow.MessageType = TxDataSet.VVMessageTypeEnum.None;
+            newRow.RowType = TxDataSet.VVLogTypeEnum.Transact;
 
             SetData(stackTrace, newRow);
             SetTransactionData(newRow);
@@ -127,7 +127,7 @@ namespace BxDALInterfaces
             }
             else
             {
-                messageType = TxDataSet.VVMessageTypeEnum.Message; 
+                messageType = TxDataSet.VVMessageTypeEnum.None; 
                 messageTable = null; 
             }
 
@@ -149,7 +149,7 @@ namespace BxDALInterfaces
             newRow.Message = message;
             newRow.MessageTable = null;
             newRow.MessageType = messageType;
-            newRow.RowType = TxDataSet.VVLogTypeEnum.TransactionLog;
+            newRow.RowType = TxDataSet.VVLogTypeEnum.Transact;
             SetData(stackTrace, newRow);
             SetTransactionData(newRow);
             myAuditTableToInsert.AddAuditRow(newRow);
@@ -164,7 +164,7 @@ namespace BxDALInterfaces
             newRow.Message = message;
             newRow.MessageTable = messageTable;
             newRow.MessageType = messageType;
-            newRow.RowType = TxDataSet.VVLogTypeEnum.DatabaseLog;
+            newRow.RowType = TxDataSet.VVLogTypeEnum.DBModification;
             SetData(stackTrace, newRow);
             SetTransactionData(newRow);
             myAuditTableToInsert.AddAuditRow(newRow);

@@ -11,23 +11,6 @@ namespace AlbeVio {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class BusinessPartnersDataTable : global::System.Data.DataTable {
-            
-            private global::System.Data.DataColumn columnCardCode;
-            
-            private global::System.Data.DataColumn columnCardName;
-            
-            private global::System.Data.DataColumn columnCardType;
-            
-            private global::System.Data.DataColumn columnBalance;
-            
-            private global::System.Data.DataColumn columnHldCode;
-            
-            private global::System.Data.DataColumn columnfrozenFor;
-            
-            private global::System.Data.DataColumn columnListNum;
-            
-            private global::System.Data.DataColumn columnShipToDef;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected virtual void InitClass() {
                 this.columnCardCode = new global::System.Data.DataColumn("CardCode", typeof(string), null, global::System.Data.MappingType.Element);

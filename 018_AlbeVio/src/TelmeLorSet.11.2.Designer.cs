@@ -2,61 +2,13 @@ namespace AlbeVio {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TelmeLorSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TelmeLorSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PurchaseInvoiceLinesDataTable : global::System.Data.DataTable
         {
             
-			protected System.Collections.Generic.List<BxLibCore.BxIndexData> myIndexes;
-            protected System.Collections.Generic.List<global::System.Data.DataColumn> myAlterTableNeededColumns;
-            private global::System.Data.DataColumn columnDocEntry;
-            
-            private global::System.Data.DataColumn columnItemCode;
-            
-            private global::System.Data.DataColumn columnT_BXPItmNm;
-            
-            private global::System.Data.DataColumn columnNumPerMsr;
-            
-            private global::System.Data.DataColumn columnNumPerMsr2;
-            
-            private global::System.Data.DataColumn columnLineNum;
-            
-            private global::System.Data.DataColumn columnT_BXPManBt;
-            
-            private global::System.Data.DataColumn columnT_BXPManSr;
-            
-            private global::System.Data.DataColumn columnunitMsr2;
-            
-            private global::System.Data.DataColumn columnQuantity;
-            
-            private global::System.Data.DataColumn columnOpenQty;
-            
-            private global::System.Data.DataColumn columnLineStatus;
-            
-            private global::System.Data.DataColumn columnunitMsr;
-            
-            private global::System.Data.DataColumn columnUomCode;
-            
-            private global::System.Data.DataColumn columnUomCode2;
-            
-            private global::System.Data.DataColumn columnUomEntry;
-            
-            private global::System.Data.DataColumn columnUomEntry2;
-            
-            private global::System.Data.DataColumn columnVisOrder;
-            
-            private global::System.Data.DataColumn columnWhsCode;
-
             public global::System.Data.DataColumn LineNumSBOColumn {
                 get {
                     return this.LineNumColumn;

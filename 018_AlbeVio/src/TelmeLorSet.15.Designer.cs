@@ -185,7 +185,7 @@ namespace AlbeVio {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public class EmployeePrintersRow : global::System.Data.DataRow, BxLibCore.BxIDataRow {
+        public partial class EmployeePrintersRow : global::System.Data.DataRow, BxLibCore.BxIDataRow {
             private EmployeePrintersDataTable tableEmployeePrinters;
             
             public bool IsEmployeeIDNull() {

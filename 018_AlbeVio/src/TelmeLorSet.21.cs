@@ -378,7 +378,7 @@ namespace AlbeVio {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public class SBODocumentHeaderRow : global::System.Data.DataRow, BxLibCore.BxIDataRow {
+        public partial class SBODocumentHeaderRow : global::System.Data.DataRow, BxLibCore.BxIDataRow {
             private SBODocumentHeaderDataTable tableSBODocumentHeader;
 
             public bool IsCardCodeTransNull() {

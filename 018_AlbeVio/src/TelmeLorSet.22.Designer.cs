@@ -4,12 +4,6 @@ namespace AlbeVio {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TelmeLorSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TelmeLorSet : global::System.Data.DataSet, BxLibCore.BxIDataSet {
         /// <summary>
         ///Represents strongly named DataRow class.
@@ -757,31 +751,6 @@ namespace AlbeVio {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InventoryCountingLinesDataTable : global::System.Data.DataTable {
-            protected System.Collections.Generic.List<BxLibCore.BxIndexData> myIndexes;
-            protected System.Collections.Generic.List<global::System.Data.DataColumn> myAlterTableNeededColumns;
-            private global::System.Data.DataColumn columnBarCode;
-            private global::System.Data.DataColumn columnBinEntry;
-            private global::System.Data.DataColumn columnCountDate;
-            private global::System.Data.DataColumn columnCounted;
-            private global::System.Data.DataColumn columnCountQty;
-            private global::System.Data.DataColumn columnCountQtyT1;
-            private global::System.Data.DataColumn columnCountQtyT2;
-            private global::System.Data.DataColumn columnCountTime;
-            private global::System.Data.DataColumn columnDifference;
-            private global::System.Data.DataColumn columnDiffPercen;
-            private global::System.Data.DataColumn columnDocEntry;
-            private global::System.Data.DataColumn columnIUomEntry;
-            private global::System.Data.DataColumn columnInWhsQty;
-            private global::System.Data.DataColumn columnInvUoM;
-            private global::System.Data.DataColumn columnItemCode;
-            private global::System.Data.DataColumn columnFreeze;
-            private global::System.Data.DataColumn columnItemDesc;
-            private global::System.Data.DataColumn columnLineNum;
-            private global::System.Data.DataColumn columnLineStatus;
-            private global::System.Data.DataColumn columnRemark;
-            private global::System.Data.DataColumn columnUgpEntry;
-            private global::System.Data.DataColumn columnVisOrder;
-            private global::System.Data.DataColumn columnWhsCode;
 
             public global::System.Data.DataColumn BarCodeSBOColumn {
                 get {

@@ -253,7 +253,7 @@ namespace AlbeVio {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        public class WarehouseItemsRow : global::System.Data.DataRow {
+        public partial class WarehouseItemsRow : global::System.Data.DataRow {
             
             private WarehouseItemsDataTable tableWarehouseItems;
 

@@ -466,8 +466,6 @@ namespace AlbeVio {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ItemsDataTable : global::System.Data.DataTable {
             protected System.Collections.Generic.List<BxLibCore.BxIndexData> myIndexes;
             protected System.Collections.Generic.List<System.Data.DataColumn> myAlterTableNeededColumns;

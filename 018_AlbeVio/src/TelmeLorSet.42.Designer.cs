@@ -120,12 +120,8 @@ namespace AlbeVio {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class MobileTransactionEntryDataTable : global::System.Data.DataTable, BxLibCore.BxIUserTable {
             #region BxMobileWH9Helpers
-            protected System.Collections.Generic.List<BxLibCore.BxIndexData> myIndexes;
-            protected System.Collections.Generic.List<global::System.Data.DataColumn> myAlterTableNeededColumns;
             private global::System.Data.DataColumn columnCode;
             private global::System.Data.DataColumn columnName;
             private global::System.Data.DataColumn columnU_BXPBAdDt;

@@ -226,7 +226,7 @@ namespace AlbeVio
         #endregion UsersDataTable
 
         #region UsersRow
-        public class UsersRow : DataRow
+        public partial class UsersRow : DataRow
         {
             private UsersDataTable tableUsers;
 

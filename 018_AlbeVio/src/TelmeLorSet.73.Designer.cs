@@ -10,10 +10,6 @@ namespace AlbeVio {
         ///</summary>
         public partial class ARCreditMemoLinesRowChangeEvent : global::System.EventArgs {
             
-            private ARCreditMemoLinesRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public ARCreditMemoLinesRow Row {
                 get {

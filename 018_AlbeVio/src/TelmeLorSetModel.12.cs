@@ -1,10 +1,4 @@
 namespace AlbeVio {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TelmeLorSetModel")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TelmeLorSetModel : global::System.Data.DataSet {
         /// <summary>
         ///Represents strongly named DataRow class.

@@ -11,7 +11,6 @@ namespace AlbeVio {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class SalesOrdersRow : global::System.Data.DataRow {
-            private SalesOrdersDataTable tableSalesOrders;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string CardName {
                 get {

@@ -165,19 +165,15 @@ namespace AlbeVio {
             
             private global::System.Data.DataColumn columnWarehouse;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
             public event ITJournalRowChangeEventHandler ITJournalRowChanging;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
             public event ITJournalRowChangeEventHandler ITJournalRowChanged;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
             public event ITJournalRowChangeEventHandler ITJournalRowDeleting;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
             public event ITJournalRowChangeEventHandler ITJournalRowDeleted;
             
@@ -790,19 +786,15 @@ namespace AlbeVio {
             
             private global::System.Data.DataColumn columnTransactionSequenceNo;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
             public event IVLVsOINMKeysRowChangeEventHandler IVLVsOINMKeysRowChanging;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
             public event IVLVsOINMKeysRowChangeEventHandler IVLVsOINMKeysRowChanged;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
             public event IVLVsOINMKeysRowChangeEventHandler IVLVsOINMKeysRowDeleting;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
             public event IVLVsOINMKeysRowChangeEventHandler IVLVsOINMKeysRowDeleted;
             

@@ -20,12 +20,6 @@ namespace TxDataSets {
 	/// <summary>
 	///Represents a strongly typed in-memory cache of data.
 	///</summary>
-	[global::System.Serializable()]
-	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
-	[global::System.ComponentModel.ToolboxItem(true)]
-	[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-	[global::System.Xml.Serialization.XmlRootAttribute("TxDataSet")]
-	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
 	public partial class TxDataSet : DataSet, BxIDataSet {
 		
 		/// <summary>

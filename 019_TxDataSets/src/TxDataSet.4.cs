@@ -14,16 +14,12 @@ namespace TxDataSets {
         ///</summary>
         public partial class FormPreferencesDataTable : global::System.Data.DataTable, BxLibCore.BxIUserTable {        
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event FormPreferencesRowChangeEventHandler FormPreferencesRowChanging;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event FormPreferencesRowChangeEventHandler FormPreferencesRowChanged;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event FormPreferencesRowChangeEventHandler FormPreferencesRowDeleting;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event FormPreferencesRowChangeEventHandler FormPreferencesRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -861,16 +857,12 @@ namespace TxDataSets {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event LicenseableIPsRowChangeEventHandler LicenseableIPsRowChanging;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event LicenseableIPsRowChangeEventHandler LicenseableIPsRowChanged;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event LicenseableIPsRowChangeEventHandler LicenseableIPsRowDeleting;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event LicenseableIPsRowChangeEventHandler LicenseableIPsRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

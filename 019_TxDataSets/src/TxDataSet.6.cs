@@ -1,11 +1,5 @@
 namespace TxDataSets
 {
-	[System.Serializable()]
-	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.ComponentModel.ToolboxItem(true)]
-	[System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-	[System.Xml.Serialization.XmlRootAttribute("TxDataSet")]
-	[System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
 	public partial class TxDataSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet
 	{
 		public partial class LicenseSetsRow : global::System.Data.DataRow, global::BxLibCore.BxIDataRow

@@ -8,16 +8,8 @@ namespace TxDataSets {
     using System.ComponentModel;
     using BxLibCore;
 
-    [Serializable()]
-    [DesignerCategoryAttribute("code")]
-    [ToolboxItem(true)]
-    [XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [XmlRootAttribute("TxDataSet")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TxDataSet : DataSet, BxIDataSet {
 
-        [Serializable()]
-        [XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class LogDataTable : DataTable, BxIUserTable {
             protected List<BxIndexData> myIndexes;
             protected List<DataColumn> myAlterTableNeededColumns;

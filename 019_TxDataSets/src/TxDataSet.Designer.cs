@@ -2,12 +2,6 @@ namespace TxDataSets {
     using System;
     
     
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TxDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TxDataSet : System.Data.DataSet, BxLibCore.BxIDataSet {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual void InitVars(bool initTable) {

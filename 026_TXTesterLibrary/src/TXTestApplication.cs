@@ -226,7 +226,8 @@ namespace TXTesterLibrary
 
             if (SboApplication != null)
             {
-                Marshal.FinalReleaseComObject(SboApplication);
+                if (Marshal.IsComObject(SboApplication))
+                    Marshal.FinalReleaseComObject(SboApplication);
                 SboApplication = null;
             }
 
@@ -236,7 +237,8 @@ namespace TXTesterLibrary
                 // is cleared, so a second Dispose does nothing here.
                 if (mySBODICompany.Connected)
                     mySBODICompany.Disconnect();
-                Marshal.FinalReleaseComObject(mySBODICompany);
+                if (Marshal.IsComObject(mySBODICompany))
+                    Marshal.FinalReleaseComObject(mySBODICompany);
                 mySBODICompany = null;
             }
             

@@ -1,6 +1,3 @@
-// TxTestSuiteLib (027) builds only together with 026 and 008: once they do, add its
-// ProjectReference to Tests.csproj and drop this #if and its #endif.
-#if TXTESTSUITELIB
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -120,4 +117,3 @@ namespace Backend.Tests
         }
     }
 }
-#endif

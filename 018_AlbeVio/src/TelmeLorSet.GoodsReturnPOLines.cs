@@ -1,0 +1,201 @@
+// Members of the GoodsReturnPOLines typed table that no other piece of TelmeLorSet defines, in the generated form of the complete tables.
+namespace AlbeVio {
+    
+    public partial class TelmeLorSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
+        
+        public partial class GoodsReturnPOLinesDataTable : global::System.Data.DataTable {
+
+            protected global::System.Collections.Generic.List<global::BxLibCore.BxIndexData> myIndexes;
+
+            protected global::System.Collections.Generic.List<global::System.Data.DataColumn> myAlterTableNeededColumns;
+
+            private global::System.Data.DataColumn columnDocEntry;
+
+            private global::System.Data.DataColumn columnItemCode;
+
+            private global::System.Data.DataColumn columnLineNum;
+
+            private global::System.Data.DataColumn columnQuantity;
+
+            private global::System.Data.DataColumn columnVisOrder;
+
+            private global::System.Data.DataColumn columnWhsCode;
+
+            public virtual void InitVarsBxx() {
+            }
+
+            public virtual void InitClassBxx() {
+                this.ExtendedProperties.Add("BXSAPDBFPREFIX", "BXP");
+                this.ExtendedProperties.Add("BXDESCRIPTION", "GoodsReturnPOLines");
+                this.ExtendedProperties.Add("BXTABLEID", "BxLMSGoodsReturnPOLines");
+                this.ExtendedProperties.Add("BXINDEXES", this.Indexes);
+                this.ExtendedProperties.Add("BXALTERTABLENEEDED", this.AlterTableNeededColumns);
+                this.ExtendedProperties.Add("SBO", "Y");
+                this.ExtendedProperties.Add("BXTABLENAME", "RPD1");
+                this.DocEntryColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", "");
+                this.DocEntryColumn.ExtendedProperties.Add("BXATTRID", "DocEntry");
+                this.DocEntryColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
+                this.DocEntryColumn.ExtendedProperties.Add("BXDBNUM", "Y");
+                this.DocEntryColumn.ExtendedProperties.Add("SBOFIELD", "Y");
+                this.ItemCodeColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", "");
+                this.ItemCodeColumn.ExtendedProperties.Add("BXATTRID", "ItemCode");
+                this.ItemCodeColumn.ExtendedProperties.Add("BXEDITSIZE", 254);
+                this.ItemCodeColumn.ExtendedProperties.Add("SBOFIELD", "Y");
+                this.LineNumColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", "");
+                this.LineNumColumn.ExtendedProperties.Add("BXATTRID", "LineNum");
+                this.LineNumColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
+                this.LineNumColumn.ExtendedProperties.Add("BXDBNUM", "Y");
+                this.LineNumColumn.ExtendedProperties.Add("SBOFIELD", "Y");
+                this.QuantityColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", "");
+                this.QuantityColumn.ExtendedProperties.Add("BXATTRID", "Quantity");
+                this.QuantityColumn.ExtendedProperties.Add("BXEDITSIZE", 18);
+                this.QuantityColumn.ExtendedProperties.Add("BXDBFLOAT", "Y");
+                this.QuantityColumn.ExtendedProperties.Add("BXSTQUANTITY", "Y");
+                this.QuantityColumn.ExtendedProperties.Add("SBOFIELD", "Y");
+                this.VisOrderColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", "");
+                this.VisOrderColumn.ExtendedProperties.Add("BXATTRID", "VisualOrder");
+                this.VisOrderColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
+                this.VisOrderColumn.ExtendedProperties.Add("BXDBNUM", "Y");
+                this.VisOrderColumn.ExtendedProperties.Add("SBOFIELD", "Y");
+                this.WhsCodeColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", "");
+                this.WhsCodeColumn.ExtendedProperties.Add("BXATTRID", "WarehouseCode");
+                this.WhsCodeColumn.ExtendedProperties.Add("BXEDITSIZE", 254);
+                this.WhsCodeColumn.ExtendedProperties.Add("SBOFIELD", "Y");
+            }
+
+            public global::System.Collections.Generic.List<global::BxLibCore.BxIndexData> Indexes {
+                get {
+                    if ((this.myIndexes == null)) {
+                        this.myIndexes = new global::System.Collections.Generic.List<global::BxLibCore.BxIndexData>();
+                    }
+                    return this.myIndexes;
+                }
+            }
+
+            public global::System.Collections.Generic.List<global::System.Data.DataColumn> AlterTableNeededColumns {
+                get {
+                    if ((this.myAlterTableNeededColumns == null)) {
+                        this.myAlterTableNeededColumns = new global::System.Collections.Generic.List<global::System.Data.DataColumn>();
+                    }
+                    return this.myAlterTableNeededColumns;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GoodsReturnPOLinesDataTable() {
+                this.TableName = "GoodsReturnPOLines";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal GoodsReturnPOLinesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DocEntryColumn {
+                get {
+                    return this.columnDocEntry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemCodeColumn {
+                get {
+                    return this.columnItemCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LineNumColumn {
+                get {
+                    return this.columnLineNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VisOrderColumn {
+                get {
+                    return this.columnVisOrder;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WhsCodeColumn {
+                get {
+                    return this.columnWhsCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual void InitVars() {
+                this.columnDocEntry = base.Columns["DocEntry"];
+                this.columnItemCode = base.Columns["ItemCode"];
+                this.columnLineNum = base.Columns["LineNum"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnVisOrder = base.Columns["VisOrder"];
+                this.columnWhsCode = base.Columns["WhsCode"];
+                this.InitVarsBxx();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected virtual void InitClass() {
+                this.columnDocEntry = new global::System.Data.DataColumn("DocEntry", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDocEntry);
+                this.columnItemCode = new global::System.Data.DataColumn("ItemCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemCode);
+                this.columnLineNum = new global::System.Data.DataColumn("LineNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineNum);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.columnVisOrder = new global::System.Data.DataColumn("VisOrder", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVisOrder);
+                this.columnWhsCode = new global::System.Data.DataColumn("WhsCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWhsCode);
+                this.columnDocEntry.Caption = "Doc Entry";
+                this.columnItemCode.Caption = "Item Code";
+                this.columnItemCode.MaxLength = 254;
+                this.columnLineNum.Caption = "Line Num";
+                this.columnVisOrder.Caption = "Visual Order";
+                this.columnWhsCode.Caption = "Warehouse Code";
+                this.columnWhsCode.MaxLength = 254;
+                this.InitClassBxx();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GoodsReturnPOLinesRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(GoodsReturnPOLinesRow);
+            }
+        }
+        
+        public partial class GoodsReturnPOLinesRow : global::System.Data.DataRow {
+
+            private GoodsReturnPOLinesDataTable tableGoodsReturnPOLines;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Members of the PickLists_Lines typed table that no other piece of TelmeLorSet defines, in the generated form of the complete tables.
+namespace AlbeVio {
+    
+    public partial class TelmeLorSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
+        
+        public class PickLists_LinesRowChangeEvent : global::System.EventArgs {
+
+            private PickLists_LinesRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PickLists_LinesRowChangeEvent(PickLists_LinesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PickLists_LinesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}

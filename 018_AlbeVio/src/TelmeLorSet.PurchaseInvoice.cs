@@ -1,0 +1,33 @@
+// Members of the PurchaseInvoice typed table that no other piece of TelmeLorSet defines, in the generated form of the complete tables.
+namespace AlbeVio {
+    
+    public partial class TelmeLorSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
+        
+        public class PurchaseInvoiceRowChangeEvent : global::System.EventArgs {
+
+            private PurchaseInvoiceRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PurchaseInvoiceRowChangeEvent(PurchaseInvoiceRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PurchaseInvoiceRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Members of the Employees table of TelmeLorSetModel that no other piece defines, in the generated form of its complete tables.
+namespace AlbeVio {
+    
+    public partial class TelmeLorSetModel : global::System.Data.DataSet {
+        
+        public class EmployeesRowChangeEvent : global::System.EventArgs {
+
+            private EmployeesRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EmployeesRowChangeEvent(EmployeesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EmployeesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,334 @@
+// Members of the GoodsReturnRequestLines table of TelmeLorSetModel that no other piece defines, in the generated form of its complete tables.
+namespace AlbeVio {
+    
+    public partial class TelmeLorSetModel : global::System.Data.DataSet {
+        
+        public partial class GoodsReturnRequestLinesDataTable : global::System.Data.DataTable {
+
+            private global::System.Data.DataColumn columnManageBatchNumbers;
+
+            private global::System.Data.DataColumn columnManageSerialNumbers;
+
+            private global::System.Data.DataColumn columnPurSalUoMIfBaseUnit;
+
+            private global::System.Data.DataColumn columnQuantity;
+
+            private global::System.Data.DataColumn columnRemainingOpenQuantity;
+
+            private global::System.Data.DataColumn columnRowStatus;
+
+            private global::System.Data.DataColumn columnUnit;
+
+            private global::System.Data.DataColumn columnUoMCode;
+
+            private global::System.Data.DataColumn columnUoMCodeIfBaseUnit;
+
+            private global::System.Data.DataColumn columnUoMEntry;
+
+            private global::System.Data.DataColumn columnUoMEntryIfBaseUnit;
+
+            private global::System.Data.DataColumn columnVisualOrder;
+
+            private global::System.Data.DataColumn columnWarehouseCode;
+
+            private global::System.Data.DataColumn columnDocEntry;
+
+            private global::System.Data.DataColumn columnItemCode;
+
+            private global::System.Data.DataColumn columnItemName;
+
+            private global::System.Data.DataColumn columnItemsPerUnit;
+
+            private global::System.Data.DataColumn columnItemsPerUnitIfBaseUnit;
+
+            private global::System.Data.DataColumn columnLineNum;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GoodsReturnRequestLinesDataTable() {
+                this.TableName = "GoodsReturnRequestLines";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal GoodsReturnRequestLinesDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ManageBatchNumbersColumn {
+                get {
+                    return this.columnManageBatchNumbers;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ManageSerialNumbersColumn {
+                get {
+                    return this.columnManageSerialNumbers;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PurSalUoMIfBaseUnitColumn {
+                get {
+                    return this.columnPurSalUoMIfBaseUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemainingOpenQuantityColumn {
+                get {
+                    return this.columnRemainingOpenQuantity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RowStatusColumn {
+                get {
+                    return this.columnRowStatus;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitColumn {
+                get {
+                    return this.columnUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UoMCodeColumn {
+                get {
+                    return this.columnUoMCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UoMCodeIfBaseUnitColumn {
+                get {
+                    return this.columnUoMCodeIfBaseUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UoMEntryColumn {
+                get {
+                    return this.columnUoMEntry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UoMEntryIfBaseUnitColumn {
+                get {
+                    return this.columnUoMEntryIfBaseUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VisualOrderColumn {
+                get {
+                    return this.columnVisualOrder;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WarehouseCodeColumn {
+                get {
+                    return this.columnWarehouseCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DocEntryColumn {
+                get {
+                    return this.columnDocEntry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemCodeColumn {
+                get {
+                    return this.columnItemCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemNameColumn {
+                get {
+                    return this.columnItemName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemsPerUnitColumn {
+                get {
+                    return this.columnItemsPerUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ItemsPerUnitIfBaseUnitColumn {
+                get {
+                    return this.columnItemsPerUnitIfBaseUnit;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LineNumColumn {
+                get {
+                    return this.columnLineNum;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnManageBatchNumbers = base.Columns["ManageBatchNumbers"];
+                this.columnManageSerialNumbers = base.Columns["ManageSerialNumbers"];
+                this.columnPurSalUoMIfBaseUnit = base.Columns["PurSalUoMIfBaseUnit"];
+                this.columnQuantity = base.Columns["Quantity"];
+                this.columnRemainingOpenQuantity = base.Columns["RemainingOpenQuantity"];
+                this.columnRowStatus = base.Columns["RowStatus"];
+                this.columnUnit = base.Columns["Unit"];
+                this.columnUoMCode = base.Columns["UoMCode"];
+                this.columnUoMCodeIfBaseUnit = base.Columns["UoMCodeIfBaseUnit"];
+                this.columnUoMEntry = base.Columns["UoMEntry"];
+                this.columnUoMEntryIfBaseUnit = base.Columns["UoMEntryIfBaseUnit"];
+                this.columnVisualOrder = base.Columns["VisualOrder"];
+                this.columnWarehouseCode = base.Columns["WarehouseCode"];
+                this.columnDocEntry = base.Columns["DocEntry"];
+                this.columnItemCode = base.Columns["ItemCode"];
+                this.columnItemName = base.Columns["ItemName"];
+                this.columnItemsPerUnit = base.Columns["ItemsPerUnit"];
+                this.columnItemsPerUnitIfBaseUnit = base.Columns["ItemsPerUnitIfBaseUnit"];
+                this.columnLineNum = base.Columns["LineNum"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnManageBatchNumbers = new global::System.Data.DataColumn("ManageBatchNumbers", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnManageBatchNumbers);
+                this.columnManageSerialNumbers = new global::System.Data.DataColumn("ManageSerialNumbers", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnManageSerialNumbers);
+                this.columnPurSalUoMIfBaseUnit = new global::System.Data.DataColumn("PurSalUoMIfBaseUnit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPurSalUoMIfBaseUnit);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuantity);
+                this.columnRemainingOpenQuantity = new global::System.Data.DataColumn("RemainingOpenQuantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRemainingOpenQuantity);
+                this.columnRowStatus = new global::System.Data.DataColumn("RowStatus", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRowStatus);
+                this.columnUnit = new global::System.Data.DataColumn("Unit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnit);
+                this.columnUoMCode = new global::System.Data.DataColumn("UoMCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUoMCode);
+                this.columnUoMCodeIfBaseUnit = new global::System.Data.DataColumn("UoMCodeIfBaseUnit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUoMCodeIfBaseUnit);
+                this.columnUoMEntry = new global::System.Data.DataColumn("UoMEntry", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUoMEntry);
+                this.columnUoMEntryIfBaseUnit = new global::System.Data.DataColumn("UoMEntryIfBaseUnit", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUoMEntryIfBaseUnit);
+                this.columnVisualOrder = new global::System.Data.DataColumn("VisualOrder", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVisualOrder);
+                this.columnWarehouseCode = new global::System.Data.DataColumn("WarehouseCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWarehouseCode);
+                this.columnDocEntry = new global::System.Data.DataColumn("DocEntry", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDocEntry);
+                this.columnItemCode = new global::System.Data.DataColumn("ItemCode", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemCode);
+                this.columnItemName = new global::System.Data.DataColumn("ItemName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemName);
+                this.columnItemsPerUnit = new global::System.Data.DataColumn("ItemsPerUnit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemsPerUnit);
+                this.columnItemsPerUnitIfBaseUnit = new global::System.Data.DataColumn("ItemsPerUnitIfBaseUnit", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnItemsPerUnitIfBaseUnit);
+                this.columnLineNum = new global::System.Data.DataColumn("LineNum", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLineNum);
+                this.columnManageBatchNumbers.Caption = "Manage Batch Numbers";
+                this.columnManageBatchNumbers.MaxLength = 254;
+                this.columnManageSerialNumbers.Caption = "Manage Serial Numbers";
+                this.columnManageSerialNumbers.MaxLength = 254;
+                this.columnPurSalUoMIfBaseUnit.Caption = "Pur Sal Uo MIf Base Unit";
+                this.columnPurSalUoMIfBaseUnit.MaxLength = 254;
+                this.columnRemainingOpenQuantity.Caption = "Remaining Open Quantity";
+                this.columnRowStatus.AllowDBNull = false;
+                this.columnRowStatus.Caption = "Row Status";
+                this.columnRowStatus.MaxLength = 1;
+                this.columnUnit.MaxLength = 254;
+                this.columnUoMCode.Caption = "Uo MCode";
+                this.columnUoMCode.MaxLength = 254;
+                this.columnUoMCodeIfBaseUnit.Caption = "Uo MCode If Base Unit";
+                this.columnUoMCodeIfBaseUnit.MaxLength = 254;
+                this.columnUoMEntry.Caption = "Uo MEntry";
+                this.columnUoMEntryIfBaseUnit.Caption = "Uo MEntry If Base Unit";
+                this.columnVisualOrder.Caption = "Visual Order";
+                this.columnWarehouseCode.Caption = "Warehouse Code";
+                this.columnWarehouseCode.MaxLength = 254;
+                this.columnDocEntry.Caption = "Doc Entry";
+                this.columnItemCode.Caption = "Item Code";
+                this.columnItemCode.MaxLength = 254;
+                this.columnItemName.Caption = "Item Name";
+                this.columnItemName.MaxLength = 254;
+                this.columnItemsPerUnit.Caption = "Items Per Unit";
+                this.columnItemsPerUnitIfBaseUnit.Caption = "Items Per Unit If Base Unit";
+                this.columnLineNum.Caption = "Line Num";
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new GoodsReturnRequestLinesRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(GoodsReturnRequestLinesRow);
+            }
+        }
+        
+        public class GoodsReturnRequestLinesRowChangeEvent : global::System.EventArgs {
+
+            private GoodsReturnRequestLinesRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GoodsReturnRequestLinesRowChangeEvent(GoodsReturnRequestLinesRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GoodsReturnRequestLinesRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,202 @@
+// Plain stand-in of the ERP client's UI API (SAPbouiCOM): one add-on's connection to the client
+// (forms, menus, events, message box, status bar, company). Events raised in the client reach the
+// handlers registered here, filtered by this connection's event filter.
+using System;
+using System.Runtime.InteropServices;
+
+namespace SAPbouiCOM
+{
+    public delegate void _IApplicationEvents_ItemEventEventHandler(string FormUID, ref ItemEvent pVal, out bool BubbleEvent);
+    public delegate void _IApplicationEvents_MenuEventEventHandler(ref MenuEvent pVal, out bool BubbleEvent);
+    public delegate void _IApplicationEvents_AppEventEventHandler(BoAppEventTypes EventType);
+    public delegate void _IApplicationEvents_ProgressBarEventEventHandler(ref ProgressBarEvent pVal, out bool BubbleEvent);
+
+    public class Application
+    {
+        private readonly Client myClient;
+        private readonly Forms myForms;
+        private readonly Company myCompany;
+        private readonly StatusBar myStatusBar;
+        private readonly Desktop myDesktop;
+        private EventFilters myFilter;
+
+        public event _IApplicationEvents_ItemEventEventHandler ItemEvent;
+        public event _IApplicationEvents_MenuEventEventHandler MenuEvent;
+        public event _IApplicationEvents_AppEventEventHandler AppEvent;
+        public event _IApplicationEvents_ProgressBarEventEventHandler ProgressBarEvent;
+
+        internal Application(Client client)
+        {
+            myClient = client;
+            myForms = new Forms(client);
+            myCompany = new Company(client.Settings);
+            myStatusBar = new StatusBar(client);
+            myDesktop = new Desktop();
+        }
+
+        internal Client Client { get { return myClient; } }
+
+        public Forms Forms { get { return myForms; } }
+
+        public Menus Menus { get { return myClient.MenuTree; } }
+
+        public Company Company { get { return myCompany; } }
+
+        public Desktop Desktop { get { return myDesktop; } }
+
+        public StatusBar StatusBar { get { return myStatusBar; } }
+
+        public BoLanguages Language { get { return myClient.Settings.Language; } }
+
+        public bool MetadataAutoRefresh { get; set; }
+
+        public object CreateObject(BoCreatableObjectType objectType)
+        {
+            switch (objectType)
+            {
+                case BoCreatableObjectType.cot_FormCreationParams: return new FormCreationParams();
+                case BoCreatableObjectType.cot_MenuCreationParams: return new MenuCreationParams();
+            }
+            throw new COMException("Object type not supported: " + objectType, -1);
+        }
+
+        /// <summary>
+        /// Nobody sits at the stand-in client, so the box is answered at once with its default
+        /// button (1 when none is given). The text is left on the status bar.
+        /// </summary>
+        public int MessageBox(string text, int defaultBtn = 1, string btn1Caption = "Ok", string btn2Caption = "", string btn3Caption = "")
+        {
+            myStatusBar.SetText(text, BoMessageTime.bmt_Short, BoStatusBarMessageType.smt_None);
+            return defaultBtn < 1 ? 1 : defaultBtn;
+        }
+
+        public void SetStatusBarMessage(string text, BoMessageTime seconds = BoMessageTime.bmt_Medium, bool isError = true)
+        {
+            myStatusBar.SetText(text, seconds, isError ? BoStatusBarMessageType.smt_Error : BoStatusBarMessageType.smt_Warning);
+        }
+
+        /// <summary>
+        /// Runs a menu as a user click would: the before event (which a handler may refuse), the
+        /// client's own action for its data menus and its exit menu, then the after event.
+        /// </summary>
+        public void ActivateMenuItem(string menuUID)
+        {
+            myClient.ActivateMenu(menuUID);
+        }
+
+        /// <summary>
+        /// The ERP's own forms are not rebuilt: an empty form of the object's type opens, titled
+        /// with the key, and is loaded like any other form.
+        /// </summary>
+        public void OpenForm(BoFormObjectEnum objectType, string objectId, string objectKey)
+        {
+            FormCreationParams p = new FormCreationParams();
+            p.FormType = ((int)objectType).ToString();
+            Form form = myForms.AddEx(p);
+            form.Title = objectKey;
+        }
+
+        /// <summary>
+        /// Types the text into the focused field of the active form. A key written in braces
+        /// ({TAB}, {ENTER}) moves the focus to the next field instead.
+        /// </summary>
+        public void SendKeys(string keys)
+        {
+            Form form = myClient.ActiveForm;
+            if (form == null || string.IsNullOrEmpty(keys))
+                return;
+            int pos = 0;
+            while (pos < keys.Length)
+            {
+                if (keys[pos] == '{')
+                {
+                    int end = keys.IndexOf('}', pos);
+                    if (end < 0) end = keys.Length - 1;
+                    form.FocusNextItem();
+                    pos = end + 1;
+                }
+                else
+                {
+                    int end = keys.IndexOf('{', pos);
+                    if (end < 0) end = keys.Length;
+                    form.TypeIntoActiveItem(keys.Substring(pos, end - pos));
+                    pos = end;
+                }
+            }
+        }
+
+        public EventFilters GetFilter()
+        {
+            if (myFilter == null)
+            {
+                EventFilters all = new EventFiltersClass();
+                all.Add(BoEventTypes.et_ALL_EVENTS);
+                return all;
+            }
+            return myFilter;
+        }
+
+        public void SetFilter(EventFilters filter)
+        {
+            myFilter = filter;
+        }
+
+        internal bool RaiseItemEvent(SAPbouiCOM.ItemEvent ev)
+        {
+            _IApplicationEvents_ItemEventEventHandler handler = ItemEvent;
+            if (handler == null)
+                return true;
+            if (myFilter != null && !myFilter.Passes(ev.EventType, ev.FormTypeEx))
+                return true;
+            bool result = true;
+            foreach (_IApplicationEvents_ItemEventEventHandler h in handler.GetInvocationList())
+            {
+                SAPbouiCOM.ItemEvent pVal = ev;
+                bool bubble;
+                h(ev.FormUID, ref pVal, out bubble);
+                if (!bubble)
+                    result = false;
+            }
+            return result;
+        }
+
+        internal bool RaiseMenuEvent(SAPbouiCOM.MenuEvent ev)
+        {
+            _IApplicationEvents_MenuEventEventHandler handler = MenuEvent;
+            if (handler == null)
+                return true;
+            if (myFilter != null && !myFilter.Passes(BoEventTypes.et_MENU_CLICK, null))
+                return true;
+            bool result = true;
+            foreach (_IApplicationEvents_MenuEventEventHandler h in handler.GetInvocationList())
+            {
+                SAPbouiCOM.MenuEvent pVal = ev;
+                bool bubble;
+                h(ref pVal, out bubble);
+                if (!bubble)
+                    result = false;
+            }
+            return result;
+        }
+
+        internal void RaiseProgressBarEvent(SAPbouiCOM.ProgressBarEvent ev)
+        {
+            _IApplicationEvents_ProgressBarEventEventHandler handler = ProgressBarEvent;
+            if (handler == null)
+                return;
+            foreach (_IApplicationEvents_ProgressBarEventEventHandler h in handler.GetInvocationList())
+            {
+                SAPbouiCOM.ProgressBarEvent pVal = ev;
+                bool bubble;
+                h(ref pVal, out bubble);
+            }
+        }
+
+        internal void RaiseAppEvent(BoAppEventTypes type)
+        {
+            _IApplicationEvents_AppEventEventHandler handler = AppEvent;
+            if (handler != null)
+                handler(type);
+        }
+    }
+}
