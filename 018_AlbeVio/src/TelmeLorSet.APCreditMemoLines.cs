@@ -3,8 +3,6 @@ namespace AlbeVio {
     
     public partial class TelmeLorSet : global::System.Data.DataSet, global::BxLibCore.BxIDataSet {
         
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class APCreditMemoLinesDataTable : global::System.Data.DataTable {
 
             protected global::System.Collections.Generic.List<global::BxLibCore.BxIndexData> myIndexes;
@@ -22,49 +20,6 @@ namespace AlbeVio {
             private global::System.Data.DataColumn columnVisOrder;
 
             private global::System.Data.DataColumn columnWhsCode;
-
-            public global::System.Data.DataColumn DocEntrySBOColumn {
-                get {
-                    return this.DocEntryColumn;
-                }
-            }
-
-            public global::System.Data.DataColumn ItemCodeSBOColumn {
-                get {
-                    return this.ItemCodeColumn;
-                }
-            }
-
-            public global::System.Data.DataColumn LineNumSBOColumn {
-                get {
-                    return this.LineNumColumn;
-                }
-            }
-
-            public global::System.Data.DataColumn QuantitySBOColumn {
-                get {
-                    return this.QuantityColumn;
-                }
-            }
-
-            public global::System.Data.DataColumn VisualOrderSBOColumn {
-                get {
-                    return this.VisOrderColumn;
-                }
-            }
-
-            public global::System.Data.DataColumn WarehouseCodeSBOColumn {
-                get {
-                    return this.WhsCodeColumn;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Collections.Generic.IEnumerator<APCreditMemoLinesRow> GetEnumerator() {
-                foreach (APCreditMemoLinesRow r in this.Rows) {
-                    yield return r;
-                }
-            }
 
             public virtual void InitVarsBxx() {
             }
@@ -148,12 +103,6 @@ namespace AlbeVio {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected APCreditMemoLinesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -103,12 +103,6 @@ namespace AlbeVio {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected BatchNumberQuantitiesDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
-                    base(info, context) {
-                this.InitVars();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn AbsEntryColumn {
                 get {
                     return this.columnAbsEntry;
@@ -180,56 +174,6 @@ namespace AlbeVio {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BatchNumberQuantitiesRow this[int index] {
-                get {
-                    return ((BatchNumberQuantitiesRow)(this.Rows[index]));
-                }
-            }
-
-            public event BatchNumberQuantitiesRowChangeEventHandler BatchNumberQuantitiesRowChanging;
-
-            public event BatchNumberQuantitiesRowChangeEventHandler BatchNumberQuantitiesRowChanged;
-
-            public event BatchNumberQuantitiesRowChangeEventHandler BatchNumberQuantitiesRowDeleting;
-
-            public event BatchNumberQuantitiesRowChangeEventHandler BatchNumberQuantitiesRowDeleted;
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddBatchNumberQuantitiesRow(BatchNumberQuantitiesRow row) {
-                this.Rows.Add(row);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BatchNumberQuantitiesRow AddBatchNumberQuantitiesRow(int AbsEntry, string T_BXPBatNm, decimal CommitQty, decimal CountQty, string ItemCode, int MdAbsEntry, decimal Quantity, int SysNumber, string WhsCode) {
-                BatchNumberQuantitiesRow rowBatchNumberQuantitiesRow = ((BatchNumberQuantitiesRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                    AbsEntry,
-                    T_BXPBatNm,
-                    CommitQty,
-                    CountQty,
-                    ItemCode,
-                    MdAbsEntry,
-                    Quantity,
-                    SysNumber,
-                    WhsCode};
-                rowBatchNumberQuantitiesRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowBatchNumberQuantitiesRow);
-                return rowBatchNumberQuantitiesRow;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public override global::System.Data.DataTable Clone() {
-                BatchNumberQuantitiesDataTable cln = ((BatchNumberQuantitiesDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new BatchNumberQuantitiesDataTable();
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual void InitVars() {
                 this.columnAbsEntry = base.Columns["AbsEntry"];
                 this.columnT_BXPBatNm = base.Columns["T_BXPBatNm"];
@@ -276,11 +220,6 @@ namespace AlbeVio {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public BatchNumberQuantitiesRow NewBatchNumberQuantitiesRow() {
-                return ((BatchNumberQuantitiesRow)(this.NewRow()));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new BatchNumberQuantitiesRow(builder);
             }
@@ -288,43 +227,6 @@ namespace AlbeVio {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override global::System.Type GetRowType() {
                 return typeof(BatchNumberQuantitiesRow);
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.BatchNumberQuantitiesRowChanged != null)) {
-                    this.BatchNumberQuantitiesRowChanged(this, new BatchNumberQuantitiesRowChangeEvent(((BatchNumberQuantitiesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.BatchNumberQuantitiesRowChanging != null)) {
-                    this.BatchNumberQuantitiesRowChanging(this, new BatchNumberQuantitiesRowChangeEvent(((BatchNumberQuantitiesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.BatchNumberQuantitiesRowDeleted != null)) {
-                    this.BatchNumberQuantitiesRowDeleted(this, new BatchNumberQuantitiesRowChangeEvent(((BatchNumberQuantitiesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.BatchNumberQuantitiesRowDeleting != null)) {
-                    this.BatchNumberQuantitiesRowDeleting(this, new BatchNumberQuantitiesRowChangeEvent(((BatchNumberQuantitiesRow)(e.Row)), e.Action));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void RemoveBatchNumberQuantitiesRow(BatchNumberQuantitiesRow row) {
-                this.Rows.Remove(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -520,20 +422,6 @@ namespace AlbeVio {
                 }
             }
 
-            public bool IsAbsEntrySBONull() {
-                return this.IsAbsEntryNull();
-            }
-
-            public bool IsAbsEntrySBOEmpty() {
-                try {
-                    return (this.IsNull(this.tableBatchNumberQuantities.AbsEntryColumn) || 
-                            global::BxLibCore.BxCoreUtility.IsEmpty(this.AbsEntrySBO));
-                }
-                catch (global::System.Data.StrongTypingException) {
-                    return true;
-                }
-            }
-
             public int AbsEntrySBO {
                 get {
                     if (this.IsNull(this.tableBatchNumberQuantities.AbsEntryColumn)) return global::BxLibCore.BxCoreUtility.NULL_Int;
@@ -541,20 +429,6 @@ namespace AlbeVio {
                 }
                 set {
                     this.AbsEntry = value;
-                }
-            }
-
-            public bool IsBatchNumberTransNull() {
-                return this.IsT_BXPBatNmNull();
-            }
-
-            public bool IsBatchNumberTransEmpty() {
-                try {
-                    return (this.IsNull(this.tableBatchNumberQuantities.T_BXPBatNmColumn) || 
-                            global::BxLibCore.BxCoreUtility.IsEmpty(this.BatchNumberTrans));
-                }
-                catch (global::System.Data.StrongTypingException) {
-                    return true;
                 }
             }
 
@@ -568,20 +442,6 @@ namespace AlbeVio {
                 }
             }
 
-            public bool IsCommittedQuantitySBONull() {
-                return this.IsCommitQtyNull();
-            }
-
-            public bool IsCommittedQuantitySBOEmpty() {
-                try {
-                    return (this.IsNull(this.tableBatchNumberQuantities.CommitQtyColumn) || 
-                            global::BxLibCore.BxCoreUtility.IsEmpty(this.CommittedQuantitySBO));
-                }
-                catch (global::System.Data.StrongTypingException) {
-                    return true;
-                }
-            }
-
             public decimal CommittedQuantitySBO {
                 get {
                     if (this.IsNull(this.tableBatchNumberQuantities.CommitQtyColumn)) return 0;
@@ -589,20 +449,6 @@ namespace AlbeVio {
                 }
                 set {
                     this.CommitQty = value;
-                }
-            }
-
-            public bool IsCountedQuantitySBONull() {
-                return this.IsCountQtyNull();
-            }
-
-            public bool IsCountedQuantitySBOEmpty() {
-                try {
-                    return (this.IsNull(this.tableBatchNumberQuantities.CountQtyColumn) || 
-                            global::BxLibCore.BxCoreUtility.IsEmpty(this.CountedQuantitySBO));
-                }
-                catch (global::System.Data.StrongTypingException) {
-                    return true;
                 }
             }
 
@@ -616,20 +462,6 @@ namespace AlbeVio {
                 }
             }
 
-            public bool IsItemCodeSBONull() {
-                return this.IsItemCodeNull();
-            }
-
-            public bool IsItemCodeSBOEmpty() {
-                try {
-                    return (this.IsNull(this.tableBatchNumberQuantities.ItemCodeColumn) || 
-                            global::BxLibCore.BxCoreUtility.IsEmpty(this.ItemCodeSBO));
-                }
-                catch (global::System.Data.StrongTypingException) {
-                    return true;
-                }
-            }
-
             public string ItemCodeSBO {
                 get {
                     if (this.IsNull(this.tableBatchNumberQuantities.ItemCodeColumn)) return null;
@@ -637,20 +469,6 @@ namespace AlbeVio {
                 }
                 set {
                     this.ItemCode = value;
-                }
-            }
-
-            public bool IsMDAbsEntrySBONull() {
-                return this.IsMdAbsEntryNull();
-            }
-
-            public bool IsMDAbsEntrySBOEmpty() {
-                try {
-                    return (this.IsNull(this.tableBatchNumberQuantities.MdAbsEntryColumn) || 
-                            global::BxLibCore.BxCoreUtility.IsEmpty(this.MDAbsEntrySBO));
-                }
-                catch (global::System.Data.StrongTypingException) {
-                    return true;
                 }
             }
 
@@ -664,20 +482,6 @@ namespace AlbeVio {
                 }
             }
 
-            public bool IsQuantitySBONull() {
-                return this.IsQuantityNull();
-            }
-
-            public bool IsQuantitySBOEmpty() {
-                try {
-                    return (this.IsNull(this.tableBatchNumberQuantities.QuantityColumn) || 
-                            global::BxLibCore.BxCoreUtility.IsEmpty(this.QuantitySBO));
-                }
-                catch (global::System.Data.StrongTypingException) {
-                    return true;
-                }
-            }
-
             public decimal QuantitySBO {
                 get {
                     if (this.IsNull(this.tableBatchNumberQuantities.QuantityColumn)) return 0;
@@ -688,20 +492,6 @@ namespace AlbeVio {
                 }
             }
 
-            public bool IsSysNumberSBONull() {
-                return this.IsSysNumberNull();
-            }
-
-            public bool IsSysNumberSBOEmpty() {
-                try {
-                    return (this.IsNull(this.tableBatchNumberQuantities.SysNumberColumn) || 
-                            global::BxLibCore.BxCoreUtility.IsEmpty(this.SysNumberSBO));
-                }
-                catch (global::System.Data.StrongTypingException) {
-                    return true;
-                }
-            }
-
             public int SysNumberSBO {
                 get {
                     if (this.IsNull(this.tableBatchNumberQuantities.SysNumberColumn)) return global::BxLibCore.BxCoreUtility.NULL_Int;
@@ -709,20 +499,6 @@ namespace AlbeVio {
                 }
                 set {
                     this.SysNumber = value;
-                }
-            }
-
-            public bool IsWarehouseCodeSBONull() {
-                return this.IsWhsCodeNull();
-            }
-
-            public bool IsWarehouseCodeSBOEmpty() {
-                try {
-                    return (this.IsNull(this.tableBatchNumberQuantities.WhsCodeColumn) || 
-                            global::BxLibCore.BxCoreUtility.IsEmpty(this.WarehouseCodeSBO));
-                }
-                catch (global::System.Data.StrongTypingException) {
-                    return true;
                 }
             }
 

@@ -181,6 +181,14 @@ namespace AlbeVio {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual void InitVars() {
                 this.columnCode = base.Columns["Code"];
                 this.columnName = base.Columns["Name"];
