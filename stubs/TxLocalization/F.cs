@@ -846,6 +846,90 @@ namespace TxLocalization {
             }
         }
 
+        public static string ChangesWillCauseTheDataToBeDeleted {
+            get {
+                return ResourceManager.GetString("ChangesWillCauseTheDataToBeDeleted", _resourceCulture);
+            }
+        }
+
+        public static string ClearFilters {
+            get {
+                return ResourceManager.GetString("ClearFilters", _resourceCulture);
+            }
+        }
+
+        public static string DisplayOriginal {
+            get {
+                return ResourceManager.GetString("DisplayOriginal", _resourceCulture);
+            }
+        }
+
+        public static string Find {
+            get {
+                return ResourceManager.GetString("Find", _resourceCulture);
+            }
+        }
+
+        public static string LicenseType {
+            get {
+                return ResourceManager.GetString("LicenseType", _resourceCulture);
+            }
+        }
+
+        public static string LoadTemplate {
+            get {
+                return ResourceManager.GetString("LoadTemplate", _resourceCulture);
+            }
+        }
+
+        public static string LoadingLicensingDataForUser {
+            get {
+                return ResourceManager.GetString("LoadingLicensingDataForUser", _resourceCulture);
+            }
+        }
+
+        public static string NoActiveLicensesAssigned {
+            get {
+                return ResourceManager.GetString("NoActiveLicensesAssigned", _resourceCulture);
+            }
+        }
+
+        public static string SystemData {
+            get {
+                return ResourceManager.GetString("SystemData", _resourceCulture);
+            }
+        }
+
+        public static string UsersAndExpiration {
+            get {
+                return ResourceManager.GetString("UsersAndExpiration", _resourceCulture);
+            }
+        }
+
+        public static string LicenceExpiredOn {
+            get {
+                return ResourceManager.GetString("LicenceExpiredOn", _resourceCulture);
+            }
+        }
+
+        public static string LicenceWillExpireOn {
+            get {
+                return ResourceManager.GetString("LicenceWillExpireOn", _resourceCulture);
+            }
+        }
+
+        public static string WroteLicenseToFile {
+            get {
+                return ResourceManager.GetString("WroteLicenseToFile", _resourceCulture);
+            }
+        }
+
+        public static string WrotePublicAndPrivateKeyTo {
+            get {
+                return ResourceManager.GetString("WrotePublicAndPrivateKeyTo", _resourceCulture);
+            }
+        }
+
         private static string ResourceStringFormatReplace(System.IFormatProvider formatProvider, string text, params object[] parameters) {
             for (int i = 0; i < parameters.Length; i+=2) {
                 string parameterName = parameters[i] as string;
@@ -929,6 +1013,22 @@ namespace TxLocalization {
 
         public static string WroteAuditDataToFileFormat(string fileName) {
             return ResourceStringFormatReplace(_resourceCulture, WroteAuditDataToFile, "{fileName:s}", fileName);
+        }
+
+        public static string LicenceExpiredOnFormat(string licenseName, string date) {
+            return ResourceStringFormatReplace(_resourceCulture, LicenceExpiredOn, "{licenseName:s}", licenseName, "{date:s}", date);
+        }
+
+        public static string LicenceWillExpireOnFormat(string licenseName, string date) {
+            return ResourceStringFormatReplace(_resourceCulture, LicenceWillExpireOn, "{licenseName:s}", licenseName, "{date:s}", date);
+        }
+
+        public static string WroteLicenseToFileFormat(string fileName) {
+            return ResourceStringFormatReplace(_resourceCulture, WroteLicenseToFile, "{fileName:s}", fileName);
+        }
+
+        public static string WrotePublicAndPrivateKeyToFormat(string publicKeyFile, string privateKeyFile) {
+            return ResourceStringFormatReplace(_resourceCulture, WrotePublicAndPrivateKeyTo, "{publicKeyFile:s}", publicKeyFile, "{privateKeyFile:s}", privateKeyFile);
         }
     }
 }
