@@ -40,17 +40,17 @@ namespace BxLibCore
         public static readonly DateTime MIN_Date = new DateTime(1753, 1, 1);
         public static readonly DateTime MAX_Date = new DateTime(9999, 12, 31);
 
-        public static bool IsNullInt(int i)
+        public static bool IsNullInt(this int i)
         {
             return i == NULL_Int;
         }
 
-        public static bool IsEmpty(string s)
+        public static bool IsEmpty(this string s)
         {
             return string.IsNullOrEmpty(s);
         }
 
-        public static bool IsEmpty(int i)
+        public static bool IsEmpty(this int i)
         {
             return i == NULL_Int;
         }
@@ -60,9 +60,14 @@ namespace BxLibCore
             return false;
         }
 
-        public static bool IsEmpty(long l)
+        public static bool IsEmpty(this long l)
         {
-            return l == NULL_Int;
+            return l == 0 || l == NULL_Int;
+        }
+
+        public static bool IsEmpty(this byte[] bytes)
+        {
+            return bytes == null || bytes.Length == 0;
         }
 
         public static bool IsEmpty(decimal d)
@@ -127,7 +132,7 @@ namespace BxLibCore
         }
 
         /// <summary>Parses an integer in invariant culture; empty text gives NULL_Int.</summary>
-        public static int IntParse(string s)
+        public static int IntParse(this string s)
         {
             if (IsEmpty(s)) return NULL_Int;
             return int.Parse(s.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture);
@@ -177,9 +182,16 @@ namespace BxLibCore
             return sign + intPart + (pure ? "." : s.Substring(dec, 1)) + decPart;
         }
 
-        public static bool IsNullDate(DateTime d)
+        public static bool IsNullDate(this DateTime d)
         {
             return d == NULL_Date;
+        }
+
+        /// <summary>True when both dates are on the same day (or both are NULL_Date).</summary>
+        public static bool IsEqualDate(this DateTime a, DateTime b)
+        {
+            if (a == NULL_Date || b == NULL_Date) return a == b;
+            return a.Date == b.Date;
         }
 
         /// <summary>The date as "yyyyMMdd" (invariant); "" for NULL_Date.</summary>
@@ -235,7 +247,7 @@ namespace BxLibCore
         }
 
         /// <summary>The list cut into consecutive parts of at most partSize items.</summary>
-        public static List<List<T>> SplitList<T>(List<T> list, int partSize)
+        public static List<List<T>> SplitList<T>(this List<T> list, int partSize)
         {
             List<List<T>> parts = new List<List<T>>();
             for (int i = 0; i < list.Count; i += partSize)
@@ -243,12 +255,12 @@ namespace BxLibCore
             return parts;
         }
 
-        public static double DecimalToDouble(decimal d)
+        public static double DecimalToDouble(this decimal d)
         {
             return (double)d;
         }
 
-        public static decimal DoubleToDecimal(double d)
+        public static decimal DoubleToDecimal(this double d)
         {
             return (decimal)d;
         }
@@ -306,6 +318,13 @@ namespace BxLibCore
         public static string QDBColumnName(this DataColumn dc)
         {
             return QuoteIdentifier(DBColumnName(dc));
+        }
+
+        /// <summary>The column named with its table ("OITM"."ItemCode"), as the clauses use it so that they hold in joins.</summary>
+        private static string QTableColumnName(DataColumn dc)
+        {
+            if (dc.Table == null) return QDBColumnName(dc);
+            return QDBTableName(dc.Table) + "." + QDBColumnName(dc);
         }
 
         /// <summary>[name] on SQL Server, "name" on HANA.</summary>
@@ -489,16 +508,16 @@ namespace BxLibCore
         public static string ClauseEQ(this DataColumn dc, object val)
         {
             if (IsSQLNull(val)) return ClauseIsNull(dc);
-            return QDBColumnName(dc) + " = " + ToSQLString(dc, val);
+            return QTableColumnName(dc) + " = " + ToSQLString(dc, val);
         }
 
         public static string ClauseEQ(this DataColumn dc1, DataColumn dc2)
         {
-            return QDBColumnName(dc1) + " = " + QDBColumnName(dc2);
+            return QTableColumnName(dc1) + " = " + QTableColumnName(dc2);
         }
 
         /// <summary>The assignment col = value of an UPDATE ... SET (col = NULL for a null value).</summary>
-        public static string ClauseEQForUpdate(DataColumn dc, object val)
+        public static string ClauseEQForUpdate(this DataColumn dc, object val)
         {
             return QDBColumnName(dc) + " = " + ToSQLString(dc, val);
         }
@@ -507,37 +526,37 @@ namespace BxLibCore
         public static string ClauseNE(this DataColumn dc, object val)
         {
             if (IsSQLNull(val)) return ClauseIsNotNull(dc);
-            return QDBColumnName(dc) + " <> " + ToSQLString(dc, val);
+            return QTableColumnName(dc) + " <> " + ToSQLString(dc, val);
         }
 
         public static string ClauseGT(DataColumn dc, object val)
         {
-            return QDBColumnName(dc) + " > " + ToSQLString(dc, val);
+            return QTableColumnName(dc) + " > " + ToSQLString(dc, val);
         }
 
         public static string ClauseGE(DataColumn dc, object val)
         {
-            return QDBColumnName(dc) + " >= " + ToSQLString(dc, val);
+            return QTableColumnName(dc) + " >= " + ToSQLString(dc, val);
         }
 
         public static string ClauseLT(DataColumn dc, object val)
         {
-            return QDBColumnName(dc) + " < " + ToSQLString(dc, val);
+            return QTableColumnName(dc) + " < " + ToSQLString(dc, val);
         }
 
         public static string ClauseLE(DataColumn dc, object val)
         {
-            return QDBColumnName(dc) + " <= " + ToSQLString(dc, val);
+            return QTableColumnName(dc) + " <= " + ToSQLString(dc, val);
         }
 
         public static string ClauseLIKE(this DataColumn dc, string val)
         {
-            return QDBColumnName(dc) + " LIKE " + StringToSQLString(val);
+            return QTableColumnName(dc) + " LIKE " + StringToSQLString(val);
         }
 
         public static string ClauseNotLIKE(DataColumn dc, string val)
         {
-            return QDBColumnName(dc) + " NOT LIKE " + StringToSQLString(val);
+            return QTableColumnName(dc) + " NOT LIKE " + StringToSQLString(val);
         }
 
         /// <summary>col IN (v1, v2, ...); a condition that is never true for an empty list.</summary>
@@ -550,7 +569,7 @@ namespace BxLibCore
                 if (sb.Length > 0) sb.Append(", ");
                 sb.Append(ToSQLString(dc, v));
             }
-            return QDBColumnName(dc) + " IN (" + sb + ")";
+            return QTableColumnName(dc) + " IN (" + sb + ")";
         }
 
         public static string ClauseIN(this DataColumn dc, IEnumerable vals)
@@ -591,7 +610,7 @@ namespace BxLibCore
                 if (sb.Length > 0) sb.Append(", ");
                 sb.Append(ToSQLString(dc, v));
             }
-            return QDBColumnName(dc) + " NOT IN (" + sb + ")";
+            return QTableColumnName(dc) + " NOT IN (" + sb + ")";
         }
 
         public static string ClauseNOTIN(this DataColumn dc, IEnumerable vals)
@@ -602,23 +621,23 @@ namespace BxLibCore
         /// <summary>UPPER(col) LIKE UPPER(value): a LIKE that ignores case.</summary>
         public static string ClauseUpperLIKE(DataColumn dc, string val)
         {
-            return "UPPER(" + QDBColumnName(dc) + ") LIKE UPPER(" + StringToSQLString(val) + ")";
+            return "UPPER(" + QTableColumnName(dc) + ") LIKE UPPER(" + StringToSQLString(val) + ")";
         }
 
         /// <summary>(col IS NULL OR col = 0)</summary>
-        public static string ClauseIsNullOrZero(DataColumn dc)
+        public static string ClauseIsNullOrZero(this DataColumn dc)
         {
-            return "(" + QDBColumnName(dc) + " IS NULL OR " + QDBColumnName(dc) + " = 0)";
+            return "(" + QTableColumnName(dc) + " IS NULL OR " + QTableColumnName(dc) + " = 0)";
         }
 
         public static string ClauseIsNull(this DataColumn dc)
         {
-            return QDBColumnName(dc) + " IS NULL";
+            return QTableColumnName(dc) + " IS NULL";
         }
 
         public static string ClauseIsNotNull(this DataColumn dc)
         {
-            return QDBColumnName(dc) + " IS NOT NULL";
+            return QTableColumnName(dc) + " IS NOT NULL";
         }
 
         /// <summary>t1.col1 &lt;clause&gt; t2.col2, e.g. AliasClause("T0", a, "=", "T1", b).</summary>
@@ -778,20 +797,20 @@ namespace BxLibCore
         #region Rows
 
         /// <summary>Sets Code and Name of a user table row.</summary>
-        public static void SetCodeAndName(DataRow row, string code)
+        public static void SetCodeAndName(this DataRow row, string code)
         {
             row["Code"] = code;
             row["Name"] = code;
         }
 
         /// <summary>Sets Code and Name of a user table row; a temporary code is marked by its minus sign ("-5").</summary>
-        public static void SetCodeAndName(DataRow row, string code, bool temporary)
+        public static void SetCodeAndName(this DataRow row, string code, bool temporary)
         {
             SetCodeAndName(row, temporary && code != null && !code.StartsWith("-") ? "-" + code : code);
         }
 
         /// <summary>Sets Code and Name of a user table row to a number; as temporary code its negative ("0", "-1", ...).</summary>
-        public static void SetCodeAndName(DataRow row, int number, bool temporary)
+        public static void SetCodeAndName(this DataRow row, int number, bool temporary)
         {
             SetCodeAndName(row, (temporary ? -number : number).ToString(CultureInfo.InvariantCulture));
         }

@@ -8,5 +8,6 @@ namespace BxLibCore
     {
         public BxDictionary() { }
         public BxDictionary(IEqualityComparer<TKey> comparer) : base(comparer) { }
+        public BxDictionary(IDictionary<TKey, TValue> dictionary) : base(dictionary) { }
     }
 }

@@ -31,6 +31,11 @@ namespace BxLibCore
         {
         }
 
+        /// <summary>The hour and minute of a time of day.</summary>
+        public BxTime(TimeSpan timeOfDay) : this(timeOfDay.Hours, timeOfDay.Minutes)
+        {
+        }
+
         public int Hour { get { return myHour; } }
         public int Minute { get { return myMinute; } }
 

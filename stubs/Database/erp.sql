@@ -18,10 +18,11 @@ CREATE TABLE IF NOT EXISTS "OTIZ" (
 CREATE TABLE IF NOT EXISTS "OUSR" (
     "USERID"    integer NOT NULL PRIMARY KEY,
     "USER_CODE" varchar(25),
+    "INTERNAL_K" integer,
     "U_NAME"    varchar(155),
     "SUPERUSER" varchar(1) NOT NULL DEFAULT 'N'
 );
-INSERT INTO "OUSR" ("USERID", "USER_CODE", "U_NAME", "SUPERUSER") VALUES (1, 'manager', 'manager', 'Y')
+INSERT INTO "OUSR" ("USERID", "USER_CODE", "INTERNAL_K", "U_NAME", "SUPERUSER") VALUES (1, 'manager', 1, 'manager', 'Y')
     ON CONFLICT ("USERID") DO NOTHING;
 
 CREATE TABLE IF NOT EXISTS "USR3" (
@@ -77,5 +78,84 @@ CREATE TABLE IF NOT EXISTS "OITM" (
     "GLMethod"    varchar(1) NOT NULL DEFAULT 'W',
     "MngMethod"   varchar(1) NOT NULL DEFAULT 'A',
     "UgpEntry"    integer,
-    "UserText"    text
+    "UserText"    text,
+    "ItemType"    varchar(1) NOT NULL DEFAULT 'I'
 );
+
+-- inventory postings (read by the add-on's inventory transactions view)
+CREATE TABLE IF NOT EXISTS "OINM" (
+    "TransNum"   integer NOT NULL PRIMARY KEY,
+    "DocDate"    date,
+    "TransType"  integer,
+    "CreatedBy"  integer,
+    "DocLineNum" integer,
+    "BASE_REF"   varchar(11),
+    "ItemCode"   varchar(50),
+    "Dscription" varchar(200),
+    "Warehouse"  varchar(8),
+    "CardCode"   varchar(15),
+    "CardName"   varchar(100),
+    "Comments"   varchar(254),
+    "InQty"      numeric(19,6),
+    "OutQty"     numeric(19,6)
+);
+
+-- HANA's catalog of views ("SYS"."RS_VIEWS_"), read before a view is created or replaced
+CREATE SCHEMA IF NOT EXISTS "SYS";
+CREATE OR REPLACE VIEW "SYS"."RS_VIEWS_" AS
+    SELECT table_schema::varchar(256) AS "SCHEMA", table_name::varchar(256) AS "NAME" FROM information_schema.views;
+
+-- business partners
+CREATE TABLE IF NOT EXISTS "OCRD" ("CardCode" varchar(15) NOT NULL, PRIMARY KEY ("CardCode"));
+ALTER TABLE "OCRD"
+    ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "CardType" varchar(1),
+    ADD COLUMN IF NOT EXISTS "Balance" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "HldCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "frozenFor" varchar(1),
+    ADD COLUMN IF NOT EXISTS "ListNum" integer,
+    ADD COLUMN IF NOT EXISTS "ShipToDef" varchar(50);
+
+-- bar codes: the name of a bar code (the table itself is written by the DI stand-in, sapbobscom.sql)
+CREATE TABLE IF NOT EXISTS "OBCD" ("BcdEntry" integer NOT NULL, PRIMARY KEY ("BcdEntry"));
+ALTER TABLE "OBCD" ADD COLUMN IF NOT EXISTS "BcdName" varchar(100);
+
+-- warehouses, serial numbers and their quantities per warehouse
+CREATE TABLE IF NOT EXISTS "OWHS" ("WhsCode" varchar(8) NOT NULL, PRIMARY KEY ("WhsCode"));
+ALTER TABLE "OWHS"
+    ADD COLUMN IF NOT EXISTS "WhsName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "BinActivat" varchar(1),
+    ADD COLUMN IF NOT EXISTS "BPLid" integer,
+    ADD COLUMN IF NOT EXISTS "DftBinAbs" integer,
+    ADD COLUMN IF NOT EXISTS "RecBinEnab" varchar(1),
+    ADD COLUMN IF NOT EXISTS "Inactive" varchar(1),
+    ADD COLUMN IF NOT EXISTS "DftBinEnfd" varchar(1),
+    ADD COLUMN IF NOT EXISTS "RecItemsBy" integer,
+    ADD COLUMN IF NOT EXISTS "RecvEmpBin" varchar(1);
+CREATE TABLE IF NOT EXISTS "OSRN" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
+ALTER TABLE "OSRN"
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "SysNumber" integer,
+    ADD COLUMN IF NOT EXISTS "itemName" varchar(200),
+    ADD COLUMN IF NOT EXISTS "Status" varchar(1),
+    ADD COLUMN IF NOT EXISTS "MnfSerial" varchar(36),
+    ADD COLUMN IF NOT EXISTS "LotNumber" varchar(36),
+    ADD COLUMN IF NOT EXISTS "Location" varchar(100),
+    ADD COLUMN IF NOT EXISTS "Notes" text,
+    ADD COLUMN IF NOT EXISTS "Transfered" varchar(1),
+    ADD COLUMN IF NOT EXISTS "Instance" integer,
+    ADD COLUMN IF NOT EXISTS "InDate" date,
+    ADD COLUMN IF NOT EXISTS "CreateDate" date,
+    ADD COLUMN IF NOT EXISTS "ExpDate" date,
+    ADD COLUMN IF NOT EXISTS "MnfDate" date,
+    ADD COLUMN IF NOT EXISTS "GrntStart" date,
+    ADD COLUMN IF NOT EXISTS "GrntExp" date;
+CREATE TABLE IF NOT EXISTS "OSRQ" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
+ALTER TABLE "OSRQ"
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "SysNumber" integer,
+    ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
+    ADD COLUMN IF NOT EXISTS "MdAbsEntry" integer,
+    ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "CommitQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "CountQty" numeric(19,6);
