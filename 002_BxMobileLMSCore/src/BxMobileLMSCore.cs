@@ -660,40 +660,40 @@ protected void StartLicensing() {
         /// </summary>
         public virtual void OpenSBOFormForDocTypeAndDocEntry(TelmeLorSet.VVDocumentTypeEnum docType, int docEntry) {
             switch (docType) {
-                case TelmeLorSet.VVDocumentTypeEnum.ARInvoice:
+                case TelmeLorSet.VVDocumentTypeEnum.Invoices:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_Invoice, null, docEntry.ToString());
                     break;
-                case TelmeLorSet.VVDocumentTypeEnum.Delivery:
+                case TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_DeliveryNotes, null, docEntry.ToString());
                     break;
-                case TelmeLorSet.VVDocumentTypeEnum.SalesOrder:
+                case TelmeLorSet.VVDocumentTypeEnum.Orders:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_Order, null, docEntry.ToString());
                     break;
-                case TelmeLorSet.VVDocumentTypeEnum.GoodsReceiptPO:
+                case TelmeLorSet.VVDocumentTypeEnum.PurchaseDeliveryNotes:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_GoodsReceiptPO, null, docEntry.ToString());
                     break;
-                case TelmeLorSet.VVDocumentTypeEnum.PurchaseOrder:
+                case TelmeLorSet.VVDocumentTypeEnum.PurchaseOrders:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_PurchaseOrder, null, docEntry.ToString());
                     break;
-                case TelmeLorSet.VVDocumentTypeEnum.InventoryTransferMobile:
+                case TelmeLorSet.VVDocumentTypeEnum.StockTransfer:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_StockTransfers, null, docEntry.ToString());
                     break;
-                case TelmeLorSet.VVDocumentTypeEnum.PickList:
+                case TelmeLorSet.VVDocumentTypeEnum.PickLists:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_PickLists, null, docEntry.ToString());
                     break;
-                case TelmeLorSet.VVDocumentTypeEnum.ProductionOrder:
+                case TelmeLorSet.VVDocumentTypeEnum.ProductionOrders:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_ProductionOrder, null, docEntry.ToString());
                     break;
-                case TelmeLorSet.VVDocumentTypeEnum.StockposMobile:
+                case TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_InventoryTransferRequest, null, docEntry.ToString());
                     break;
-                case TelmeLorSet.VVDocumentTypeEnum.GoodsReturn:
+                case TelmeLorSet.VVDocumentTypeEnum.PurchaseReturns:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_GoodsReturns, null, docEntry.ToString());
                     break;
-                case TelmeLorSet.VVDocumentTypeEnum.GoodsIssue:
+                case TelmeLorSet.VVDocumentTypeEnum.InventoryGenExit:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_GoodsIssue, null, docEntry.ToString());
                     break;
-                case TelmeLorSet.VVDocumentTypeEnum.GoodsReceipt:
+                case TelmeLorSet.VVDocumentTypeEnum.InventoryGenEntry:
                     SBOApplication.OpenForm(BoFormObjectEnum.fo_GoodsReceipt, null, docEntry.ToString());
                     break;
                 default:
@@ -708,7 +708,7 @@ protected void StartLicensing() {
 
         protected virtual void TestStrategiesIncoming() {
 
-            int tempDocNum = BusinessTransactions.GetNumberingSeriesForDocType(DBConnectionParams, TelmeLorSet.VVDocumentTypeEnum.InventoryTransferMobile);
+            int tempDocNum = BusinessTransactions.GetNumberingSeriesForDocType(DBConnectionParams, TelmeLorSet.VVDocumentTypeEnum.StockTransfer);
             // The strategy comes from the config value and is run with replenishment false. The
             // numbering series used is the one for mobile inventory transfer.
             BusinessTransactions.StockTransfers_RunRefillStrategyIfNeeded(DBConnectionParams, BusinessTransactions.GetConfigValue(DBConnectionParams, "BXMISUQN", "bx_mobile_wh9_strategy_incoming"), false, -1, tempDocNum);
@@ -716,7 +716,7 @@ protected void StartLicensing() {
 
         protected virtual void TestStrategiesReplenishment() {
 
-            int tempDocNum = BusinessTransactions.GetNumberingSeriesForDocType(DBConnectionParams, TelmeLorSet.VVDocumentTypeEnum.InventoryTransferMobile);
+            int tempDocNum = BusinessTransactions.GetNumberingSeriesForDocType(DBConnectionParams, TelmeLorSet.VVDocumentTypeEnum.StockTransfer);
             // This uses the same call as the incoming test, but with the replenishment strategy
             // config and the flag set to true.
             BusinessTransactions.StockTransfers_RunRefillStrategyIfNeeded(DBConnectionParams, BusinessTransactions.GetConfigValue(DBConnectionParams, "BXMRSUQN", "bx_mobile_wh9_strategy_replenishment"), true, -1, tempDocNum);

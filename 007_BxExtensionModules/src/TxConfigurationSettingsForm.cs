@@ -133,7 +133,7 @@ namespace BxExtensionModules
                 {
                     switch( item.ValueType )
                     {
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleString:
+                        case TxDataSet.VVConfigurationValueTypesEnum.String:
                             BxLib.BxLabeledItem labeledString = itemBox.AddLabeledEditText( item.FullName, item.Code, 0, BxLib.BxLinkedObject.None, item.Code, null, BxLib.BxDataType.dt_SHORT_TEXT, 255 );
                             labeledString.ToolTip = item.Description;
                             labeledString.Enable = !item.ReadOnly;
@@ -141,26 +141,25 @@ namespace BxExtensionModules
                             labeledString.EditText.IsPassword = item.Encoded;
                             myLabeledItemForConfigDef.Add( item, labeledString );
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleCounter:
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleInt:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Integer:
                             BxLib.BxLabeledItem labeledInt = itemBox.AddLabeledEditText( item.FullName, item.Code, 0, BxLib.BxLinkedObject.None, item.Code, null, BxLib.BxDataType.dt_SHORT_TEXT, 255 );
                             labeledInt.ToolTip = item.Description;
                             labeledInt.Enable = !item.ReadOnly;
                             myLabeledItemForConfigDef.Add( item, labeledInt );
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleDouble:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Float:
                             BxLib.BxLabeledItem labeledDecimal = itemBox.AddLabeledEditText( item.FullName, item.Code, 0, BxLib.BxLinkedObject.None, item.Code, null, BxLib.BxDataType.dt_SHORT_TEXT, 255 );
                             labeledDecimal.ToolTip = item.Description;
                             labeledDecimal.Enable = !item.ReadOnly;
                             myLabeledItemForConfigDef.Add( item, labeledDecimal );
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleBool:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Boolean:
                             BxLib.BxLabeledItem labeledBool = itemBox.AddLabeledCheckbox( item.FullName, item.Code, item.Code );
                             labeledBool.ToolTip = item.Description;
                             labeledBool.Enable = !item.ReadOnly;
                             myLabeledItemForConfigDef.Add( item, labeledBool );
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleTime:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Time:
                             BxLib.BxLabeledItem labeledTime = itemBox.AddLabeledEditText( item.FullName, item.Code, 0, BxLib.BxLinkedObject.None, item.Code, null, BxLib.BxDataType.dt_DATE, 18 );
                             labeledTime.ToolTip = item.Description;
                             labeledTime.Enable = !item.ReadOnly;
@@ -168,9 +167,9 @@ namespace BxExtensionModules
                             break;
                         // Path editors stay enabled even for read-only options and get a browse
                         // button next to them.
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleFileName:
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleFullPath:
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleFolder:
+                        case TxDataSet.VVConfigurationValueTypesEnum.FileName:
+                        case TxDataSet.VVConfigurationValueTypesEnum.FileNameMustExists:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Path:
                             BxLib.BxLabeledItem labeledFile = itemBox.AddLabeledEditText( item.FullName, item.Code, 0, BxLib.BxLinkedObject.None, item.Code, null, BxLib.BxDataType.dt_SHORT_TEXT, 255 );
                             labeledFile.ToolTip = item.Description;
                             myLabeledItemForConfigDef.Add( item, labeledFile );
@@ -194,7 +193,7 @@ namespace BxExtensionModules
                             break;
                         // No entry is added to myLabeledItemForConfigDef here; these values are
                         // read and written straight through the combo box.
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleValidValues:
+                        case TxDataSet.VVConfigurationValueTypesEnum.ValidValues:
                             BxLibCore.BxValidValues vvItems = item.ValidValues;
 
                             if( vvItems == null )
@@ -253,33 +252,32 @@ namespace BxExtensionModules
                 {
                     switch( item.ValueType )
                     {
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleString:
+                        case TxDataSet.VVConfigurationValueTypesEnum.String:
                             SetUDSStringValue( item.Code, myConfigService.GetSettingString( item ) );
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleCounter:
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleInt:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Integer:
                             SetUDSIntValue( item.Code, myConfigService.GetSettingInt( item ) );
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleDouble:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Float:
                             // The form stores decimals while the service stores doubles, so values
                             // convert on the way in and out.
                             SetUDSDecimalValue( item.Code, Convert.ToDecimal( myConfigService.GetSettingDouble( item ) ) );
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleBool:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Boolean:
                             SetUDSBoolValue( item.Code, myConfigService.GetSettingBool( item ) );
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleTime:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Time:
                             SetUDSDateTimeValue( item.Code, myConfigService.GetSettingDate( item ) );
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleFileName:
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleFullPath:
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleFolder:
+                        case TxDataSet.VVConfigurationValueTypesEnum.FileName:
+                        case TxDataSet.VVConfigurationValueTypesEnum.FileNameMustExists:
+                        case TxDataSet.VVConfigurationValueTypesEnum.Path:
                             SetUDSStringValue( item.Code, myConfigService.GetSettingString( item ) );
                             break;
-                        case TxDataSet.VVConfigurationValueTypesEnum.cleValidValues:
+                        case TxDataSet.VVConfigurationValueTypesEnum.ValidValues:
                             SAPbouiCOM.Item validValuesItem = FindItem( item.Code );
 
-                            ( validValuesItem.Specific as SAPbouiCOM.ComboBox ).Select( myConfigService.GetSettingString( item ), SAPbouiCOM.BoSearchKey.psk_Index );
+                            ( validValuesItem.Specific as SAPbouiCOM.ComboBox ).Select( myConfigService.GetSettingString( item ), SAPbouiCOM.BoSearchKey.psk_ByValue );
 
                             break;
                     }
@@ -343,16 +341,14 @@ namespace BxExtensionModules
                     {
                         switch( item.ValueType )
                         {
-                            case TxDataSet.VVConfigurationValueTypesEnum.cleString:
+                            case TxDataSet.VVConfigurationValueTypesEnum.String:
                                 string s1 = myConfigService.GetSettingString( item );
                                 string s2 = GetUDSStringValue( item.Code );
 
                                 if( s1 != s2 )
                                     myConfigService.SetSettingString( item, s2 );
                                 break;
-
-                            case TxDataSet.VVConfigurationValueTypesEnum.cleCounter:
-                            case TxDataSet.VVConfigurationValueTypesEnum.cleInt:
+                            case TxDataSet.VVConfigurationValueTypesEnum.Integer:
                                 int i1 = myConfigService.GetSettingInt( item );
                                 int i2 = GetUDSIntValue( item.Code );
 
@@ -360,7 +356,7 @@ namespace BxExtensionModules
                                     myConfigService.SetSettingInt( item, i2 );
                                 break;
 
-                            case TxDataSet.VVConfigurationValueTypesEnum.cleDouble:
+                            case TxDataSet.VVConfigurationValueTypesEnum.Float:
                                 double d1 = myConfigService.GetSettingDouble( item );
                                 double d2 = Convert.ToDouble( GetUDSDecimalValue( item.Code ) );
 
@@ -368,7 +364,7 @@ namespace BxExtensionModules
                                     myConfigService.SetSettingDouble( item, d2 );
                                 break;
 
-                            case TxDataSet.VVConfigurationValueTypesEnum.cleBool:
+                            case TxDataSet.VVConfigurationValueTypesEnum.Boolean:
                                 bool b1 = myConfigService.GetSettingBool( item );
                                 bool b2 = GetUDSBoolValue( item.Code );
 
@@ -376,7 +372,7 @@ namespace BxExtensionModules
                                     myConfigService.SetSettingBool( item, b2 );
                                 break;
 
-                            case TxDataSet.VVConfigurationValueTypesEnum.cleTime:
+                            case TxDataSet.VVConfigurationValueTypesEnum.Time:
                                 DateTime dt1 = myConfigService.GetSettingDate( item );
                                 DateTime dt2 = GetUDSDateTimeValue( item.Code );
 
@@ -384,9 +380,9 @@ namespace BxExtensionModules
                                     myConfigService.SetSettingDate( item, dt2 );
                                 break;
 
-                            case TxDataSet.VVConfigurationValueTypesEnum.cleFileName:
-                            case TxDataSet.VVConfigurationValueTypesEnum.cleFullPath:
-                            case TxDataSet.VVConfigurationValueTypesEnum.cleFolder:
+                            case TxDataSet.VVConfigurationValueTypesEnum.FileName:
+                            case TxDataSet.VVConfigurationValueTypesEnum.FileNameMustExists:
+                            case TxDataSet.VVConfigurationValueTypesEnum.Path:
                                 string s3 = myConfigService.GetSettingString( item );
                                 string s4 = GetUDSStringValue( item.Code );
 
@@ -394,7 +390,7 @@ namespace BxExtensionModules
                                     myConfigService.SetSettingString( item, s4 );
                                 break;
 
-                            case TxDataSet.VVConfigurationValueTypesEnum.cleValidValues:
+                            case TxDataSet.VVConfigurationValueTypesEnum.ValidValues:
                                 // With nothing selected the stored value is left as it is.
                                 SAPbouiCOM.ValidValue vVal = ( FindItem( item.Code ).Specific as SAPbouiCOM.ComboBox ).Selected;
 
@@ -402,8 +398,7 @@ namespace BxExtensionModules
                                 {
                                     string vt1 = myConfigService.GetSettingString( item );
 
-                                    // Compares against the value text while loading selected by
-                                    // index, so the two can differ for the same entry.
+                                    // Compares against the value text, as loading selects by value.
                                     if( vt1 != vVal.Value )
                                         myConfigService.SetSettingString( item, vVal.Value );
                                 }
@@ -432,13 +427,13 @@ namespace BxExtensionModules
 
             // Folders use the directory picker; file types use the filter, and full paths ask the
             // dialog for a full path.
-            if( pathItem.VauleType == TxDataSet.VVConfigurationValueTypesEnum.cleFolder )
+            if( pathItem.VauleType == TxDataSet.VVConfigurationValueTypesEnum.Path )
             {
                 initialFilename = BxLib.BxFileDialog.PickADirectory( this.App );
             }
             else
             {
-                initialFilename = BxLib.BxFileDialog.PickAFile( this.App, pathItem.FilterString, pathItem.VauleType == TxDataSet.VVConfigurationValueTypesEnum.cleFullPath );
+                initialFilename = BxLib.BxFileDialog.PickAFile( this.App, pathItem.FilterString, pathItem.VauleType == TxDataSet.VVConfigurationValueTypesEnum.FileNameMustExists );
             }
 
             // A null result means the dialog was cancelled, so the field and form mode are left

@@ -96,7 +96,7 @@ namespace BXMobileLMSWebAPI
         [System.Web.Http.HttpPost]
         public List<int> PostDeliveries(PostDocumentsParams deliParams)
         {
-            if (deliParams.BaseDocumentType == VVDocumentType.VVDocumentTypeEnum.PICK_LIST)
+            if (deliParams.BaseDocumentType == VVDocumentType.VVDocumentTypeEnum.PickLists)
                 return Services.PostDeliveriesForPickLists(GetRequestContext(), deliParams.BaseDocEntries, deliParams.EmpID, deliParams.IsInvoice, Services.ConvertToDictFromNamedParameters(deliParams.UserFieldData), deliParams.BranchId);
             else if (deliParams.IsDeliveryPackingPost)
                 return Services.PostDeliveryPacking(GetRequestContext(), deliParams.DeliveryDocEntry, deliParams.PackageNumber, deliParams.ItemsInPackages);

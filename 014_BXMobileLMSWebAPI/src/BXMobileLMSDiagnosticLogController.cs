@@ -2,6 +2,7 @@ using TelmeLor;
 using VelvaRia.Data;
 using BXMobileLMSBLL;
 using BxServiceLib.Base;
+using Util = BxServiceLib.Base.Util;
 using System.Web.Http;
 using System;
 

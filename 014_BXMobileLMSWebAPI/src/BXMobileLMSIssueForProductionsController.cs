@@ -17,7 +17,7 @@ namespace BXMobileLMSWebAPI
         {
             // Pick-list posts are keyed by BaseDocEntries. This branch returns, so the final call
             // handles every other base type from HeadCodes.
-            if (poParams.BaseDocumentType == VVDocumentType.VVDocumentTypeEnum.PICK_LIST)
+            if (poParams.BaseDocumentType == VVDocumentType.VVDocumentTypeEnum.PickLists)
                 return Services.PostIssueForProductionsForPickLists(GetRequestContext(), poParams.BaseDocEntries, poParams.EmpID, Services.ConvertToDictFromNamedParameters(poParams.UserFieldData), poParams.BranchId);
 
             return Services.PostIssueForProduction(GetRequestContext(), poParams.HeadCodes, poParams.EmpID, Services.ConvertToDictFromNamedParameters(poParams.UserFieldData), poParams.BranchId); 

@@ -19,10 +19,10 @@ namespace BXMobileLMSWebAPI
         [System.Web.Http.HttpPost]
         public List<int> PostStockTransfers(PostDocumentsParams postParams)
         {
-            if (postParams.BaseDocumentType == VVDocumentType.VVDocumentTypeEnum.PICK_LIST)
+            if (postParams.BaseDocumentType == VVDocumentType.VVDocumentTypeEnum.PickLists)
                 return Services.PostInventoryTransfersForPickLists(GetRequestContext(), postParams.BaseDocEntries, postParams.EmpID, postParams.WarehouseCode, postParams.BinInternalNumber, Services.ConvertToDictFromNamedParameters(postParams.UserFieldData), postParams.BranchId);
             // A plain if is enough here because the PICK_LIST branch returns.
-            if (postParams.BaseDocumentType == VVDocumentType.VVDocumentTypeEnum.SALES_ORDER)
+            if (postParams.BaseDocumentType == VVDocumentType.VVDocumentTypeEnum.Orders)
                 return Services.PostStockTransfersForSalesOrders(GetRequestContext(), postParams.HeadCodes, postParams.EmpID, Services.ConvertToDictFromNamedParameters(postParams.UserFieldData), postParams.BranchId);
             else
                 return Services.PostStockTransfers(GetRequestContext(), postParams.HeadCodes, postParams.EmpID, postParams.IsDraft, postParams.DetailedMobileLogDataList, Services.ConvertToDictFromNamedParameters(postParams.UserFieldData), postParams.BranchId);

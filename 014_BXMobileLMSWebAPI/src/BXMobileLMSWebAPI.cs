@@ -8,7 +8,8 @@ using BxServiceBrokerWebAPIBase;
 using VelvaRia;
 using BXMobileLMSBLL;
 using BxServiceLib.Configuration;
-using Microsoft.Practices.Unity;
+using DatabaseEntry = BxServiceLib.Configuration.DatabaseEntry;
+using Unity;
 using TelmeLor;
 
 namespace BXMobileLMSWebAPI

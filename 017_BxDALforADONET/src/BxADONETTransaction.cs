@@ -269,6 +269,12 @@ namespace BxDALforADONET {
 
 		public BxADONETTransaction(
 									  BxDBConnectionParams connectionParams
+									  )
+			: this(connectionParams, true) {
+		}
+
+		public BxADONETTransaction(
+									  BxDBConnectionParams connectionParams
 									  , bool readOnly
 									  )
 			: this(connectionParams, readOnly, null) {

@@ -361,6 +361,13 @@ namespace AlbeVio {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ARInvoiceRow this[int index] {
+                get {
+                    return ((ARInvoiceRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public ARInvoiceRow FindByDocEntry(int DocEntry) {
                 return ((ARInvoiceRow)(this.Rows.Find(new object[] {
                             DocEntry})));

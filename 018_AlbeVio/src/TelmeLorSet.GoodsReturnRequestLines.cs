@@ -293,6 +293,13 @@ namespace AlbeVio {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public GoodsReturnRequestLinesRow this[int index] {
+                get {
+                    return ((GoodsReturnRequestLinesRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public virtual void InitVars() {
                 this.columnDocEntry = base.Columns["DocEntry"];
                 this.columnItemCode = base.Columns["ItemCode"];

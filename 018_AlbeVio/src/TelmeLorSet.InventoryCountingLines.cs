@@ -77,6 +77,96 @@ namespace AlbeVio {
                     base(rb) {
                 this.tableInventoryCountingLines = ((InventoryCountingLinesDataTable)(this.Table));
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int BinLocationEntrySBO {
+                get {
+                    if ((this.IsNull(this.tableInventoryCountingLines.BinEntryColumn) == true)) {
+                        return BxLibCore.BxCoreUtility.NULL_Int;
+                    }
+                    else {
+                        return this.BinEntry;
+                    }
+                }
+                set {
+                    this.BinEntry = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal int BinEntry {
+                get {
+                    try {
+                        return ((int)(this[this.tableInventoryCountingLines.BinEntryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BinEntry\' in table \'InventoryCountingLines\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryCountingLines.BinEntryColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ItemCodeSBO {
+                get {
+                    if ((this.IsNull(this.tableInventoryCountingLines.ItemCodeColumn) == true)) {
+                        return null;
+                    }
+                    else {
+                        return this.ItemCode;
+                    }
+                }
+                set {
+                    this.ItemCode = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal string ItemCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryCountingLines.ItemCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ItemCode\' in table \'InventoryCountingLines\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryCountingLines.ItemCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string WarehouseCodeSBO {
+                get {
+                    if ((this.IsNull(this.tableInventoryCountingLines.WhsCodeColumn) == true)) {
+                        return null;
+                    }
+                    else {
+                        return this.WhsCode;
+                    }
+                }
+                set {
+                    this.WhsCode = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal string WhsCode {
+                get {
+                    try {
+                        return ((string)(this[this.tableInventoryCountingLines.WhsCodeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WhsCode\' in table \'InventoryCountingLines\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableInventoryCountingLines.WhsCodeColumn] = value;
+                }
+            }
         }
     }
 }

@@ -691,23 +691,23 @@ namespace AlbeVio {
                 }
             }
 
-            public string ManageBatchNumbersTrans {
+            public bool ManageBatchNumbersTrans {
                 get {
-                    if (this.IsNull(this.tableInventoryTransferLines.T_BXPManBtColumn)) return null;
-                    else return this.T_BXPManBt;
+                    if (this.IsNull(this.tableInventoryTransferLines.T_BXPManBtColumn)) return false;
+                    return global::BxLibCore.BxCoreUtility.BoolParse(this.T_BXPManBt);
                 }
                 set {
-                    this.T_BXPManBt = value;
+                    this.T_BXPManBt = global::BxLibCore.BxCoreUtility.BoolToString(value);
                 }
             }
 
-            public string ManageSerialNumbersTrans {
+            public bool ManageSerialNumbersTrans {
                 get {
-                    if (this.IsNull(this.tableInventoryTransferLines.T_BXPManSrColumn)) return null;
-                    else return this.T_BXPManSr;
+                    if (this.IsNull(this.tableInventoryTransferLines.T_BXPManSrColumn)) return false;
+                    return global::BxLibCore.BxCoreUtility.BoolParse(this.T_BXPManSr);
                 }
                 set {
-                    this.T_BXPManSr = value;
+                    this.T_BXPManSr = global::BxLibCore.BxCoreUtility.BoolToString(value);
                 }
             }
 

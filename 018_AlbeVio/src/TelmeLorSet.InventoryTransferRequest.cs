@@ -6,6 +6,13 @@ namespace AlbeVio {
         public partial class InventoryTransferRequestDataTable : global::System.Data.DataTable {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public InventoryTransferRequestRow this[int index] {
+                get {
+                    return ((InventoryTransferRequestRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public InventoryTransferRequestRow FindByDocEntry(int DocEntry) {
                 return ((InventoryTransferRequestRow)(this.Rows.Find(new object[] {
                             DocEntry})));

@@ -274,17 +274,17 @@ namespace AlbeVio {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public SerialBinAccumulatorRow AddSerialBinAccumulatorRow(int SnBMDAbs, string T_BXPBatNm, int BinAbs, string T_BXPBinCd, int AbsEntry, string ItemCode, string T_BXPItmNm, decimal OnHandQty, string T_BXPUoMCd, string WhsCode) {
+            public SerialBinAccumulatorRow AddSerialBinAccumulatorRow(int BinAbs, string T_BXPBinCd, int AbsEntry, string ItemCode, string T_BXPItmNm, decimal OnHandQty, int SnBMDAbs, string T_BXPBatNm, string T_BXPUoMCd, string WhsCode) {
                 SerialBinAccumulatorRow rowSerialBinAccumulatorRow = ((SerialBinAccumulatorRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                    SnBMDAbs,
-                    T_BXPBatNm,
                     BinAbs,
                     T_BXPBinCd,
                     AbsEntry,
                     ItemCode,
                     T_BXPItmNm,
                     OnHandQty,
+                    SnBMDAbs,
+                    T_BXPBatNm,
                     T_BXPUoMCd,
                     WhsCode};
                 rowSerialBinAccumulatorRow.ItemArray = columnValuesArray;
@@ -309,10 +309,6 @@ namespace AlbeVio {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected virtual void InitClass() {
-                this.columnSnBMDAbs = new global::System.Data.DataColumn("SnBMDAbs", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSnBMDAbs);
-                this.columnT_BXPBatNm = new global::System.Data.DataColumn("T_BXPBatNm", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnT_BXPBatNm);
                 this.columnBinAbs = new global::System.Data.DataColumn("BinAbs", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnBinAbs);
                 this.columnT_BXPBinCd = new global::System.Data.DataColumn("T_BXPBinCd", typeof(string), null, global::System.Data.MappingType.Element);
@@ -325,6 +321,10 @@ namespace AlbeVio {
                 base.Columns.Add(this.columnT_BXPItmNm);
                 this.columnOnHandQty = new global::System.Data.DataColumn("OnHandQty", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOnHandQty);
+                this.columnSnBMDAbs = new global::System.Data.DataColumn("SnBMDAbs", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSnBMDAbs);
+                this.columnT_BXPBatNm = new global::System.Data.DataColumn("T_BXPBatNm", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnT_BXPBatNm);
                 this.columnT_BXPUoMCd = new global::System.Data.DataColumn("T_BXPUoMCd", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnT_BXPUoMCd);
                 this.columnWhsCode = new global::System.Data.DataColumn("WhsCode", typeof(string), null, global::System.Data.MappingType.Element);

@@ -70,6 +70,21 @@ namespace AlbeVio {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public SerialNumbersMasterDataRow this[int index] {
+                get {
+                    return ((SerialNumbersMasterDataRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Collections.Generic.IEnumerator<SerialNumbersMasterDataRow> GetEnumerator() {
                 foreach (SerialNumbersMasterDataRow r in this.Rows) {
                     yield return r;
@@ -893,12 +908,13 @@ namespace AlbeVio {
                 }
             }
 
-            public VVSerialStatusEnum StatusSBO {
+            public string StatusSBO {
                 get {
-                    return VVSerialStatus.ToEnum(this.Status);
+                    if (this.IsNull(this.tableSerialNumbersMasterData.StatusColumn)) return null;
+                    else return this.Status;
                 }
                 set {
-                    this.Status = VVSerialStatus.ToString(value);
+                    this.Status = value;
                 }
             }
 

@@ -172,6 +172,21 @@ namespace AlbeVio {
             public event UoMGroupRowChangeEventHandler UoMGroupRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public UoMGroupRow this[int index] {
+                get {
+                    return ((UoMGroupRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public UoMGroupRow FindByUgpEntry(int UgpEntry) {
                 return ((UoMGroupRow)(this.Rows.Find(new object[] {
                             UgpEntry})));

@@ -7,16 +7,13 @@ using TelmeLor;
 using static TelmeLor.Enums;
 using BXMobileLMSServices;
 using BxLibCore;
-using BxLibCore.Config.Constants;
-using BxLibCore.Feedback.Common.Constants;
 using BxLibCore.Feedback.Model;
 using BxDALInterfaces;
 using BxDALforADONET;
 using BxMobileLMSBusinessLogicTransactions;
-using BxMobileWH9DataSets;
-using BXMobileWH9Services;
+using AlbeVio;
 using TxBOImplementations;
-using TxBOImplementations.BoUserQueries;
+using static TxBOImplementations.BoUserQueries;
 using TxDataSets;
 using System.Globalization;
 using BxServiceBroker;
@@ -50,7 +47,7 @@ namespace BXMobileLMSBLL
             
             TxBOTransactions wsTrans = new TxBOTransactions();
             var results = wsTrans.UserQueries_ExecuteGeneral(session, 
-                UserQueryID: userQueryRequest.UserQueryID, queryParams: queryParams);
+                name: userQueryRequest.UserQueryID, parameters: queryParams);
 
             VelvaRia.Data.UserQueryResults ret = new VelvaRia.Data.UserQueryResults()
             {
@@ -200,14 +197,14 @@ namespace BXMobileLMSBLL
                 null,
                 BxCoreUtility.NULL_Date,
                 null,
-                true, false, false, false, -1, branchId);
+                true, false, false, false, -1, branchId, 0);
 
             if (pr == null || pr.SalesDocuments == null || pr.SalesDocuments.Count < 1)
                 throw new Exception("No open Sales Orders exist");
             
             SalesDocumentBase first = pr.SalesDocuments[0];
             // The lines are fetched only to exercise that endpoint; the result is not used.
-            List<SalesOrderLine> items = GetSalesOrderLines(request, first.DocEntry, false, false, false, branchId);
+            List<SalesOrderLine> items = GetSalesOrderLines(request, first.DocEntry, false, false, false, branchId, -1, null);
 
             return first.DocNum.ToString();
         }
@@ -280,7 +277,7 @@ namespace BXMobileLMSBLL
             if (wh9BLL.GetConfigValueBool(session, TxLocalization.F.CFG_UsabilityImprovementProgram, true))
             {
                 FeedbackData feedback = myDataConverter.GetFeedbackData(clientFeedbackData);
-                wh9BLL.SaveFeedbackDataToDatabase(session, sdCardId, user, "PMX_SCAN_ADDON", "Fensanix Scan", feedback, "0", true);
+                wh9BLL.SaveFeedbackDataToDatabase(session, sdCardId, user, "PMX_SCAN_ADDON", "Fensanix Scan", feedback, "0", true, false);
             }
 
             return true;

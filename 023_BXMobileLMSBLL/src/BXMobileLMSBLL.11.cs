@@ -68,7 +68,7 @@ namespace BXMobileLMSBLL
 
                 /* must load received quantity... */
                 var dtTransLine = bll.MobileTransactionEntries_GetForDocLine(session, docEntry,
-                    lnModel.LineNumber, VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.PurchaseReturnRequest),
+                    lnModel.LineNumber, VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.GoodsReturnRequest),
                     VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.None), lnModel.ManageBatchNumbers,
                     lnModel.ManageSerialNumbers, true, 0);
 
@@ -158,7 +158,7 @@ namespace BXMobileLMSBLL
             {
                 try
                 {
-                    int seriesForWH9IncomingStrategy = ScanBLL.GetNumberingSeriesForDocType(Session, TelmeLorSet.VVDocumentTypeEnum.WH9IncomingStrategy);
+                    int seriesForWH9IncomingStrategy = ScanBLL.GetNumberingSeriesForDocType(Session, TelmeLorSet.VVDocumentTypeEnum.StockTransfer);
                     string doTheseIncoming =
                         ScanBLL.GetConfigValue(
                             Session,

@@ -18,7 +18,7 @@ namespace BXMobileLMSBLL
         public Delivery GetSalesReturnRequest(BLRequestContext request, int docNum, int branchId)
         {
             var session = Sessions[request.AuthenticationContext];
-            var produmexScanBLL = ProdumexScanBLLs[request.AuthenticationContext];
+            var produmexScanBLL = FensanixScanBLLs[request.AuthenticationContext];
 
             return myDataConverter.GetSalesReturnRequest(produmexScanBLL.SalesReturnRequests_GetByDocNumber(session, docNum, branchId));
         }
@@ -26,7 +26,7 @@ namespace BXMobileLMSBLL
         public List<string> GetHeadCodesForStockTransfers(BLRequestContext request, int empId)
         {
             var session = Sessions[request.AuthenticationContext];
-            var produmexScanBLL = ProdumexScanBLLs[request.AuthenticationContext];
+            var produmexScanBLL = FensanixScanBLLs[request.AuthenticationContext];
 
             return produmexScanBLL.StockTransfers_GetHeadCodesForEmployeeStockTransfers(session, empId);
         }
@@ -34,7 +34,7 @@ namespace BXMobileLMSBLL
         public StockTransfer GetStockTransferRequest(BLRequestContext request, int requestNo, int branchId)
         {
             var session = Sessions[request.AuthenticationContext];
-            var produmexScanBLL = ProdumexScanBLLs[request.AuthenticationContext];
+            var produmexScanBLL = FensanixScanBLLs[request.AuthenticationContext];
 
             return myDataConverter.GetStockTransferRequest(produmexScanBLL.StockTransferRequest_Get(session, requestNo, branchId));
         }
@@ -42,7 +42,7 @@ namespace BXMobileLMSBLL
         public DocumentDraft GetDocumentDraft(BLRequestContext request, int docType, int docNum, int branchId)
         {
             var session = Sessions[request.AuthenticationContext];
-            var produmexScanBLL = ProdumexScanBLLs[request.AuthenticationContext];
+            var produmexScanBLL = FensanixScanBLLs[request.AuthenticationContext];
 
             return myDataConverter.GetDocumentDraft(produmexScanBLL.DocumentDrafts_Get(session, docType, docNum, branchId));
         }
@@ -50,28 +50,28 @@ namespace BXMobileLMSBLL
         public BinLocation GetBinLocationForDocumentDraftEntry(BLRequestContext request, int docEntry, int docLine, bool isIncoming, int branchId)
         {
             var session = Sessions[request.AuthenticationContext];
-            var produmexScanBLL = ProdumexScanBLLs[request.AuthenticationContext];
+            var produmexScanBLL = FensanixScanBLLs[request.AuthenticationContext];
             return myDataConverter.GetBinLocation(produmexScanBLL.DocumentDrafts_GetBinLocationForDraftEntry(session, docEntry, docLine, isIncoming, branchId));
         }
 
         public string GetBatchNumberForDocumentDraftEntry(BLRequestContext request, int docEntry, int docLine)
         {
             var session = Sessions[request.AuthenticationContext];
-            var produmexScanBLL = ProdumexScanBLLs[request.AuthenticationContext];
+            var produmexScanBLL = FensanixScanBLLs[request.AuthenticationContext];
             return produmexScanBLL.DocumentDrafts_GetBatchNumberForDraftEntry(session, docEntry, docLine);
         }
 
         public Dictionary<string, decimal> GetBatchNumberQuantitiesForDocumentDraftLine(BLRequestContext request, int docEntry, int docLine)
         {
             var session = Sessions[request.AuthenticationContext];
-            var produmexScanBLL = ProdumexScanBLLs[request.AuthenticationContext];
+            var produmexScanBLL = FensanixScanBLLs[request.AuthenticationContext];
             return produmexScanBLL.DocumentDrafts_GetBatchNumberQuantitiesForDraftLine(session, docEntry, docLine);
         }
 
         public List<string> GetSerialNumbersForDocumentDraftEntry(BLRequestContext request, int docEntry, int docLine)
         {
             var session = Sessions[request.AuthenticationContext];
-            var produmexScanBLL = ProdumexScanBLLs[request.AuthenticationContext];
+            var produmexScanBLL = FensanixScanBLLs[request.AuthenticationContext];
             return produmexScanBLL.DocumentDrafts_GetSerialNumbersForDraftEntry(session, docEntry, docLine);
         }
 
@@ -79,7 +79,7 @@ namespace BXMobileLMSBLL
         {
 
             var session = Sessions[request.AuthenticationContext];
-            var bll = ProdumexScanBLLs[request.AuthenticationContext];
+            var bll = FensanixScanBLLs[request.AuthenticationContext];
             // When the custom user query exists, paging, warehouseCode and pageNum are not used.
             // All matching documents come back in query order and TotalResultCount is 0.
             var useCustomQuery = new TxBOTransactions().UserQueries_QueryExists(session, "bx_mobile_wh9_goodsreceiptpo_query_custom");
@@ -96,7 +96,7 @@ namespace BXMobileLMSBLL
 
                 var docEntriesByDocType = customQueryResult.Value.Value;
                 var entriesWithDocType = customQueryResult.Value.Key;
-                var poType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.VerificationVoucherPurchaseOrders);
+                var poType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.PurchaseOrders);
                 var allDocuments = new List<PurchaseDocumentBase>();
 
                 // get purchase orders
@@ -123,7 +123,7 @@ namespace BXMobileLMSBLL
                 // get ap reserve invoices
                 // docEntry -> document
                 var apReserveInvoiceType =
-                    VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.VerificationVoucherReserveAPInvoice);
+                    VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.PurchaseInvoices);
 
                 BxDictionary<int, APReserveInvoice> reserveInvoiceDocsByDocentries = 
                     new BxDictionary<int, APReserveInvoice>();
@@ -144,7 +144,7 @@ namespace BXMobileLMSBLL
                 }
 
                 // 3. get grpo drafts
-                var draftType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.VerificationVoucherGoodsReceiptPO);
+                var draftType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.PurchaseDeliveryNotes);
                 BxDictionary<int, GoodsReceiptPODraft> grpoDraftsByDocentries = new BxDictionary<int, GoodsReceiptPODraft>();
 
                 if (docEntriesByDocType.ContainsKey(draftType))
@@ -231,10 +231,10 @@ namespace BXMobileLMSBLL
 
             if (purchaseOrderEntries != null)
                 potentialEntries.AddRange(purchaseOrderEntries.Select(
-                    e => Tuple.Create(e, VVDocumentType.VVDocumentTypeEnum.VerificationVoucherPurchaseOrders)));
+                    e => Tuple.Create(e, VVDocumentType.VVDocumentTypeEnum.PurchaseOrders)));
             if (apInvoicesEntries != null)
                 potentialEntries.AddRange(apInvoicesEntries.Select(
-                    e => Tuple.Create(e, VVDocumentType.VVDocumentTypeEnum.VerificationVoucherReserveAPInvoice)));
+                    e => Tuple.Create(e, VVDocumentType.VVDocumentTypeEnum.PurchaseInvoices)));
 
             // Both types are merged and sorted by DocEntry, with reserve invoices ahead of
             // purchase orders on equal DocEntry (descending enum). Paging must cut this combined
@@ -260,7 +260,7 @@ namespace BXMobileLMSBLL
             // query.
             foreach (var draft in potentialEntries)
             {
-                if (draft.Item2 == VVDocumentType.VVDocumentTypeEnum.VerificationVoucherPurchaseOrders)
+                if (draft.Item2 == VVDocumentType.VVDocumentTypeEnum.PurchaseOrders)
                     purchaseOrderDocEntries.Add(draft.Item1);
                 else
                     apInvoicesDocEntries.Add(draft.Item1);
@@ -304,7 +304,7 @@ namespace BXMobileLMSBLL
         public PagingResult GetOpenARInvoices(BLRequestContext bLRequestContext, int docNumber, string customerCode, DateTime dueDate, string itemCode, int branchId, int pageNum)
         {
             var session = Sessions[bLRequestContext.AuthenticationContext];
-            var bll = ProdumexScanBLLs[bLRequestContext.AuthenticationContext];
+            var bll = FensanixScanBLLs[bLRequestContext.AuthenticationContext];
             int pageSize = bll.GetConfigValueInt(session, "BXMMNDTD", 10);
 
             // The paging arguments go to the data layer, which returns both the page and the total
@@ -331,7 +331,7 @@ namespace BXMobileLMSBLL
             // 0.
             Int32.TryParse(request.ContextUser, out employeeId);
 
-            var bll = ProdumexScanBLLs[request.AuthenticationContext];
+            var bll = FensanixScanBLLs[request.AuthenticationContext];
             var res = bll.ProductionOrders_GetReleased(session, employeeId, docNumber, dueDate, productCode, warehouseCode, forReturn, loadLines, branchId, forReceipt, forByProducts, pageNum);
 
 
@@ -546,14 +546,14 @@ namespace BXMobileLMSBLL
                     // With no DocType column, every row counts as a purchase order. A DocType cell
                     // that is empty or null also falls back to purchase order.
                     if (docTypeIdx == -1)
-                        docType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.VerificationVoucherPurchaseOrders);
+                        docType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.PurchaseOrders);
                     else
                     {
                         if (row[docTypeIdx] != null 
                             && !string.IsNullOrEmpty(row[docTypeIdx].ToString()))
                             Int32.TryParse(row[docTypeIdx].ToString(), out docType);
                         else
-                            docType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.VerificationVoucherPurchaseOrders);
+                            docType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.PurchaseOrders);
                     }
 
                     // If the DocEntry cell is null or empty, docEntry stays -1 and is still

@@ -40,7 +40,7 @@ namespace BXMobileLMSBLL
                 if (docTypeDocEntryDicts == null)
                     return null;
 
-                int vvDTNOrder = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.vvDT_Order);
+                int vvDTNOrder = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.Orders);
                 List<SalesDocumentBase> salesDocList = new List<SalesDocumentBase>();
                 if (docTypeDocEntryDicts.ContainsKey(vvDTNOrder))
                 {
@@ -52,7 +52,7 @@ namespace BXMobileLMSBLL
                     }
                 }
 
-                int vvDTNARInv = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.vvDT_ARInvoice);
+                int vvDTNARInv = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.Invoices);
                 if (docTypeDocEntryDicts.ContainsKey(vvDTNARInv))
                 {
                     var salesOrders = myDataConverter.GetARReserveInvoiceList(bl, session, bl.ARInvoice_GetByDocEntries(session, docTypeDocEntryDicts[vvDTNARInv], true, branchId), true);
@@ -74,7 +74,7 @@ namespace BXMobileLMSBLL
                     // matches only sales orders, and any other key matches only reserve invoices.
                     // Pairs with no loaded document are dropped, for example one filtered out by
                     // branchId. SingleOrDefault expects at most one document per pair.
-                    var orderedDoc = salesDocList.SingleOrDefault(d => (docTypeAndDocEntry.Key == VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.vvDT_Order) ? d.IsSalesOrder : d.IsReserveInvoice) && d.DocEntry == docTypeAndDocEntry.Value);
+                    var orderedDoc = salesDocList.SingleOrDefault(d => (docTypeAndDocEntry.Key == VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.Orders) ? d.IsSalesOrder : d.IsReserveInvoice) && d.DocEntry == docTypeAndDocEntry.Value);
                     if (orderedDoc == null) continue;
                     orderedSalesDocs.Add(orderedDoc);
                 }
@@ -157,7 +157,7 @@ namespace BXMobileLMSBLL
                 {
                     var invoice = doc as ARReserveInvoice;
                     if (invoice.Lines == null) continue;
-                    foreach (var invLine in invoice.Lines.Where(line => line.LineStatus == VVLineStatus.VVLineStatusEnum.vvls_Open))
+                    foreach (var invLine in invoice.Lines.Where(line => line.LineStatus == VVLineStatus.VVLineStatusEnum.Open))
                     {
                         if (!itemCodes.Contains(invLine.ItemCode)) itemCodes.Add(invLine.ItemCode);
                         // Each warehouse/item pair is kept once, so bin stock is fetched once per
@@ -169,7 +169,7 @@ namespace BXMobileLMSBLL
                 {
                     var salesOrder = doc as SalesOrder;
                     if (salesOrder.Lines == null) continue;
-                    foreach (var soLine in salesOrder.Lines.Where(line => line.LineStatus == VVLineStatus.VVLineStatusEnum.vvls_Open))
+                    foreach (var soLine in salesOrder.Lines.Where(line => line.LineStatus == VVLineStatus.VVLineStatusEnum.Open))
                     {                        
                         if (!itemCodes.Contains(soLine.ItemCode)) itemCodes.Add(soLine.ItemCode);
                         if (!whsesAndItemCodes.Any(t => t.Item1 == soLine.WarehouseCode && t.Item2 == soLine.ItemCode)) whsesAndItemCodes.Add(new Tuple<string, string>(soLine.WarehouseCode, soLine.ItemCode));
@@ -213,7 +213,7 @@ namespace BXMobileLMSBLL
                     if (binLocationsStocks == null || binLocationsStocks.Count < 1)
                         continue;
 
-                    foreach (var invLine in invoice.Lines.Where(line => line.LineStatus == VVLineStatus.VVLineStatusEnum.vvls_Open))
+                    foreach (var invLine in invoice.Lines.Where(line => line.LineStatus == VVLineStatus.VVLineStatusEnum.Open))
                     {
                         // Stock is summed over all bins for the line's warehouse and item. Bins
                         // holding 3 and -1 give 2, which counts as available. One open line with
@@ -248,7 +248,7 @@ namespace BXMobileLMSBLL
                     {
                         if (binLocationsStocks.Count > 0)
                         {
-                            foreach (var soLine in salesOrder.Lines.Where(line => line.LineStatus == VVLineStatus.VVLineStatusEnum.vvls_Open))
+                            foreach (var soLine in salesOrder.Lines.Where(line => line.LineStatus == VVLineStatus.VVLineStatusEnum.Open))
                             {
                                 // Uses the same rule as for invoices: the summed on-hand quantity
                                 // must be above 0 for at least one open line.
@@ -311,13 +311,13 @@ namespace BXMobileLMSBLL
                 {
                     // No DocType field specified in user query.
                     if (colIndexDocTypeCode == -1)
-                        currDocType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.vvDT_Order);
+                        currDocType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.Orders);
                     else
                     {
                         if (dbRow[colIndexDocTypeCode] != null && !string.IsNullOrEmpty(dbRow[colIndexDocTypeCode].ToString()))
                             int.TryParse(dbRow[colIndexDocTypeCode].ToString(), out currDocType);
                         else
-                            currDocType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.vvDT_Order);
+                            currDocType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.Orders);
                     }
                     
                     if (dbRow[colIndexDocEntry] != null && !string.IsNullOrEmpty(dbRow[colIndexDocEntry].ToString()))
@@ -419,7 +419,7 @@ namespace BXMobileLMSBLL
             foreach (DeliveryLine line in lines)
             {
                 // Entries are read one line at a time, so this costs one query per delivery line.
-                var entries = bl.MobileTransactionEntries_GetForDocLine(session, line.DocEntry, line.LineNumber, VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.vvDT_POS_Delivery), VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.vvDT_None), line.ManageBatchNumbers, line.ManageSerialNumbers, true, 0);
+                var entries = bl.MobileTransactionEntries_GetForDocLine(session, line.DocEntry, line.LineNumber, VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.DeliveryNotes), VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.None), line.ManageBatchNumbers, line.ManageSerialNumbers, true, 0);
                 if (entries != null)
                 {
                     // Only first row of the table has those fields filled
@@ -436,7 +436,7 @@ namespace BXMobileLMSBLL
                     {
                         // Return entries add to the prepared-for-return quantity, and every other
                         // doc type adds to the delivered quantity.
-                        if (r.DocType == TelmeLorSet.VVDocumentTypeEnum.vvDT_Return)
+                        if (r.DocType == TelmeLorSet.VVDocumentTypeEnum.Returns)
                             line.PreparedForReturnQuantity += r.Quantity;
                         else
                             line.DeliveredQuantity += r.Quantity;

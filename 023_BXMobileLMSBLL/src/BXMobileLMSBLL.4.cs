@@ -48,7 +48,7 @@ namespace BXMobileLMSBLL {
                         deliveryLine.LineNumber,
                         TelmeLor.Enums.VVDocumentType.ToInt(TelmeLor.Enums.VVDocumentType
                             .VVDocumentTypeEnum
-                            .eSalesReturnRequest),
+                            .SalesReturnRequest),
                         TelmeLor.Enums.VVDocumentType.ToInt(
                             default(TelmeLor.Enums.VVDocumentType.VVDocumentTypeEnum)),
                         deliveryLine.ManageBatchNumbers, deliveryLine.ManageSerialNumbers, true, 0);
@@ -67,7 +67,7 @@ namespace BXMobileLMSBLL {
                         // Entries of the return request type itself count as prepared for return.
                         // Every other document type counts toward the delivered quantity.
                         if (transactionEntryRow.DocType == AlbeVio.TelmeLorSet.VVDocumentTypeEnum
-                                .eSalesReturnRequest) {
+                                .SalesReturnRequest) {
                             deliveryLine.PreparedForReturnQuantity += transactionEntryRow.Quantity;
                         } else {
                             deliveryLine.DeliveredQuantity += transactionEntryRow.Quantity;
@@ -430,7 +430,7 @@ namespace BXMobileLMSBLL {
             List<List<AlbeVio.TelmeLorSet.MobileTransactionEntryRow>> transactionEntryRowListList =
                 mobileLmsBuSiNeSsScan.MobileTransactionEntries_GetForDocLines(session, docEntry, lineNums,
                     TelmeLor.Enums.VVDocumentType.ToInt(
-                        TelmeLor.Enums.VVDocumentType.VVDocumentTypeEnum.ePurchaseOrder),
+                        TelmeLor.Enums.VVDocumentType.VVDocumentTypeEnum.PurchaseOrders),
                     TelmeLor.Enums.VVDocumentType.ToInt(
                         default(TelmeLor.Enums.VVDocumentType.VVDocumentTypeEnum)),
                     manageBatchNumsList, manageSerialNumsList, true, 0);
@@ -500,7 +500,7 @@ namespace BXMobileLMSBLL {
                     mobileLmsBuSiNeSsScan.MobileTransactionEntries_GetForDocLine(session, docEntry,
                         invoiceLine.LineNumber,
                         TelmeLor.Enums.VVDocumentType.ToInt(TelmeLor.Enums.VVDocumentType
-                            .VVDocumentTypeEnum.eAPReserveInvoice),
+                            .VVDocumentTypeEnum.PurchaseInvoices),
                         TelmeLor.Enums.VVDocumentType.ToInt(
                             default(TelmeLor.Enums.VVDocumentType.VVDocumentTypeEnum)),
                         invoiceLine.ManageBatchNumbers, invoiceLine.ManageSerialNumbers, true, 0);

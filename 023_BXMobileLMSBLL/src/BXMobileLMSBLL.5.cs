@@ -10,6 +10,7 @@ using static TelmeLor.Enums;
 using AlbeVio;
 using BxMobileLMSBusinessLogicTransactions;
 using BxMobileLMSBOImplementations;
+using DocLineAllocation = BxMobileLMSBOImplementations.DocLineAllocation;
 using TxBOImplementations;
 
 namespace BXMobileLMSBLL
@@ -23,7 +24,7 @@ namespace BXMobileLMSBLL
             {
                 // Only deliveries are checked; for any other document type, and when there is no
                 // mobile transaction head for the entry, the answer is false.
-                if (mobileHead.DocType == TelmeLorSet.VVDocumentTypeEnum.ODLN)
+                if (mobileHead.DocType == TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes)
                 {
                     var isCancelled = wh9BLL.Delivery_Cancelled(session, mobileHead.DocEntry);
                     if (isCancelled)
@@ -177,8 +178,8 @@ namespace BXMobileLMSBLL
                     line.Delivered = 0;
                     var transactionEntryRows = wh9BLL.MobileTransactionEntries_GetForDocLine(
                         session, docEntry, line.LineNumber,
-                        VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.OINV),
-                        VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.AR_Invoice),
+                        VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.Invoices),
+                        VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.Invoices),
                         line.ItemTrans.ManageBatchNumbers,
                         line.ItemTrans.ManageSerialNumbers,
                         true, 0);
@@ -257,7 +258,7 @@ namespace BXMobileLMSBLL
 
                 foreach (var line in retVal)
                 {
-                    var transactionEntryRows = wh9BLL.MobileTransactionEntries_GetForDocLine(session, docEntry, line.LineNumber, VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.OINV), VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.AR_Invoice), line.Item.ManageBatchNumbers, line.Item.ManageSerialNumbers, true, 0);
+                    var transactionEntryRows = wh9BLL.MobileTransactionEntries_GetForDocLine(session, docEntry, line.LineNumber, VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.Invoices), VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.Invoices), line.Item.ManageBatchNumbers, line.Item.ManageSerialNumbers, true, 0);
                     if (transactionEntryRows != null)
                         foreach (var mobileEntry in transactionEntryRows)
                             line.PreparedForReturnQuantity += mobileEntry.Quantity;

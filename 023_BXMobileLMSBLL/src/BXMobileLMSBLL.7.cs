@@ -6,12 +6,16 @@ using BxMobileLMSBusinessLogicTransactions;
 using TelmeLor;
 using static TelmeLor.Enums;
 using BXMobileLMSServices;
-using BxMobileLMSBOImplementations.BoDIManager;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 using static AlbeVio.TelmeLorSet;
+using VVDocumentType = TelmeLor.Enums.VVDocumentType;
+using VVPickStatus = TelmeLor.Enums.VVPickStatus;
+using MobileTransactionParameters = TelmeLor.MobileTransactionParameters;
+using InventoryTransactionPricingParameters = TelmeLor.InventoryTransactionPricingParameters;
+using MobilePickingParameters = BxMobileLMSBOImplementations.MobilePickingParameters;
 
 namespace BXMobileLMSBLL
 {
@@ -80,12 +84,12 @@ namespace BXMobileLMSBLL
                                         ItemCode = mpparams.ItemCode,
                                         ItemName = mpparams.ItemName,
                                         LineNumber = mpparams.PickListLineNumber,
-                                        ManagementMethod = mpparams.ManageBatchNumbers ? VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.VVPickListBinManagementMethodEnum_Batch : (mpparams.ManageSerialNumbers ? VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.VVPickListBinManagementMethodEnum_Serial : VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.VVPickListBinManagementMethod_None),
+                                        ManagementMethod = mpparams.ManageBatchNumbers ? VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.Batch : (mpparams.ManageSerialNumbers ? VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.Serial : VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.None),
                                         PickedQuantity = mpparams.PickedQuantity,
                                         PlannedQuantity = mpparams.PickedQuantity,
                                         ReleasedQuantity = 0,
                                         SerialNumber = mpparams.SerialNumber,
-                                        Status = VVPickStatus.VVPickStatusEnum.VVPickStatusEnum_Added,
+                                        Status = VVPickStatus.VVPickStatusEnum.Picked,
                                         StatusForOrdering = "-1",
                                         WarehouseCode = mpparams.WarehouseCode,
                                     });
@@ -124,7 +128,7 @@ namespace BXMobileLMSBLL
                             // warehouse as the line, and either no bin or the recommended bin.
                             // Entries without a batch sort first, then by bin number, so a
                             // non-batch entry is preferred.
-                            var listOfAffectedSbbs = line.SerBatBins.Where(sbb => pickListAbsEntry == mpparams.PickListAbsEntry && sbb.LineNumber == mpparams.PickListLineNumber && sbb.ItemCode == mpparams.ItemCode && (sbb.ManagementMethod != VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.VVPickListBinManagementMethodEnum_Batch || sbb.BatchNumber == mpparams.RecBatchNumber) && (sbb.ManagementMethod != VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.VVPickListBinManagementMethodEnum_Serial || sbb.SerialNumber == mpparams.RecSerialNumber || mpparams.RecSerialNumber == null) && sbb.WarehouseCode == line.WarehouseCode && (sbb.BinInternalNumber < 0 || sbb.BinInternalNumber == mpparams.RecBinInternalNumber)).OrderBy(sbb => !string.IsNullOrEmpty(sbb.BatchNumber)).ThenBy(sbb => sbb.BinInternalNumber).ToList();
+                            var listOfAffectedSbbs = line.SerBatBins.Where(sbb => pickListAbsEntry == mpparams.PickListAbsEntry && sbb.LineNumber == mpparams.PickListLineNumber && sbb.ItemCode == mpparams.ItemCode && (sbb.ManagementMethod != VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.Batch || sbb.BatchNumber == mpparams.RecBatchNumber) && (sbb.ManagementMethod != VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.Serial || sbb.SerialNumber == mpparams.RecSerialNumber || mpparams.RecSerialNumber == null) && sbb.WarehouseCode == line.WarehouseCode && (sbb.BinInternalNumber < 0 || sbb.BinInternalNumber == mpparams.RecBinInternalNumber)).OrderBy(sbb => !string.IsNullOrEmpty(sbb.BatchNumber)).ThenBy(sbb => sbb.BinInternalNumber).ToList();
                             var sbbToChange = listOfAffectedSbbs.Count < 1 ? null : listOfAffectedSbbs[0];
                             if (sbbToChange != null)
                             {
@@ -142,7 +146,7 @@ namespace BXMobileLMSBLL
                             // Target entries must carry a non-empty batch number, so this step
                             // only rebalances batch entries. Positive bins sort before no-bin
                             // entries, then by bin number.
-                            var listOfAppropriateSbbs = line.SerBatBins.Where(sbb => pickListAbsEntry == mpparams.PickListAbsEntry && sbb.LineNumber == mpparams.PickListLineNumber && sbb.ItemCode == mpparams.ItemCode && (sbb.ManagementMethod != VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.VVPickListBinManagementMethodEnum_Batch || sbb.BatchNumber == mpparams.BatchNumber) && (sbb.ManagementMethod != VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.VVPickListBinManagementMethodEnum_Serial || sbb.SerialNumber == mpparams.SerialNumber) && sbb.WarehouseCode == line.WarehouseCode && (sbb.BinInternalNumber < 0 || sbb.BinInternalNumber == mpparams.BinInternalNumber) && !string.IsNullOrEmpty(sbb.BatchNumber)).OrderBy(sbb => string.IsNullOrEmpty(sbb.BatchNumber)).ThenBy(sbb => sbb.BinInternalNumber < 1).ThenBy(sbb => sbb.BinInternalNumber).ToList();
+                            var listOfAppropriateSbbs = line.SerBatBins.Where(sbb => pickListAbsEntry == mpparams.PickListAbsEntry && sbb.LineNumber == mpparams.PickListLineNumber && sbb.ItemCode == mpparams.ItemCode && (sbb.ManagementMethod != VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.Batch || sbb.BatchNumber == mpparams.BatchNumber) && (sbb.ManagementMethod != VVPickListBinManagementMethod.VVPickListBinManagementMethodEnum.Serial || sbb.SerialNumber == mpparams.SerialNumber) && sbb.WarehouseCode == line.WarehouseCode && (sbb.BinInternalNumber < 0 || sbb.BinInternalNumber == mpparams.BinInternalNumber) && !string.IsNullOrEmpty(sbb.BatchNumber)).OrderBy(sbb => string.IsNullOrEmpty(sbb.BatchNumber)).ThenBy(sbb => sbb.BinInternalNumber < 1).ThenBy(sbb => sbb.BinInternalNumber).ToList();
                             sbbToChange = listOfAppropriateSbbs.Count < 1 ? null : listOfAppropriateSbbs[0];
                             // Entries created by this merge carry "-1" and already hold their
                             // planned quantity, so they are skipped to avoid counting the scan
@@ -178,7 +182,7 @@ namespace BXMobileLMSBLL
                     // An entry with nothing left released counts as fully entered; entries with
                     // released quantity keep their status.
                     if (sbb.ReleasedQuantity == 0)
-                        sbb.Status = VVPickStatus.VVPickStatusEnum.VVPickStatusEnum_NormalEntered;
+                        sbb.Status = VVPickStatus.VVPickStatusEnum.Picked;
                 }
             }
         }
@@ -216,7 +220,7 @@ namespace BXMobileLMSBLL
         {
             var session = this.Sessions[request.AuthenticationContext];
             var wh9BLL = this.FensanixScanBLLs[request.AuthenticationContext];
-            return wh9BLL.MobileTransactions_SetHeadAndChildrenToStatus(session, headCode, TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatusEnum_Cancelled);
+            return wh9BLL.MobileTransactions_SetHeadAndChildrenToStatus(session, headCode, TelmeLorSet.VVTransactionStatusEnum.Canceled);
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using BxLibCore.Extensions;
-using BxServiceBroker.CommonInterfaces;
 using BxMobileLMSBusinessLogicTransactions;
 using TelmeLor;
 using static AlbeVio.TelmeLorSet;
@@ -7,16 +5,9 @@ using BXMobileLMSServices;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BxDALInterfaces.BODataEventInterfaces;
-using BxDALInterfaces.LicenseCheck;
 using BxDALInterfaces;
 using System.Transactions;
 using BxLibCore;
-using BxLibCore.CommonBehaviorOfImplementations;
-using BxLibCore.OpenUI5JsonGeneration;
-using BxLibCore.OpenUI5JsonGeneration.OpenUI5Models;
-using BxLibCore.Security.Encryption;
-using BxLibCore.Security.RootOfTrust;
 
 namespace BXMobileLMSBLL
 {
@@ -298,7 +289,7 @@ namespace BXMobileLMSBLL
         }
         public BusinessPartner GetSupplier(BLServicesBaseInterfaces.BLRequestContext request, string cardCode)
         {
-            return this.GetBusinessPartnersByCardCode(request, cardCode, Enums.VVCardTypes.VVCardTypesEnum.Supplier);
+            return this.GetBusinessPartnersByCardCode(request, cardCode, Enums.VVCardTypes.VVCardTypesEnum.Vendor);
         }
         public BusinessPartner GetCustomer(BLServicesBaseInterfaces.BLRequestContext request, string cardCode)
         {
@@ -306,7 +297,7 @@ namespace BXMobileLMSBLL
         }
         public List<BusinessPartner> GetSuppliersByCodeOrNamePart(BLServicesBaseInterfaces.BLRequestContext request, string search)
         {
-            return this.QueryBusinessPartnersByCodeOrNamePart(request, search, Enums.VVCardTypes.VVCardTypesEnum.Supplier);
+            return this.QueryBusinessPartnersByCodeOrNamePart(request, search, Enums.VVCardTypes.VVCardTypesEnum.Vendor);
         }
         public List<BusinessPartner> GetCustomersByCodeOrNamePart(BLServicesBaseInterfaces.BLRequestContext request, string search)
         {

@@ -166,7 +166,7 @@ namespace BXMobileLMSBLL
 
             return myDataConverter.GetDocLineAllocationList(
                 wh9BLL.BinLocationStocks_GetAllocationsForDocLine(
-                    session, docEntry, docLine, docType, itemCode, warehouseCode, branchId));
+                    session, docEntry, docLine, docType, itemCode, warehouseCode, branchId, false));
         }
 
 
@@ -176,7 +176,7 @@ namespace BXMobileLMSBLL
             BxDBConnectionParams session = Sessions[request.AuthenticationContext];
             BxMobileLMSBusinessTransactions wh9BLL = FensanixScanBLLs[request.AuthenticationContext];
 
-            return myDataConverter.GetDocLineAllocationList(wh9BLL.BinLocationStocks_GetDeliveredStockForCustomer(session, cardCode, docType, itemCode, warehouseCode, branchId));
+            return myDataConverter.GetDocLineAllocationList(wh9BLL.BinLocationStocks_GetDeliveredStockForCustomer(session, cardCode, docType, itemCode, warehouseCode, branchId, true));
         }
 
         public bool IsPreparedSerialStock(BLServicesBaseInterfaces.BLRequestContext request, string itemCode, string serialNumber)
@@ -338,7 +338,7 @@ namespace BXMobileLMSBLL
 
             // When BXMDBFQC is set, every bin location of the document is offered. Otherwise only
             // the last bin locations used in quick counting are.
-            return wh9BLL.GetConfigValueBool(session, "BXMDBFQC") ? wh9BLL.InventoryCountingDocuments_QueryAllBinLocationsForDocument(session, docEntry, branchId) :
+            return wh9BLL.GetConfigValueBool(session, "BXMDBFQC", false) ? wh9BLL.InventoryCountingDocuments_QueryAllBinLocationsForDocument(session, docEntry, branchId) :
                 wh9BLL.QuickMobileInventoryCountings_QueryLastBinLocations(session, docEntry);
         }
 

@@ -79,7 +79,7 @@ namespace BXMobileLMSBLL
 						// goes to the plain stock branch below.
 						if (!(queryResult[itemManagementField] != null && int.TryParse(queryResult[itemManagementField].ToString(), out int itemManagement)))
 						{
-							itemManagement = VVItemManagementMethod.ToInt(VVItemManagementMethodEnum.Unknown);
+							itemManagement = VVItemManagementMethod.ToInt(VVItemManagementMethodEnum.None);
 						}
 
 						if (itemManagement == VVItemManagementMethod.ToInt(VVItemManagementMethodEnum.Batch))

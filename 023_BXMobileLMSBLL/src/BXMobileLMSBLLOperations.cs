@@ -91,9 +91,9 @@ namespace BXMobileLMSBLL
                 }
 
                 var forReceiptByProduct = forByProducts;
-                var baseType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.ProductionOrder);
-                var onlyUncommitted = forReceiptByProduct ? VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.TransferForReceiptByProduct) :
-                    forReturn ? VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.TransferForReturn) : VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.TransferForIssue);
+                var baseType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.ProductionOrders);
+                var onlyUncommitted = forReceiptByProduct ? VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.ReceiptFromProduction) :
+                    forReturn ? VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.ReturnFromProduction) : VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.IssueForProduction);
                 // The flag is the inverse of the by-product mode. A by-product receipt passes
                 // false and the other modes pass true.
                 var isByProduct = forReceiptByProduct ? false : true;

@@ -2,6 +2,7 @@ using BLServicesBaseInterfaces;
 using BxDALInterfaces;
 using BxLibCore;
 using BxMobileLMSBOImplementations;
+using DocLineAllocation = BxMobileLMSBOImplementations.DocLineAllocation;
 using BxMobileLMSBusinessLogicTransactions;
 using TelmeLor;
 using static TelmeLor.Enums;
@@ -24,7 +25,7 @@ namespace BXMobileLMSBLL
         public List<SalesOrderLine> GetSalesOrderLines(BLRequestContext request, int docEntry, bool forTransfer, bool forSOBatchTransfer, bool forBatchDelivery, int branchId, int empId, string headCode)
         {
             BxDBConnectionParams session = Sessions[request.AuthenticationContext];
-            BxMobileLMSBusinessTransactions wh9BLL = ProdumexScanBLLs[request.AuthenticationContext];
+            BxMobileLMSBusinessTransactions wh9BLL = FensanixScanBLLs[request.AuthenticationContext];
             // A null map means "take all open lines of the order". An empty map means the custom
             // query selected nothing, so rows stays empty. Transfers never use the custom query.
             BxDictionary<int, string> orderLineNums = forTransfer ? null : GetSalesOrderLines_RunCustomQueryIfNeeded(session, docEntry);
@@ -80,8 +81,8 @@ namespace BXMobileLMSBLL
                     if (docEntryAndLineNumTuples.Any(d => d.Item1 == line.DocEntry && d.Item2 == docLine)) { continue; }
                     docEntryAndLineNumTuples.Add(new Tuple<int, int>(line.DocEntry, docLine));
                 }
-                int baseType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.VVDocumentType_SALES_ORDER);
-                int targetType = VVDocumentType.ToInt(forTransfer ? VVDocumentType.VVDocumentTypeEnum.VVDocumentType_TRANSFER_REQUEST : VVDocumentType.VVDocumentTypeEnum.VVDocumentType_SALES_DELIVERY);
+                int baseType = VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.Orders);
+                int targetType = VVDocumentType.ToInt(forTransfer ? VVDocumentType.VVDocumentTypeEnum.StockTransferRequest : VVDocumentType.VVDocumentTypeEnum.DeliveryNotes);
                 // A null result is replaced by an empty dictionary so the loops below can run
                 // without null checks.
                 BxDictionary<string, List<TelmeLorSet.MobileTransactionEntryRow>> relevantMobileEntries = wh9BLL.MobileTransactionEntries_GetForBaseEntriesAndBaseLines(session, docEntryAndLineNumTuples, baseType, targetType, false) ?? new BxDictionary<string, List<TelmeLorSet.MobileTransactionEntryRow>>();
@@ -93,8 +94,8 @@ namespace BXMobileLMSBLL
                     // Ended entries are kept only when their delivery is not cancelled; entries in
                     // any other status are always kept. This makes one call to
                     // DeliveryForMobileTransactionIsCancelled per ended entry.
-                    filteredDels[key] = entries.Where(x => x.TransactionStatus != TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_ENDED ||
-                        (x.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_ENDED &&
+                    filteredDels[key] = entries.Where(x => x.TransactionStatus != TelmeLorSet.VVTransactionStatusEnum.Processed ||
+                        (x.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.Processed &&
                          !(DeliveryForMobileTransactionIsCancelled(session, wh9BLL, x.Code)))).ToList();
                 }
                 relevantMobileEntries = filteredDels;
@@ -107,8 +108,8 @@ namespace BXMobileLMSBLL
                     line.Delivered = decimal.Zero;
                     line.PreparedForTransfer = decimal.Zero;
                     string key = GetKeyFromSalesOrderLine(line, forSOBatchTransfer, forBatchDelivery);
-                    List<TelmeLorSet.MobileTransactionEntryRow> mobileEntries = relevantMobileEntries.TryGetValue(key, out mobileEntries) ? mobileEntries.Where(e => e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_NEW_COUNTED ||
-                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_SENT).ToList<TelmeLorSet.MobileTransactionEntryRow>() : new List<TelmeLorSet.MobileTransactionEntryRow>();
+                    List<TelmeLorSet.MobileTransactionEntryRow> mobileEntries = relevantMobileEntries.TryGetValue(key, out mobileEntries) ? mobileEntries.Where(e => e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.UnderPreparation ||
+                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.Pending).ToList<TelmeLorSet.MobileTransactionEntryRow>() : new List<TelmeLorSet.MobileTransactionEntryRow>();
 
                     foreach (TelmeLorSet.MobileTransactionEntryRow e in mobileEntries)
                     {
@@ -163,23 +164,23 @@ namespace BXMobileLMSBLL
 
                         continue;
                     }
-                    List<DocLineAllocation> allocations = wh9BLL.BinLocationStocks_GetAllocationsForDocLine(session, line.DocEntry, line.LineNumber, VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.VVDocumentType_SALES_ORDER), line.ItemCode, line.WarehouseCode, branchId, false, line.ItemTrans.ManageBatchNumbers);
+                    List<DocLineAllocation> allocations = wh9BLL.BinLocationStocks_GetAllocationsForDocLine(session, line.DocEntry, line.LineNumber, VVDocumentType.ToInt(VVDocumentType.VVDocumentTypeEnum.Orders), line.ItemCode, line.WarehouseCode, branchId, false, line.ItemTrans.ManageBatchNumbers);
                     if (allocations == null || allocations.Count < 1)
                     {
                         resultToFilter.Add(line);
                         continue;
                     }
                     string key = GetKeyFromSalesOrderLine(line, forSOBatchTransfer, forBatchDelivery);
-                    List<TelmeLorSet.MobileTransactionEntryRow> mobileEntries = relevantMobileEntries.TryGetValue(key, out mobileEntries) ? mobileEntries.Where(e => e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_NEW_COUNTED ||
-                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_SENT ||
-                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_ENDED).ToList<TelmeLorSet.MobileTransactionEntryRow>()
+                    List<TelmeLorSet.MobileTransactionEntryRow> mobileEntries = relevantMobileEntries.TryGetValue(key, out mobileEntries) ? mobileEntries.Where(e => e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.UnderPreparation ||
+                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.Pending ||
+                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.Processed).ToList<TelmeLorSet.MobileTransactionEntryRow>()
                         : new List<TelmeLorSet.MobileTransactionEntryRow>();
                     if (mobileEntries != null && mobileEntries.Count > 0)
                     {
                         // In this pass only ended entries, meaning finished deliveries that were
                         // not cancelled, are subtracted from the allocations. Open scans are
                         // counted again in the last pass.
-                        mobileEntries = (mobileEntries.Where(e => e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_ENDED)).ToList();
+                        mobileEntries = (mobileEntries.Where(e => e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.Processed)).ToList();
                     }
 
                     foreach (DocLineAllocation alloc in allocations)
@@ -260,9 +261,9 @@ namespace BXMobileLMSBLL
                 {
                     if (rowNumForAllocList.Contains(line.LineNumber)) { continue; }
                     string key = GetKeyFromSalesOrderLine(line, forSOBatchTransfer, forBatchDelivery);
-                    List<TelmeLorSet.MobileTransactionEntryRow> mobileEntries = relevantMobileEntries.TryGetValue(key, out mobileEntries) ? mobileEntries.Where(e => e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_NEW_COUNTED ||
-                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_SENT ||
-                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_ENDED).ToList<TelmeLorSet.MobileTransactionEntryRow>()
+                    List<TelmeLorSet.MobileTransactionEntryRow> mobileEntries = relevantMobileEntries.TryGetValue(key, out mobileEntries) ? mobileEntries.Where(e => e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.UnderPreparation ||
+                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.Pending ||
+                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.Processed).ToList<TelmeLorSet.MobileTransactionEntryRow>()
                         : new List<TelmeLorSet.MobileTransactionEntryRow>();
                     if (mobileEntries == null || mobileEntries.Count < 1) { continue; }
                     // When every row of an order line carries a batch, scans of unallocated
@@ -303,9 +304,9 @@ namespace BXMobileLMSBLL
                     if (!line.ItemTrans.ManageBatchNumbers) { continue; }
                     decimal sumAcceptedInIteration = decimal.Zero;
                     string key = GetKeyFromSalesOrderLine(line, forSOBatchTransfer, forBatchDelivery);
-                    List<TelmeLorSet.MobileTransactionEntryRow> mobileEntries = relevantMobileEntries.TryGetValue(key, out mobileEntries) ? mobileEntries.Where(e => e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_NEW_COUNTED ||
-                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_SENT ||
-                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_ENDED).ToList<TelmeLorSet.MobileTransactionEntryRow>()
+                    List<TelmeLorSet.MobileTransactionEntryRow> mobileEntries = relevantMobileEntries.TryGetValue(key, out mobileEntries) ? mobileEntries.Where(e => e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.UnderPreparation ||
+                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.Pending ||
+                        e.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.Processed).ToList<TelmeLorSet.MobileTransactionEntryRow>()
                         : new List<TelmeLorSet.MobileTransactionEntryRow>();
                     List<TelmeLorSet.MobileTransactionEntryRow> relevantEntries = new List<TelmeLorSet.MobileTransactionEntryRow>();
 
@@ -341,9 +342,9 @@ namespace BXMobileLMSBLL
                                 relevantEntries = mobileEntries.Where(e => e.BatchNumber.Equals(line.DistNumber, StringComparison.InvariantCultureIgnoreCase)).ToList<TelmeLorSet.MobileTransactionEntryRow>();
                         }
                     }
-                    List<TelmeLorSet.MobileTransactionEntryRow> cancelledMobileEntries = relevantEntries.Where(x => x.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.VVTransactionStatus_ENDED).ToList();
+                    List<TelmeLorSet.MobileTransactionEntryRow> cancelledMobileEntries = relevantEntries.Where(x => x.TransactionStatus == TelmeLorSet.VVTransactionStatusEnum.Processed).ToList();
                     decimal cancelledQty = cancelledMobileEntries.Sum(x => x.Quantity) / line.ItemsPerUnit;
-                    List<TelmeLorSet.MobileTransactionEntryRow> salesOrderDelMobileEntries = cancelledMobileEntries.Where(x => x.DocType == TelmeLorSet.VVDocumentTypeEnum.VVDocumentType_SALES_DELIVERY).ToList();
+                    List<TelmeLorSet.MobileTransactionEntryRow> salesOrderDelMobileEntries = cancelledMobileEntries.Where(x => x.DocType == TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes).ToList();
                     decimal salesOrderDelQty = salesOrderDelMobileEntries.Sum(x => x.Quantity) / line.ItemsPerUnit;
                     // Ended entries count as already done and are taken off
                     // Delivered/PreparedForTransfer. Ended entries that are not sales deliveries

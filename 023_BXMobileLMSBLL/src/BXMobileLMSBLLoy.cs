@@ -13,16 +13,14 @@ using static TelmeLor.Enums;
 using TxDataSets;
 using TxBOImplementations;
 using NLog;
-using BaseClasses;
 using TxLocalization;
 using BxLibCore;
 using VelvaRia.Data;
-using VelvaRia.Localization;
-using BxServiceModuleDefinition;
 using BxServiceBroker;
 using System.Data;
 using TxExtensionModulesBoImpl;
 using BxServiceLib.Configuration;
+using DatabaseEntry = BxServiceLib.Configuration.DatabaseEntry;
 using System.Reflection;
 using System.Threading;
 
@@ -100,6 +98,7 @@ namespace BXMobileLMSBLL
 						break;
 					case "HANADB":
 						session.DbServerType = BxDBConnectionParams.DbServerTypeEnum.HANADB;
+						BxCoreUtility.DBTYPE_HANA = true;
 						break;
 				}
 				session.AddOnShortName = "BXMBL";
@@ -246,7 +245,7 @@ namespace BXMobileLMSBLL
 		}
 			public Configuration GetConfiguration(BxMobileLMSBusinessLogicTransactions.BxMobileLMSBusinessTransactions wh9BLL, BxDBConnectionParams session)
 		{
-			String VVQuantityPreFillTypeDefault = VVQuantityPreFillType.ToString(VVQuantityPreFillType.VVQuantityPreFillTypeEnum.RemainingQuantity);
+			String VVQuantityPreFillTypeDefault = VVQuantityPreFillType.ToString(VVQuantityPreFillType.VVQuantityPreFillTypeEnum.Open);
 
 			Configuration retVal = new Configuration
 			{
@@ -299,7 +298,7 @@ namespace BXMobileLMSBLL
 				BarCodePrefix = wh9BLL.GetConfigValue(session, "BXMBCPF", string.Empty),
 				BarCodeSuffix = wh9BLL.GetConfigValue(session, "BXMBCSF", string.Empty),
 				GS1128Separator = wh9BLL.GetConfigValue(session, "BXMGSSP", string.Empty),
-				CodeIDType = VVCodeIDType.ToEnum(wh9BLL.GetConfigValue(session, "BXMCIDT", VVCodeIDType.ToString(VVCodeIDType.VVCodeIDTypeEnum.EAN))),
+				CodeIDType = VVCodeIDType.ToEnum(wh9BLL.GetConfigValue(session, "BXMCIDT", VVCodeIDType.ToString(VVCodeIDType.VVCodeIDTypeEnum.None))),
 
 				DetailedMobileLog = wh9BLL.GetConfigValueBool(session, "BXMDETML", true, false),
 				

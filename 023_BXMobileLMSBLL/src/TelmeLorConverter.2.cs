@@ -37,7 +37,7 @@ namespace BXMobileLMSBLL
                     stock.ItemName = stock.Item.ItemName;
                     // Every entry from this method is marked batch-managed, whatever the item row
                     // says.
-                    stock.ItemType = TelmeLor.ItemType.BatchManagedItem;
+                    stock.ItemType = TelmeLor.ItemType.Batch;
                 }
             }
             return returnObject;

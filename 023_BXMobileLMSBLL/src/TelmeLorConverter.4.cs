@@ -10,14 +10,7 @@ using AlbeVio;
 using BxMobileLMSBusinessLogicTransactions;
 using TelmeLor;
 using static TelmeLor.Enums;
-using TxBoImplementations.Sql;
-using TxBoInterfaces.Extensions;
 using BxMobileLMSBOImplementations;
-using BxMobileLMSBOImplementations.Sql;
-using TxBoInterfaces;
-using BcFeatures;
-using BxDALInterfaces.Extensions;
-using BxDALInterfaces.Monitor;
 
 namespace BXMobileLMSBLL
 {

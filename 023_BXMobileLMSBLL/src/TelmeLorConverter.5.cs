@@ -350,11 +350,11 @@ namespace BXMobileLMSBLL
             // negative picked quantity matches none of the branches, so Status keeps its
             // initializer default.
             if (obj.PickedQuantity == decimal.Zero)
-                obj.Status = Enums.VVPickStatus.VVPickStatusEnum.NotPicked;
+                obj.Status = Enums.VVPickStatus.VVPickStatusEnum.Released;
             else if (obj.PickedQuantity > decimal.Zero && obj.PickedQuantity < obj.PlannedQuantity)
-                obj.Status = Enums.VVPickStatus.VVPickStatusEnum.PartlyPicked;
+                obj.Status = Enums.VVPickStatus.VVPickStatusEnum.PartiallyPicked;
             else if (obj.PickedQuantity >= obj.PlannedQuantity)
-                obj.Status = Enums.VVPickStatus.VVPickStatusEnum.FullyPicked;
+                obj.Status = Enums.VVPickStatus.VVPickStatusEnum.Picked;
 
             return obj;
         }

@@ -85,7 +85,7 @@ namespace BXMobileLMSBLL
                     ItemName = row.ItemNameTrans,
                     ItemType = row.ManageBatchNumbersTrans ? 
                         TelmeLor.ItemType.Batch : row.ManageSerialNumbersTrans ? 
-                        TelmeLor.ItemType.Serial : TelmeLor.ItemType.Regular,
+                        TelmeLor.ItemType.Serial : TelmeLor.ItemType.Normal,
                     Quantity = row.Quantity,
                     ToBinInternalNumber = row.ToBinCodeInternalNumber,
                     ToBinLocationCode = row.ToBinCode,
@@ -128,7 +128,7 @@ namespace BXMobileLMSBLL
                     ItemName = row.ItemNameTrans,
                     ItemType = row.ManageBatchNumbersTrans ? 
                         TelmeLor.ItemType.Batch : row.ManageSerialNumbersTrans ? 
-                        TelmeLor.ItemType.Serial : TelmeLor.ItemType.Regular,
+                        TelmeLor.ItemType.Serial : TelmeLor.ItemType.Normal,
                     Quantity = row.Quantity,
                     ToBinInternalNumber = row.ToBinCodeInternalNumber,
                     ToBinLocationCode = row.ToBinCode,
@@ -171,7 +171,7 @@ namespace BXMobileLMSBLL
                     ItemName = row.ItemNameTrans,
                     ItemType = row.ManageBatchNumbersTrans ? 
                         TelmeLor.ItemType.Batch : row.ManageSerialNumbersTrans ? 
-                        TelmeLor.ItemType.Serial : TelmeLor.ItemType.Regular,
+                        TelmeLor.ItemType.Serial : TelmeLor.ItemType.Normal,
                     Quantity = row.Quantity,
                     ToBinInternalNumber = row.ToBinCodeInternalNumber,
                     ToBinLocationCode = row.ToBinCode,

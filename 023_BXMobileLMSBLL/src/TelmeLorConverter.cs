@@ -134,10 +134,10 @@ namespace BXMobileLMSBLL
             // at the default value of the target enum.
             switch (p.LabelType)
             {
-                case TelmeLor.Enums.VVLabelType.VVLabelTypeEnum.VVLabelTypeWarehouse:
+                case TelmeLor.Enums.VVLabelType.VVLabelTypeEnum.StockLabel:
                     result.LabelType = BxMobileLMSBOImplementations.PrintingParameters.LabelTypesEnum.Warehouse;
                     break;
-                case TelmeLor.Enums.VVLabelType.VVLabelTypeEnum.VVLabelTypeBin:
+                case TelmeLor.Enums.VVLabelType.VVLabelTypeEnum.LocationLabel:
                     result.LabelType = BxMobileLMSBOImplementations.PrintingParameters.LabelTypesEnum.Bin;
                     break;
             }
@@ -198,8 +198,8 @@ namespace BXMobileLMSBLL
                 CountedQuantity = inventoryCountingRow.CountedQuantity1,
                 ItemCode = inventoryCountingRow.ItemCode,
                 ItemName = inventoryCountingRow.ItemNameTrans,
-                ItemType = !String.IsNullOrEmpty(inventoryCountingRow.BatchNumber) ? ItemType.ItemWithBatch :
-                            (!String.IsNullOrEmpty(inventoryCountingRow.SerialNumber) ? ItemType.ItemWithSerial : ItemType.ItemWithNoBatchOrSerial),
+                ItemType = !String.IsNullOrEmpty(inventoryCountingRow.BatchNumber) ? ItemType.Batch :
+                            (!String.IsNullOrEmpty(inventoryCountingRow.SerialNumber) ? ItemType.Serial : ItemType.Normal),
                 SerialNumber = inventoryCountingRow.SerialNumber,
                 SerialManufacturingDate = inventoryCountingRow.SerialProductionDate,
                 SerialExpiryDate = inventoryCountingRow.SerialExpiryDate,
@@ -534,7 +534,7 @@ namespace BXMobileLMSBLL
                 stock.ItemName = stock.Item.ItemName;
                 // The normal accumulator only ever holds stock without batch or serial, so the
                 // type is fixed here rather than derived from the row.
-                stock.ItemType = ItemType.ItemWithNoBatchOrSerial;
+                stock.ItemType = ItemType.Normal;
             }
             return result;
         }
@@ -568,7 +568,7 @@ namespace BXMobileLMSBLL
                 stock.ItemName = stock.Item.ItemName;
                 // Rows from the serial accumulator are always marked as serial-managed, whatever
                 // the item master says.
-                stock.ItemType = ItemType.ItemWithSerial;
+                stock.ItemType = ItemType.Serial;
             }
             return result;
         }

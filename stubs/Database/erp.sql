@@ -159,3 +159,23 @@ ALTER TABLE "OSRQ"
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "CommitQty" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "CountQty" numeric(19,6);
+
+-- HANA's catalog of table columns (TABLE_COLUMNS), read to see whether the add-on's tables are installed
+CREATE OR REPLACE VIEW "TABLE_COLUMNS" AS
+    SELECT table_schema::varchar AS "SCHEMA_NAME", table_name::varchar AS "TABLE_NAME", column_name::varchar AS "COLUMN_NAME"
+    FROM information_schema.columns;
+
+-- employees (the add-on's setup adds its user fields to them); one active employee, linked to the user manager
+CREATE TABLE IF NOT EXISTS "OHEM" ("empID" integer NOT NULL, PRIMARY KEY ("empID"));
+ALTER TABLE "OHEM"
+    ADD COLUMN IF NOT EXISTS "Code" varchar(50),
+    ADD COLUMN IF NOT EXISTS "firstName" varchar(50),
+    ADD COLUMN IF NOT EXISTS "middleName" varchar(50),
+    ADD COLUMN IF NOT EXISTS "lastName" varchar(50),
+    ADD COLUMN IF NOT EXISTS "Active" varchar(1),
+    ADD COLUMN IF NOT EXISTS "dept" integer,
+    ADD COLUMN IF NOT EXISTS "BPLId" integer,
+    ADD COLUMN IF NOT EXISTS "picture" varchar(200),
+    ADD COLUMN IF NOT EXISTS "userId" integer;
+INSERT INTO "OHEM" ("empID", "firstName", "lastName", "Active", "userId")
+    SELECT 1, 'Anna', 'Scan', 'Y', 1 WHERE NOT EXISTS (SELECT 1 FROM "OHEM");

@@ -144,7 +144,8 @@ ALTER TABLE "ORDN"
     ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
     ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
     ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
-    ADD COLUMN IF NOT EXISTS "BPLId" integer;
+    ADD COLUMN IF NOT EXISTS "BPLId" integer,
+    ADD COLUMN IF NOT EXISTS "AtcEntry" integer;
 CREATE TABLE IF NOT EXISTS "RDN1" ("DocEntry" integer NOT NULL, "LineNum" integer NOT NULL, PRIMARY KEY ("DocEntry", "LineNum"));
 ALTER TABLE "RDN1"
     ADD COLUMN IF NOT EXISTS "VisOrder" integer,
@@ -240,7 +241,8 @@ ALTER TABLE "OPDN"
     ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
     ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
     ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
-    ADD COLUMN IF NOT EXISTS "BPLId" integer;
+    ADD COLUMN IF NOT EXISTS "BPLId" integer,
+    ADD COLUMN IF NOT EXISTS "AtcEntry" integer;
 CREATE TABLE IF NOT EXISTS "PDN1" ("DocEntry" integer NOT NULL, "LineNum" integer NOT NULL, PRIMARY KEY ("DocEntry", "LineNum"));
 ALTER TABLE "PDN1"
     ADD COLUMN IF NOT EXISTS "VisOrder" integer,
@@ -577,6 +579,20 @@ CREATE TABLE IF NOT EXISTS "UPT1" ("PermId" varchar(20) NOT NULL, "LineNum" inte
 ALTER TABLE "UPT1"
     ADD COLUMN IF NOT EXISTS "VisOrder" integer,
     ADD COLUMN IF NOT EXISTS "FormType" varchar(20);
+
+-- attachments (the mobile device's pictures attached to posted documents) and the company's
+-- attachments folder that their files are copied into
+CREATE TABLE IF NOT EXISTS "OATC" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
+CREATE TABLE IF NOT EXISTS "ATC1" ("AbsEntry" integer NOT NULL, "Line" integer NOT NULL, PRIMARY KEY ("AbsEntry", "Line"));
+ALTER TABLE "ATC1"
+    ADD COLUMN IF NOT EXISTS "srcPath" varchar(254),
+    ADD COLUMN IF NOT EXISTS "trgtPath" varchar(254),
+    ADD COLUMN IF NOT EXISTS "FileName" varchar(254),
+    ADD COLUMN IF NOT EXISTS "FileExt" varchar(30),
+    ADD COLUMN IF NOT EXISTS "Date" timestamp,
+    ADD COLUMN IF NOT EXISTS "Override" varchar(1);
+CREATE TABLE IF NOT EXISTS "OADP" ("AttachPath" varchar(254));
+INSERT INTO "OADP" ("AttachPath") SELECT '/tmp/ERPAttachments/' WHERE NOT EXISTS (SELECT 1 FROM "OADP");
 
 -- the version of the company database that the DI company reports (10.0 SP2411, as the code's version list names it)
 CREATE TABLE IF NOT EXISTS "CINF" ("Version" integer);

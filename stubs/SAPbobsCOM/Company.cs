@@ -190,6 +190,8 @@ namespace SAPbobsCOM
                     return new QueryCategories(this);
                 case BoObjectTypes.oUserPermissionTree:
                     return new UserPermissionTree(this);
+                case BoObjectTypes.oAttachments2:
+                    return new Attachments2(this);
                 case BoObjectTypes.BoRecordset:
                     return new Recordset(this);
                 default:

@@ -66,6 +66,7 @@ namespace SAPbobsCOM
         public int FolioNumberFrom { get { return Head.GetInt("FolioNumberFrom"); } set { Head.Set("FolioNumberFrom", value); } }
         public int FolioNumberTo { get { return Head.GetInt("FolioNumberTo"); } set { Head.Set("FolioNumberTo", value); } }
         public string PointOfIssueCode { get { return Head.GetString("PointOfIssueCode"); } set { Head.Set("PointOfIssueCode", value); } }
+        public int AttachmentEntry { get { return Head.GetInt("AtcEntry"); } set { Head.Set("AtcEntry", value); } }
 
         public Document_Lines Lines { get { return new Document_Lines(Object); } }
         public UserFields UserFields { get { return new UserFields(Object.HeaderFields()); } }

@@ -32,6 +32,7 @@ namespace SAPbobsCOM
         oQueryCategories,
         oUserPermissionTree,
         BoRecordset,
+        oAttachments2,
     }
 
     public enum BoYesNoEnum

@@ -28,8 +28,8 @@ namespace BxMobileLMSCore.BusinessServiceFramework
 			string description,
 			TxDataSet.VVConfigurationValueTypesEnum valType,
 			object defaultValue,
-            bool encoded,
-            bool isCultureDependent)
+            bool encoded = false,
+            bool isCultureDependent = false)
             : base(
 			  group,
 			  code,
@@ -59,7 +59,7 @@ namespace BxMobileLMSCore.BusinessServiceFramework
             bool isCultureDependent,
             bool readOnly,
 			BxValidValues validValues,
-            string filterString)
+            string filterString = null)
             : base(
               group,
               code,

@@ -10,133 +10,133 @@ namespace BxMobileLMSCore.BusinessServiceFramework
     public class BxMobileLMSConfigService : BxLib.TxConfigService
     {
         #region BX Mobile LMS
-        protected BxLib.BxConfigurationOptionDef myTelmeLorbaseVersionOptionDef;
+        protected BxConfigurationOptionDef myTelmeLorbaseVersionOptionDef;
         #endregion
 
         #region Documents
-        protected BxLib.BxConfigurationOptionDef myMaxNumberOfDocumentsToDisplayOptionDef;
-        protected BxLib.BxConfigurationOptionDef myMaxNumberOfLinesForStockQueriesToDisplayOptionDef;
-        protected BxLib.BxConfigurationOptionDef myMaxNumberOfSerialsBatchesToDisplayOptionDef;
-        protected BxLib.BxConfigurationOptionDef myDontCloseScreensWithCompletedQtyOptionDef;
-        protected BxLib.BxConfigurationOptionDef myDontCloseScreenAfterPickingDeliveryOptionDef;
-        protected BxLib.BxConfigurationOptionDef myAllowIssuingMoreItemsForProductionThanPlannedOptionDef;
-        protected BxLib.BxConfigurationOptionDef myAllowReceptionOfMoreProductsThanPlannedOptionDef;
-        protected BxLib.BxConfigurationOptionDef myEnableMultiItemStockTransfersOptionDef;
-        protected BxLib.BxConfigurationOptionDef myIgnoreSpecialLinesForDocumentsOptionDef;
-        protected BxLib.BxConfigurationOptionDef myExcludeSalesOrdersFromAllocatedQuantitiesOptionDef;
-        protected BxLib.BxConfigurationOptionDef mySalesReturnDocLocationMustBeTheSameOptionDef;
-        protected BxLib.BxConfigurationOptionDef myCreditNoteDocLocationMustBeTheSameOptionDef;
-        protected BxLib.BxConfigurationOptionDef myKeepBaseDocLineOrderForDeliveryOptionDef;
+        protected BxConfigurationOptionDef myMaxNumberOfDocumentsToDisplayOptionDef;
+        protected BxConfigurationOptionDef myMaxNumberOfLinesForStockQueriesToDisplayOptionDef;
+        protected BxConfigurationOptionDef myMaxNumberOfSerialsBatchesToDisplayOptionDef;
+        protected BxConfigurationOptionDef myDontCloseScreensWithCompletedQtyOptionDef;
+        protected BxConfigurationOptionDef myDontCloseScreenAfterPickingDeliveryOptionDef;
+        protected BxConfigurationOptionDef myAllowIssuingMoreItemsForProductionThanPlannedOptionDef;
+        protected BxConfigurationOptionDef myAllowReceptionOfMoreProductsThanPlannedOptionDef;
+        protected BxConfigurationOptionDef myEnableMultiItemStockTransfersOptionDef;
+        protected BxConfigurationOptionDef myIgnoreSpecialLinesForDocumentsOptionDef;
+        protected BxConfigurationOptionDef myExcludeSalesOrdersFromAllocatedQuantitiesOptionDef;
+        protected BxConfigurationOptionDef mySalesReturnDocLocationMustBeTheSameOptionDef;
+        protected BxConfigurationOptionDef myCreditNoteDocLocationMustBeTheSameOptionDef;
+        protected BxConfigurationOptionDef myKeepBaseDocLineOrderForDeliveryOptionDef;
         #endregion
         #region Quick stock count
-        protected BxLib.BxConfigurationOptionDef myRealTimeStockCountingOptionDef;
-        protected BxLib.BxConfigurationOptionDef myShowStockCountingDataOnScannersOptionDef;
-        protected BxLib.BxConfigurationOptionDef myDisplayAllSheetBinsForQuickCountingOptionDef;
-        protected BxLib.BxConfigurationOptionDef myGuidedQuickCountingOptionDef;
-        protected BxLib.BxConfigurationOptionDef myRestrictedZoneHandlingInQuickCountingOptionDef;
+        protected BxConfigurationOptionDef myRealTimeStockCountingOptionDef;
+        protected BxConfigurationOptionDef myShowStockCountingDataOnScannersOptionDef;
+        protected BxConfigurationOptionDef myDisplayAllSheetBinsForQuickCountingOptionDef;
+        protected BxConfigurationOptionDef myGuidedQuickCountingOptionDef;
+        protected BxConfigurationOptionDef myRestrictedZoneHandlingInQuickCountingOptionDef;
         #endregion
         #region Stock transfer request
-        protected BxLib.BxConfigurationOptionDef myStickyDestinationLocationForStockTransferRequestsOptionDef;
-        protected BxLib.BxConfigurationOptionDef myKeepFocusOnPreparedLineOptionDef;
-        protected BxLib.BxConfigurationOptionDef myCompletedInventoryTransferRequestLinesLastOptionDef;
+        protected BxConfigurationOptionDef myStickyDestinationLocationForStockTransferRequestsOptionDef;
+        protected BxConfigurationOptionDef myKeepFocusOnPreparedLineOptionDef;
+        protected BxConfigurationOptionDef myCompletedInventoryTransferRequestLinesLastOptionDef;
         #endregion
         #region Purchase order
-        protected BxLib.BxConfigurationOptionDef myGoodsReceiptPOQuickRefreshModeOptionDef;
+        protected BxConfigurationOptionDef myGoodsReceiptPOQuickRefreshModeOptionDef;
         #endregion
-        protected BxLib.BxConfigurationOptionDef myUpdateSerBatUserFieldsFromBaseLineOptionDef;
-        protected BxLib.BxConfigurationOptionDef myMessageTimeoutOptionDef;
-        protected BxLib.BxConfigurationOptionDef myDiagnosticClientLogOptionDef;
-        protected BxLib.BxConfigurationOptionDef myUseButtonsOnMainMenuOptionDef;
+        protected BxConfigurationOptionDef myUpdateSerBatUserFieldsFromBaseLineOptionDef;
+        protected BxConfigurationOptionDef myMessageTimeoutOptionDef;
+        protected BxConfigurationOptionDef myDiagnosticClientLogOptionDef;
+        protected BxConfigurationOptionDef myUseButtonsOnMainMenuOptionDef;
         #region Client log configs
-        protected BxLib.BxConfigurationOptionDef myDetailedMobileLogOptionDef;
-        protected BxLib.BxConfigurationOptionDef myDiApiLoggingOptionDef;
+        protected BxConfigurationOptionDef myDetailedMobileLogOptionDef;
+        protected BxConfigurationOptionDef myDiApiLoggingOptionDef;
 
-        protected BxLib.BxConfigurationOptionDef myAlternativeItemNameFieldOptionDef;
+        protected BxConfigurationOptionDef myAlternativeItemNameFieldOptionDef;
         #endregion
         #region WhsScanner login
-        protected BxLib.BxConfigurationOptionDef myTransactionSeparationForWarehouseScannersDef;
-        protected BxLib.BxConfigurationOptionDef myTransactionSeparationForProductionIssueDef;
-        protected BxLib.BxConfigurationOptionDef myTransactionSeparationForProductionReceiptDef;
-        protected BxLib.BxConfigurationOptionDef myCopyUDFValuesToTargetDocumentDef;
+        protected BxConfigurationOptionDef myTransactionSeparationForWarehouseScannersDef;
+        protected BxConfigurationOptionDef myTransactionSeparationForProductionIssueDef;
+        protected BxConfigurationOptionDef myTransactionSeparationForProductionReceiptDef;
+        protected BxConfigurationOptionDef myCopyUDFValuesToTargetDocumentDef;
         #endregion
-        protected BxLib.BxConfigurationOptionDef myFeedbackSurveyURLDef;
-        protected BxLib.BxConfigurationOptionDef myNewTordeniaVersionURLDef;
-        protected BxLib.BxConfigurationOptionDef myScanNewsURLDef;
-        protected BxLib.BxConfigurationOptionDef myScanRoadmapURLDef;
+        protected BxConfigurationOptionDef myFeedbackSurveyURLDef;
+        protected BxConfigurationOptionDef myNewTordeniaVersionURLDef;
+        protected BxConfigurationOptionDef myScanNewsURLDef;
+        protected BxConfigurationOptionDef myScanRoadmapURLDef;
 
         #region Validation during scanning
-        protected BxLib.BxConfigurationOptionDef myMustScanItemForSalesOrderOptionDef;
-        protected BxLib.BxConfigurationOptionDef myMustScanItemDuringPickingOptionDef;
+        protected BxConfigurationOptionDef myMustScanItemForSalesOrderOptionDef;
+        protected BxConfigurationOptionDef myMustScanItemDuringPickingOptionDef;
         #endregion
 
         #region Quantity filling
-        protected BxLib.BxConfigurationOptionDef myPrefillQtyForGoodsReceiptPOOptionDef;
-        protected BxLib.BxConfigurationOptionDef myPrefillQtyForTransferRequestOptionDef;
-        protected BxLib.BxConfigurationOptionDef myPrefillQtyForIssueForProductionOptionDef;
-        protected BxLib.BxConfigurationOptionDef myPrefillQtyForPickingOptionDef;
-        protected BxLib.BxConfigurationOptionDef myPrefillQtyForReceiptFromProductionOptionDef;
-        protected BxLib.BxConfigurationOptionDef myPrefillQtyForReturnComponentsOptionDef;
-        protected BxLib.BxConfigurationOptionDef myPrefillUniqueBatchesForIssuesOptionDef;
-        protected BxLib.BxConfigurationOptionDef myPrefillUniqueBatchesForStockCountingOptionDef;
-        protected BxLib.BxConfigurationOptionDef myPostQuantityWhenScanningBarCodeOptionDef;
-        protected BxLib.BxConfigurationOptionDef myInventoryCountingAutoBookUnitOptionDef;
+        protected BxConfigurationOptionDef myPrefillQtyForGoodsReceiptPOOptionDef;
+        protected BxConfigurationOptionDef myPrefillQtyForTransferRequestOptionDef;
+        protected BxConfigurationOptionDef myPrefillQtyForIssueForProductionOptionDef;
+        protected BxConfigurationOptionDef myPrefillQtyForPickingOptionDef;
+        protected BxConfigurationOptionDef myPrefillQtyForReceiptFromProductionOptionDef;
+        protected BxConfigurationOptionDef myPrefillQtyForReturnComponentsOptionDef;
+        protected BxConfigurationOptionDef myPrefillUniqueBatchesForIssuesOptionDef;
+        protected BxConfigurationOptionDef myPrefillUniqueBatchesForStockCountingOptionDef;
+        protected BxConfigurationOptionDef myPostQuantityWhenScanningBarCodeOptionDef;
+        protected BxConfigurationOptionDef myInventoryCountingAutoBookUnitOptionDef;
         #endregion
 
         #region Barcode processing
-        protected BxLib.BxConfigurationOptionDef myBarCodePrefixOptionDef;
-        protected BxLib.BxConfigurationOptionDef myBarCodeSuffixOptionDef;
-        protected BxLib.BxConfigurationOptionDef myGS1128SeparatorOptionDef;
-        protected BxLib.BxConfigurationOptionDef myCodeIDTypeOptionDef;
+        protected BxConfigurationOptionDef myBarCodePrefixOptionDef;
+        protected BxConfigurationOptionDef myBarCodeSuffixOptionDef;
+        protected BxConfigurationOptionDef myGS1128SeparatorOptionDef;
+        protected BxConfigurationOptionDef myCodeIDTypeOptionDef;
         #endregion
 
         #region Find stocks
-        protected BxLib.BxConfigurationOptionDef myAllowSelectingFindStocksLocationOptionDef;
-        protected BxLib.BxConfigurationOptionDef myAllowSelectingFindStocksBatchOptionDef;
+        protected BxConfigurationOptionDef myAllowSelectingFindStocksLocationOptionDef;
+        protected BxConfigurationOptionDef myAllowSelectingFindStocksBatchOptionDef;
         #endregion
 
         #region Warehouse
-        protected BxLib.BxConfigurationOptionDef myOptimizedSerialBinHandlingOptionDef;
+        protected BxConfigurationOptionDef myOptimizedSerialBinHandlingOptionDef;
         #endregion
 
         #region Sound
-        protected BxLib.BxConfigurationOptionDef myAudioDirectoryForScanningDef;
+        protected BxConfigurationOptionDef myAudioDirectoryForScanningDef;
         #endregion
 
         #region Picking
-        protected BxLib.BxConfigurationOptionDef myAllowWorkingOnTakenPickListsOptionDef;
-        protected BxLib.BxConfigurationOptionDef myRealTimePickingOptionDef;
-        protected BxLib.BxConfigurationOptionDef myAllowChangingAllocationsForPickingOptionDef;
-        protected BxLib.BxConfigurationOptionDef mySpeedPickingEnabledOptionDef;
-        protected BxLib.BxConfigurationOptionDef mySequentialPickingEnabledOptionDef;
-        protected BxLib.BxConfigurationOptionDef myStreamLinedPickingEnabledOptionDef;
-        protected BxLib.BxConfigurationOptionDef myPickListLinesQuickRefreshModeOptionDef;
-        protected BxLib.BxConfigurationOptionDef myPickListReleaseOnTimeoutOptionDef;
-        protected BxLib.BxConfigurationOptionDef myTimeoutIntervalOptionDef;
+        protected BxConfigurationOptionDef myAllowWorkingOnTakenPickListsOptionDef;
+        protected BxConfigurationOptionDef myRealTimePickingOptionDef;
+        protected BxConfigurationOptionDef myAllowChangingAllocationsForPickingOptionDef;
+        protected BxConfigurationOptionDef mySpeedPickingEnabledOptionDef;
+        protected BxConfigurationOptionDef mySequentialPickingEnabledOptionDef;
+        protected BxConfigurationOptionDef myStreamLinedPickingEnabledOptionDef;
+        protected BxConfigurationOptionDef myPickListLinesQuickRefreshModeOptionDef;
+        protected BxConfigurationOptionDef myPickListReleaseOnTimeoutOptionDef;
+        protected BxConfigurationOptionDef myTimeoutIntervalOptionDef;
         #endregion
 
         #region Strategies
-        protected BxLib.BxConfigurationOptionDef myIncomingStrategiesUQNameOptionDef;
-        protected BxLib.BxConfigurationOptionDef myIncomingStrategiesFrequencyOptionDef;
-        protected BxLib.BxConfigurationOptionDef myReplenishmentStrategiesUQNameOptionDef;
-        protected BxLib.BxConfigurationOptionDef myReplenishmentStrategiesFrequencyOptionDef;
+        protected BxConfigurationOptionDef myIncomingStrategiesUQNameOptionDef;
+        protected BxConfigurationOptionDef myIncomingStrategiesFrequencyOptionDef;
+        protected BxConfigurationOptionDef myReplenishmentStrategiesUQNameOptionDef;
+        protected BxConfigurationOptionDef myReplenishmentStrategiesFrequencyOptionDef;
         #endregion
 
         #region Miscellaneous
-        protected BxLib.BxConfigurationOptionDef myAllowDifferentTargetBinLocationThanSTDraftDef;
+        protected BxConfigurationOptionDef myAllowDifferentTargetBinLocationThanSTDraftDef;
         #endregion
         #region Attachments
-        protected BxLib.BxConfigurationOptionDef myAttachmentMaximumFileSizeDef;
-        protected BxLib.BxConfigurationOptionDef myAttachmentFileNameFormatDef;
-        protected BxLib.BxConfigurationOptionDef myCaptureImagesForIncomingDocumentsDef;
-        protected BxLib.BxConfigurationOptionDef myMaximumNumberOfAttachedImagesPerIncomingDocumentDef;
-        protected BxLib.BxConfigurationOptionDef myShowPreviewWhenCapturingImagesDef;
+        protected BxConfigurationOptionDef myAttachmentMaximumFileSizeDef;
+        protected BxConfigurationOptionDef myAttachmentFileNameFormatDef;
+        protected BxConfigurationOptionDef myCaptureImagesForIncomingDocumentsDef;
+        protected BxConfigurationOptionDef myMaximumNumberOfAttachedImagesPerIncomingDocumentDef;
+        protected BxConfigurationOptionDef myShowPreviewWhenCapturingImagesDef;
         #endregion
 
         #region BX Mobile LMS
         /// <summary>
         /// Configuration option definition for the version of the BX Mobile LMS database
         /// </summary>
-        internal BxLib.BxConfigurationOptionDef TelmeLorbaseVersionOptionDef
+        internal BxConfigurationOptionDef TelmeLorbaseVersionOptionDef
         {
             get
             {
@@ -145,7 +145,7 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 // UserInterface group with no extended group, unlike the other options, which sit
                 // in the BXMobileWH9 groups.
                 if (myTelmeLorbaseVersionOptionDef == null)
-                    myTelmeLorbaseVersionOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.None, BxLib.TxConfigurationGroupEnum.UserInterface, "BXMLMDBV", VelmeDor.L.CFG_DatabaseVersion, VelmeDor.L.CFG_DatabaseVersionLong, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "");
+                    myTelmeLorbaseVersionOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.None, BxLib.TxConfigurationGroupEnum.UserInterface, "BXMLMDBV", VelmeDor.L.CFG_DatabaseVersion, VelmeDor.L.CFG_DatabaseVersionLong, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "");
 
                 return myTelmeLorbaseVersionOptionDef;
             }
@@ -156,123 +156,123 @@ namespace BxMobileLMSCore.BusinessServiceFramework
         /// <summary>
         /// Configuration option definition for MaxNumberOfDocumentsToDisplayOption
         /// </summary>
-        internal BxLib.BxConfigurationOptionDef MaxNumberOfDocumentsToDisplayOptionDef
+        internal BxConfigurationOptionDef MaxNumberOfDocumentsToDisplayOptionDef
         {
             get
             {
                 // The key string is what identifies the stored setting, so changing it would leave
                 // values stored under the old key unread. Integer type, default 10.
                 if (myMaxNumberOfDocumentsToDisplayOptionDef == null)
-                    myMaxNumberOfDocumentsToDisplayOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMMNDTD", VelmeDor.L.CFG_MaxNumberOfDocumentsToDisplay, VelmeDor.L.CFG_MaxNumberOfDocumentsToDisplay, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 10);
+                    myMaxNumberOfDocumentsToDisplayOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMMNDTD", VelmeDor.L.CFG_MaxNumberOfDocumentsToDisplay, VelmeDor.L.CFG_MaxNumberOfDocumentsToDisplay, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 10);
 
                 return myMaxNumberOfDocumentsToDisplayOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef MaxNumberOfLinesForStockQueriesToDisplayOptionDef
+        internal BxConfigurationOptionDef MaxNumberOfLinesForStockQueriesToDisplayOptionDef
         {
             get
             {
                 // Integer type, default 100. The key must stay stable, or values saved earlier
                 // would no longer be found.
                 if (myMaxNumberOfLinesForStockQueriesToDisplayOptionDef == null)
-                    myMaxNumberOfLinesForStockQueriesToDisplayOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMNLSQD", VelmeDor.L.CFG_MaxNumberOfLinesForStockQueriesToDisplay, VelmeDor.L.CFG_MaxNumberOfLinesForStockQueriesToDisplay, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 100);
+                    myMaxNumberOfLinesForStockQueriesToDisplayOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMNLSQD", VelmeDor.L.CFG_MaxNumberOfLinesForStockQueriesToDisplay, VelmeDor.L.CFG_MaxNumberOfLinesForStockQueriesToDisplay, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 100);
 
                 return myMaxNumberOfLinesForStockQueriesToDisplayOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef MaxNumberOfSerialsBatchesToDisplayOptionDef
+        internal BxConfigurationOptionDef MaxNumberOfSerialsBatchesToDisplayOptionDef
         {
             get
             {
                 // Integer type, default 100.
                 if (myMaxNumberOfSerialsBatchesToDisplayOptionDef == null)
-                    myMaxNumberOfSerialsBatchesToDisplayOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMNSBTD", VelmeDor.L.CFG_MaxNumberOfSerialsBatchesToDisplay, VelmeDor.L.CFG_MaxNumberOfSerialsBatchesToDisplay, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 100);
+                    myMaxNumberOfSerialsBatchesToDisplayOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMNSBTD", VelmeDor.L.CFG_MaxNumberOfSerialsBatchesToDisplay, VelmeDor.L.CFG_MaxNumberOfSerialsBatchesToDisplay, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 100);
 
                 return myMaxNumberOfSerialsBatchesToDisplayOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef DontCloseScreensWithCompletedQtyOptionDef
+        internal BxConfigurationOptionDef DontCloseScreensWithCompletedQtyOptionDef
         {
             get
             {
                 // Boolean type, default false; the first and second label arguments are the same
                 // text here.
                 if (myDontCloseScreensWithCompletedQtyOptionDef == null)
-                    myDontCloseScreensWithCompletedQtyOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMDCSCQ", VelmeDor.L.CFG_DontCloseScreensWithCompletedQty, VelmeDor.L.CFG_DontCloseScreensWithCompletedQty, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myDontCloseScreensWithCompletedQtyOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMDCSCQ", VelmeDor.L.CFG_DontCloseScreensWithCompletedQty, VelmeDor.L.CFG_DontCloseScreensWithCompletedQty, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myDontCloseScreensWithCompletedQtyOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef DontCloseScreenAfterPickingDeliveryOptionDef
+        internal BxConfigurationOptionDef DontCloseScreenAfterPickingDeliveryOptionDef
         {
             get
             {
                 if (myDontCloseScreenAfterPickingDeliveryOptionDef == null)
-                    myDontCloseScreenAfterPickingDeliveryOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMDCSPD", VelmeDor.L.CFG_DontCloseScreenAfterPickingDelivery, VelmeDor.L.CFG_DontCloseScreenAfterPickingDelivery, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myDontCloseScreenAfterPickingDeliveryOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMDCSPD", VelmeDor.L.CFG_DontCloseScreenAfterPickingDelivery, VelmeDor.L.CFG_DontCloseScreenAfterPickingDelivery, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myDontCloseScreenAfterPickingDeliveryOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef AllowIssuingMoreItemsForProductionThanPlannedOptionDef
+        internal BxConfigurationOptionDef AllowIssuingMoreItemsForProductionThanPlannedOptionDef
         {
             get
             {
                 if (myAllowIssuingMoreItemsForProductionThanPlannedOptionDef == null)
-                    myAllowIssuingMoreItemsForProductionThanPlannedOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMAIMIP", VelmeDor.L.CFG_AllowIssuingMoreItemsForProductionThanPlanned, VelmeDor.L.CFG_AllowIssuingMoreItemsForProductionThanPlanned, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myAllowIssuingMoreItemsForProductionThanPlannedOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMAIMIP", VelmeDor.L.CFG_AllowIssuingMoreItemsForProductionThanPlanned, VelmeDor.L.CFG_AllowIssuingMoreItemsForProductionThanPlanned, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myAllowIssuingMoreItemsForProductionThanPlannedOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef AllowReceptionOfMoreProductsThanPlannedOptionDef
+        internal BxConfigurationOptionDef AllowReceptionOfMoreProductsThanPlannedOptionDef
         {
             get
             {
                 if (myAllowReceptionOfMoreProductsThanPlannedOptionDef == null)
-                    myAllowReceptionOfMoreProductsThanPlannedOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMARMPP", VelmeDor.L.CFG_AllowReceptionOfMoreProductsThanPlanned, VelmeDor.L.CFG_AllowReceptionOfMoreProductsThanPlanned, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myAllowReceptionOfMoreProductsThanPlannedOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMARMPP", VelmeDor.L.CFG_AllowReceptionOfMoreProductsThanPlanned, VelmeDor.L.CFG_AllowReceptionOfMoreProductsThanPlanned, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myAllowReceptionOfMoreProductsThanPlannedOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef EnableMultiItemStockTransfersOptionDef
+        internal BxConfigurationOptionDef EnableMultiItemStockTransfersOptionDef
         {
             get
             {
                 if (myEnableMultiItemStockTransfersOptionDef == null)
-                    myEnableMultiItemStockTransfersOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMLMIST", VelmeDor.L.CFG_EnableMultiItemStockTransfers, VelmeDor.L.CFG_EnableMultiItemStockTransfers, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myEnableMultiItemStockTransfersOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMLMIST", VelmeDor.L.CFG_EnableMultiItemStockTransfers, VelmeDor.L.CFG_EnableMultiItemStockTransfers, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myEnableMultiItemStockTransfersOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef IgnoreSpecialLinesForDocumentsOptionDef
+        internal BxConfigurationOptionDef IgnoreSpecialLinesForDocumentsOptionDef
         {
             get
             {
                 if (myIgnoreSpecialLinesForDocumentsOptionDef == null)
-                    myIgnoreSpecialLinesForDocumentsOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXDNCTLD", VelmeDor.L.CFG_IgnoreSpecialLinesForDocuments, VelmeDor.L.CFG_IgnoreSpecialLinesForDocuments, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myIgnoreSpecialLinesForDocumentsOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXDNCTLD", VelmeDor.L.CFG_IgnoreSpecialLinesForDocuments, VelmeDor.L.CFG_IgnoreSpecialLinesForDocuments, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myIgnoreSpecialLinesForDocumentsOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef ExcludeSalesOrdersFromAllocatedQuantitiesOptionDef
+        internal BxConfigurationOptionDef ExcludeSalesOrdersFromAllocatedQuantitiesOptionDef
         {
             get
             {
                 // Unlike most options here, this one passes a separate long description as the
                 // second label.
                 if (myExcludeSalesOrdersFromAllocatedQuantitiesOptionDef == null)
-                    myExcludeSalesOrdersFromAllocatedQuantitiesOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMESOA", VelmeDor.L.CFG_ExcludeSalesOrdersFromAllocatedQuantities, VelmeDor.L.CFG_ExcludeSalesOrdersFromAllocatedQuantitiesDesc, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myExcludeSalesOrdersFromAllocatedQuantitiesOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMESOA", VelmeDor.L.CFG_ExcludeSalesOrdersFromAllocatedQuantities, VelmeDor.L.CFG_ExcludeSalesOrdersFromAllocatedQuantitiesDesc, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myExcludeSalesOrdersFromAllocatedQuantitiesOptionDef;
             }
         }
 
-        internal BxLib.BxConfigurationOptionDef SalesReturnDocLocationMustBeTheSameOptionDef
+        internal BxConfigurationOptionDef SalesReturnDocLocationMustBeTheSameOptionDef
         {
             get
             {
                 if (mySalesReturnDocLocationMustBeTheSameOptionDef == null)
-                    mySalesReturnDocLocationMustBeTheSameOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMRLMBS",
+                    mySalesReturnDocLocationMustBeTheSameOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMRLMBS",
                         VelmeDor.L.CFG_SalesReturnDocLocationMustBeTheSame,
                         VelmeDor.L.CFG_SalesReturnDocLocationMustBeTheSame,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -281,13 +281,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
             }
         }
 
-        internal BxLib.BxConfigurationOptionDef CreditNoteDocLocationMustBeTheSameOptionDef
+        internal BxConfigurationOptionDef CreditNoteDocLocationMustBeTheSameOptionDef
         {
             get
             {
                 if (myCreditNoteDocLocationMustBeTheSameOptionDef == null)
-                    myCreditNoteDocLocationMustBeTheSameOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMCLMBS",
+                    myCreditNoteDocLocationMustBeTheSameOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMCLMBS",
                         VelmeDor.L.CFG_CreditNoteDocLocationMustBeTheSame,
                         VelmeDor.L.CFG_CreditNoteDocLocationMustBeTheSame,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -295,81 +295,81 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myCreditNoteDocLocationMustBeTheSameOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef KeepBaseDocLineOrderForDeliveryOptionDef
+        internal BxConfigurationOptionDef KeepBaseDocLineOrderForDeliveryOptionDef
         {
             get
             {
                 if (myKeepBaseDocLineOrderForDeliveryOptionDef == null)
-                    myKeepBaseDocLineOrderForDeliveryOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMKBOFD", VelmeDor.L.CFG_KeepBaseDocLineOrderForDelivery, VelmeDor.L.CFG_KeepBaseDocLineOrderForDelivery, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myKeepBaseDocLineOrderForDeliveryOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMKBOFD", VelmeDor.L.CFG_KeepBaseDocLineOrderForDelivery, VelmeDor.L.CFG_KeepBaseDocLineOrderForDelivery, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myKeepBaseDocLineOrderForDeliveryOptionDef;
             }
         }
         #endregion
         #region Quick stock count
-        internal BxLib.BxConfigurationOptionDef RealTimeStockCountingOptionDef
+        internal BxConfigurationOptionDef RealTimeStockCountingOptionDef
         {
             get
             {
                 // Defaults to true, one of the few boolean options that start enabled.
                 // RealTimeStockCountingOptionExists reports whether a value is actually stored.
                 if (myRealTimeStockCountingOptionDef == null)
-                    myRealTimeStockCountingOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMRTSC", VelmeDor.L.CFG_RealTimeStockCounting, VelmeDor.L.CFG_RealTimeStockCounting, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, true);
+                    myRealTimeStockCountingOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMRTSC", VelmeDor.L.CFG_RealTimeStockCounting, VelmeDor.L.CFG_RealTimeStockCounting, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, true);
 
                 return myRealTimeStockCountingOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef ShowStockCountingDataOnScannersOptionDef
+        internal BxConfigurationOptionDef ShowStockCountingDataOnScannersOptionDef
         {
             get
             {
                 // Defaults to true; ShowStockCountingDataOnScannersOptionExists reports whether a
                 // value is actually stored.
                 if (myShowStockCountingDataOnScannersOptionDef == null)
-                    myShowStockCountingDataOnScannersOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMSCDOS", VelmeDor.L.CFG_ShowStockCountingDataOnScanners, VelmeDor.L.CFG_ShowStockCountingDataOnScanners, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, true);
+                    myShowStockCountingDataOnScannersOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMSCDOS", VelmeDor.L.CFG_ShowStockCountingDataOnScanners, VelmeDor.L.CFG_ShowStockCountingDataOnScanners, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, true);
 
                 return myShowStockCountingDataOnScannersOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef DisplayAllSheetBinsForQuickCountingOptionDef
+        internal BxConfigurationOptionDef DisplayAllSheetBinsForQuickCountingOptionDef
         {
             get
             {
                 if (myDisplayAllSheetBinsForQuickCountingOptionDef == null)
-                    myDisplayAllSheetBinsForQuickCountingOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMDBFQC", VelmeDor.L.CFG_DisplayAllSheetBinsForQuickCounting, VelmeDor.L.CFG_DisplayAllSheetBinsForQuickCounting, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myDisplayAllSheetBinsForQuickCountingOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMDBFQC", VelmeDor.L.CFG_DisplayAllSheetBinsForQuickCounting, VelmeDor.L.CFG_DisplayAllSheetBinsForQuickCounting, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myDisplayAllSheetBinsForQuickCountingOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef GuidedQuickCountingOptionDef
+        internal BxConfigurationOptionDef GuidedQuickCountingOptionDef
         {
             get
             {
                 if (myGuidedQuickCountingOptionDef == null)
-                    myGuidedQuickCountingOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMGQCNT", VelmeDor.L.CFG_GuidedQuickCounting, VelmeDor.L.CFG_GuidedQuickCounting, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myGuidedQuickCountingOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMGQCNT", VelmeDor.L.CFG_GuidedQuickCounting, VelmeDor.L.CFG_GuidedQuickCounting, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myGuidedQuickCountingOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef RestrictedZoneHandlingInQuickCountingOptionDef
+        internal BxConfigurationOptionDef RestrictedZoneHandlingInQuickCountingOptionDef
         {
             get
             {
                 if (myRestrictedZoneHandlingInQuickCountingOptionDef == null)
-                    myRestrictedZoneHandlingInQuickCountingOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMRZHQC", VelmeDor.L.CFG_RestrictedZoneHandlingInQuickCounting, VelmeDor.L.CFG_RestrictedZoneHandlingInQuickCounting, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myRestrictedZoneHandlingInQuickCountingOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMRZHQC", VelmeDor.L.CFG_RestrictedZoneHandlingInQuickCounting, VelmeDor.L.CFG_RestrictedZoneHandlingInQuickCounting, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myRestrictedZoneHandlingInQuickCountingOptionDef;
             }
         }
         #endregion
         #region Stock transfer request
-        internal BxLib.BxConfigurationOptionDef StickyDestinationLocationForStockTransferRequestsOptionDef
+        internal BxConfigurationOptionDef StickyDestinationLocationForStockTransferRequestsOptionDef
         {
             get
             {
                 if (myStickyDestinationLocationForStockTransferRequestsOptionDef == null)
-                    myStickyDestinationLocationForStockTransferRequestsOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMSDSTR",
+                    myStickyDestinationLocationForStockTransferRequestsOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMSDSTR",
                         VelmeDor.L.CFG_StickyDestinationLocationForSTRequests,
                         VelmeDor.L.CFG_StickyDestinationLocationForSTRequests,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -377,13 +377,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myStickyDestinationLocationForStockTransferRequestsOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef KeepFocusOnPreparedLineOptionDef
+        internal BxConfigurationOptionDef KeepFocusOnPreparedLineOptionDef
         {
             get
             {
                 if (myKeepFocusOnPreparedLineOptionDef == null)
-                    myKeepFocusOnPreparedLineOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXKFPLAP",
+                    myKeepFocusOnPreparedLineOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXKFPLAP",
                         VelmeDor.L.CFG_KeepFocusOnPreparedLine,
                         VelmeDor.L.CFG_KeepFocusOnPreparedLine,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -391,13 +391,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myKeepFocusOnPreparedLineOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef CompletedInventoryTransferRequestLinesLastOptionDef
+        internal BxConfigurationOptionDef CompletedInventoryTransferRequestLinesLastOptionDef
         {
             get
             {
                 if (myCompletedInventoryTransferRequestLinesLastOptionDef == null)
-                    myCompletedInventoryTransferRequestLinesLastOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMCITRL",
+                    myCompletedInventoryTransferRequestLinesLastOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMCITRL",
                         VelmeDor.L.CFG_CompletedStockTransferRequestLinesLast,
                         VelmeDor.L.CFG_CompletedStockTransferRequestLinesLast,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -407,15 +407,15 @@ namespace BxMobileLMSCore.BusinessServiceFramework
         }
         #endregion
         #region Purchase order
-        internal BxLib.BxConfigurationOptionDef GoodsReceiptPOQuickRefreshModeOptionDef
+        internal BxConfigurationOptionDef GoodsReceiptPOQuickRefreshModeOptionDef
         {
             get
             {
                 // The key here is a short numbered code rather than a name-based one; it must stay
                 // as is to keep reading stored values.
                 if (myGoodsReceiptPOQuickRefreshModeOptionDef == null)
-                    myGoodsReceiptPOQuickRefreshModeOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMQ002",
+                    myGoodsReceiptPOQuickRefreshModeOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMQ002",
                         VelmeDor.L.CFG_GoodsReceiptPOQuickRefreshMode,
                         VelmeDor.L.CFG_GoodsReceiptPOQuickRefreshMode,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -424,13 +424,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
             }
         }
         #endregion
-        internal BxLib.BxConfigurationOptionDef UpdateSerBatUserFieldsFromBaseLineOptionDef
+        internal BxConfigurationOptionDef UpdateSerBatUserFieldsFromBaseLineOptionDef
         {
             get
             {
                 if (myUpdateSerBatUserFieldsFromBaseLineOptionDef == null)
-                    myUpdateSerBatUserFieldsFromBaseLineOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMUSBBL",
+                    myUpdateSerBatUserFieldsFromBaseLineOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMUSBBL",
                         VelmeDor.L.CFG_UpdateSerBatUserFieldsFromBaseLine,
                         VelmeDor.L.CFG_UpdateSerBatUserFieldsFromBaseLine,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -438,14 +438,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myUpdateSerBatUserFieldsFromBaseLineOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef MessageTimeoutOptionDef
+        internal BxConfigurationOptionDef MessageTimeoutOptionDef
         {
             get
             {
                 // Integer type with default 0.
                 if (myMessageTimeoutOptionDef == null)
-                    myMessageTimeoutOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMMSGTO",
+                    myMessageTimeoutOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMMSGTO",
                         VelmeDor.L.CFG_MessageTimeout,
                         VelmeDor.L.CFG_MessageTimeout,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 0);
@@ -453,15 +453,15 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myMessageTimeoutOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef DiagnosticClientLogOptionDef
+        internal BxConfigurationOptionDef DiagnosticClientLogOptionDef
         {
             get
             {
                 // String type with an empty default, and a separate long description as the second
                 // label.
                 if (myDiagnosticClientLogOptionDef == null)
-                    myDiagnosticClientLogOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMQ003",
+                    myDiagnosticClientLogOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMQ003",
                         VelmeDor.L.CFG_DiagnosticClientLogOption,
                         VelmeDor.L.CFG_DiagnosticClientLogOptionDesc,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "");
@@ -469,13 +469,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myDiagnosticClientLogOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef UseButtonsOnMainMenuOptionDef
+        internal BxConfigurationOptionDef UseButtonsOnMainMenuOptionDef
         {
             get
             {
                 if (myUseButtonsOnMainMenuOptionDef == null)
-                    myUseButtonsOnMainMenuOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMBUTMN",
+                    myUseButtonsOnMainMenuOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMBUTMN",
                         VelmeDor.L.CFG_UseButtonsOnMainMenu,
                         VelmeDor.L.CFG_UseButtonsOnMainMenu,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -484,15 +484,15 @@ namespace BxMobileLMSCore.BusinessServiceFramework
             }
         }
         #region Client log options
-        internal BxLib.BxConfigurationOptionDef DetailedMobileLogOptionDef
+        internal BxConfigurationOptionDef DetailedMobileLogOptionDef
         {
             get
             {
                 // Defaults to true; DetailedMobileLogOptionExists reports whether a value is
                 // stored.
                 if (myDetailedMobileLogOptionDef == null)
-                    myDetailedMobileLogOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMDETML",
+                    myDetailedMobileLogOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMDETML",
                         VelmeDor.L.CFG_DetailedMobileLog,
                         VelmeDor.L.CFG_DetailedMobileLog,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, true);
@@ -500,13 +500,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myDetailedMobileLogOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef DiApiLoggingOptionDef
+        internal BxConfigurationOptionDef DiApiLoggingOptionDef
         {
             get
             {
                 if (myDiApiLoggingOptionDef == null)
-                    myDiApiLoggingOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMDILOG",
+                    myDiApiLoggingOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMDILOG",
                         VelmeDor.L.CFG_DiApiLoggingEnabled,
                         VelmeDor.L.CFG_DiApiLoggingEnabled,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -515,13 +515,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
             }
         }
         #endregion
-        internal BxLib.BxConfigurationOptionDef AlternativeItemNameFieldOptionDef
+        internal BxConfigurationOptionDef AlternativeItemNameFieldOptionDef
         {
             get
             {
                 if (myAlternativeItemNameFieldOptionDef == null)
-                    myAlternativeItemNameFieldOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMAITNF",
+                    myAlternativeItemNameFieldOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXMAITNF",
                         VelmeDor.L.CFG_AlternativeItemNameField,
                         VelmeDor.L.CFG_AlternativeItemNameField,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "");
@@ -529,13 +529,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myAlternativeItemNameFieldOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef TransactionSeparationForWarehouseScannersDef
+        internal BxConfigurationOptionDef TransactionSeparationForWarehouseScannersDef
         {
             get
             {
                 if (myTransactionSeparationForWarehouseScannersDef == null)
-                    myTransactionSeparationForWarehouseScannersDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXTSFWS",
+                    myTransactionSeparationForWarehouseScannersDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXTSFWS",
                         VelmeDor.L.CFG_TransactionSeparationForWarehouseScanners,
                         VelmeDor.L.CFG_TransactionSeparationForWarehouseScanners,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -543,13 +543,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myTransactionSeparationForWarehouseScannersDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef TransactionSeparationForProductionIssueDef
+        internal BxConfigurationOptionDef TransactionSeparationForProductionIssueDef
         {
             get
             {
                 if (myTransactionSeparationForProductionIssueDef == null)
-                    myTransactionSeparationForProductionIssueDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXTSFPI",
+                    myTransactionSeparationForProductionIssueDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXTSFPI",
                         VelmeDor.L.CFG_TransactionSeparationForProductionIssue,
                         VelmeDor.L.CFG_TransactionSeparationForProductionIssue,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -557,13 +557,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myTransactionSeparationForProductionIssueDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef TransactionSeparationForProductionReceiptDef
+        internal BxConfigurationOptionDef TransactionSeparationForProductionReceiptDef
         {
             get
             {
                 if (myTransactionSeparationForProductionReceiptDef == null)
-                    myTransactionSeparationForProductionReceiptDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXTSFPR",
+                    myTransactionSeparationForProductionReceiptDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXTSFPR",
                         VelmeDor.L.CFG_TransactionSeparationForProductionReceipt,
                         VelmeDor.L.CFG_TransactionSeparationForProductionReceipt,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -571,13 +571,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myTransactionSeparationForProductionReceiptDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef CopyUDFValuesToTargetDocumentDef
+        internal BxConfigurationOptionDef CopyUDFValuesToTargetDocumentDef
         {
             get
             {
                 if (myCopyUDFValuesToTargetDocumentDef == null)
-                    myCopyUDFValuesToTargetDocumentDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXCUVTD",
+                    myCopyUDFValuesToTargetDocumentDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.General, "BXCUVTD",
                         VelmeDor.L.CFG_CopyUDFValuesToTargetDocument,
                         VelmeDor.L.CFG_CopyUDFValuesToTargetDocument,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -585,15 +585,15 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myCopyUDFValuesToTargetDocumentDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef FeedbackSurveyURLDef
+        internal BxConfigurationOptionDef FeedbackSurveyURLDef
         {
             get
             {
                 // Placed in the BookInformation group rather than General, together with the other
                 // three link options below. String default holds a link.
                 if (myFeedbackSurveyURLDef == null)
-                    myFeedbackSurveyURLDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.BookInformation, "BXFEDSUR",
+                    myFeedbackSurveyURLDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.BookInformation, "BXFEDSUR",
                         VelmeDor.L.CFG_FeedbackSurveyURL,
                         VelmeDor.L.CFG_FeedbackSurveyURL,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "https://forms.office.com/e/FORM_ID_PLACEHOLDER");
@@ -601,14 +601,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myFeedbackSurveyURLDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef NewTordeniaVersionURLDef
+        internal BxConfigurationOptionDef NewTordeniaVersionURLDef
         {
             get
             {
                 // BookInformation group, string default holding a link.
                 if (myNewTordeniaVersionURLDef == null)
-                    myNewTordeniaVersionURLDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.BookInformation, "BXNEWVER",
+                    myNewTordeniaVersionURLDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.BookInformation, "BXNEWVER",
                         VelmeDor.L.CFG_NewTordeniaVersionURL,
                         VelmeDor.L.CFG_NewTordeniaVersionURL,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "http://wiki.vendor.example/doku.php?id=implementation:scan:releasenotes");
@@ -616,14 +616,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myNewTordeniaVersionURLDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef ScanNewsURLDef
+        internal BxConfigurationOptionDef ScanNewsURLDef
         {
             get
             {
                 // BookInformation group, string default holding a link.
                 if (myScanNewsURLDef == null)
-                    myScanNewsURLDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.BookInformation, "BXSCANEW",
+                    myScanNewsURLDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.BookInformation, "BXSCANEW",
                         VelmeDor.L.CFG_ScanNewsURL,
                         VelmeDor.L.CFG_ScanNewsURL,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "https://support.vendor.example/hc/en-us/categories/360001292993-Scan");
@@ -631,14 +631,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myScanNewsURLDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef ScanRoadmapURLDef
+        internal BxConfigurationOptionDef ScanRoadmapURLDef
         {
             get
             {
                 // BookInformation group, string default holding a link.
                 if (myScanRoadmapURLDef == null)
-                    myScanRoadmapURLDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.BookInformation, "BXSCRDMP",
+                    myScanRoadmapURLDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_General, BxLib.TxConfigurationGroupEnum.BookInformation, "BXSCRDMP",
                         VelmeDor.L.CFG_ScanRoadmapURL,
                         VelmeDor.L.CFG_ScanRoadmapURL,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "https://roadmap.vendor.example/Logistics");
@@ -647,30 +647,30 @@ namespace BxMobileLMSCore.BusinessServiceFramework
             }
         }
 
-        internal BxLib.BxConfigurationOptionDef MustScanItemForSalesOrderOptionDef
+        internal BxConfigurationOptionDef MustScanItemForSalesOrderOptionDef
         {
             get
             {
                 // From here on the options belong to the Scanning extended group instead of
                 // General.
                 if (myMustScanItemForSalesOrderOptionDef == null)
-                    myMustScanItemForSalesOrderOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMSISO", VelmeDor.L.CFG_MustScanItemForSalesOrder, VelmeDor.L.CFG_MustScanItemForSalesOrder, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myMustScanItemForSalesOrderOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMSISO", VelmeDor.L.CFG_MustScanItemForSalesOrder, VelmeDor.L.CFG_MustScanItemForSalesOrder, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myMustScanItemForSalesOrderOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef MustScanItemDuringPickingOptionDef
+        internal BxConfigurationOptionDef MustScanItemDuringPickingOptionDef
         {
             get
             {
                 if (myMustScanItemDuringPickingOptionDef == null)
-                    myMustScanItemDuringPickingOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMSIDP", VelmeDor.L.CFG_MustScanItemDuringPicking, VelmeDor.L.CFG_MustScanItemDuringPicking, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myMustScanItemDuringPickingOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMSIDP", VelmeDor.L.CFG_MustScanItemDuringPicking, VelmeDor.L.CFG_MustScanItemDuringPicking, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myMustScanItemDuringPickingOptionDef;
             }
         }
 
-        internal BxLib.BxConfigurationOptionDef PrefillQtyForGoodsReceiptPOOptionDef
+        internal BxConfigurationOptionDef PrefillQtyForGoodsReceiptPOOptionDef
         {
             get
             {
@@ -678,70 +678,70 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 // argument supplies the list of allowed values. The three flags between are passed
                 // to the base definition unchanged.
                 if (myPrefillQtyForGoodsReceiptPOOptionDef == null)
-                    myPrefillQtyForGoodsReceiptPOOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLGRQ", VelmeDor.L.CFG_PrefillQtyForGoodsReceiptPO, VelmeDor.L.CFG_PrefillQtyForGoodsReceiptPO, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.NoFill), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
+                    myPrefillQtyForGoodsReceiptPOOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLGRQ", VelmeDor.L.CFG_PrefillQtyForGoodsReceiptPO, VelmeDor.L.CFG_PrefillQtyForGoodsReceiptPO, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.None), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
 
                 return myPrefillQtyForGoodsReceiptPOOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef PrefillQtyForTransferRequestOptionDef
+        internal BxConfigurationOptionDef PrefillQtyForTransferRequestOptionDef
         {
             get
             {
                 // Same valid-values setup as the goods receipt prefill: default NoFill, allowed
                 // values from VVQuantityPreFillType.
                 if (myPrefillQtyForTransferRequestOptionDef == null)
-                    myPrefillQtyForTransferRequestOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMPQSTR", VelmeDor.L.CFG_PrefillQtyForTransferRequest, VelmeDor.L.CFG_PrefillQtyForTransferRequest, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.NoFill), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
+                    myPrefillQtyForTransferRequestOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMPQSTR", VelmeDor.L.CFG_PrefillQtyForTransferRequest, VelmeDor.L.CFG_PrefillQtyForTransferRequest, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.None), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
 
                 return myPrefillQtyForTransferRequestOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef PrefillQtyForIssueForProductionOptionDef
+        internal BxConfigurationOptionDef PrefillQtyForIssueForProductionOptionDef
         {
             get
             {
                 if (myPrefillQtyForIssueForProductionOptionDef == null)
-                    myPrefillQtyForIssueForProductionOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLIPPQ", VelmeDor.L.CFG_PrefillQtyForIssueForProduction, VelmeDor.L.CFG_PrefillQtyForIssueForProduction, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.NoFill), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
+                    myPrefillQtyForIssueForProductionOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLIPPQ", VelmeDor.L.CFG_PrefillQtyForIssueForProduction, VelmeDor.L.CFG_PrefillQtyForIssueForProduction, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.None), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
 
                 return myPrefillQtyForIssueForProductionOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef PrefillQtyForPickingOptionDef
+        internal BxConfigurationOptionDef PrefillQtyForPickingOptionDef
         {
             get
             {
                 if (myPrefillQtyForPickingOptionDef == null)
-                    myPrefillQtyForPickingOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLPKPQ", VelmeDor.L.CFG_PrefillQtyForPicking, VelmeDor.L.CFG_PrefillQtyForPicking, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.NoFill), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
+                    myPrefillQtyForPickingOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLPKPQ", VelmeDor.L.CFG_PrefillQtyForPicking, VelmeDor.L.CFG_PrefillQtyForPicking, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.None), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
 
                 return myPrefillQtyForPickingOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef PrefillQtyForReceiptFromProductionOptionDef
+        internal BxConfigurationOptionDef PrefillQtyForReceiptFromProductionOptionDef
         {
             get
             {
                 if (myPrefillQtyForReceiptFromProductionOptionDef == null)
-                    myPrefillQtyForReceiptFromProductionOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLRPPQ", VelmeDor.L.CFG_PrefillQtyForReceiptFromProduction, VelmeDor.L.CFG_PrefillQtyForReceiptFromProduction, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.NoFill), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
+                    myPrefillQtyForReceiptFromProductionOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLRPPQ", VelmeDor.L.CFG_PrefillQtyForReceiptFromProduction, VelmeDor.L.CFG_PrefillQtyForReceiptFromProduction, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.None), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
 
                 return myPrefillQtyForReceiptFromProductionOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef PrefillQtyForReturnComponentsOptionDef
+        internal BxConfigurationOptionDef PrefillQtyForReturnComponentsOptionDef
         {
             get
             {
                 if (myPrefillQtyForReturnComponentsOptionDef == null)
-                    myPrefillQtyForReturnComponentsOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLRCPQ", VelmeDor.L.CFG_PrefillQtyForReturnComponents, VelmeDor.L.CFG_PrefillQtyForReturnComponents, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.NoFill), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
+                    myPrefillQtyForReturnComponentsOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLRCPQ", VelmeDor.L.CFG_PrefillQtyForReturnComponents, VelmeDor.L.CFG_PrefillQtyForReturnComponents, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVQuantityPreFillType.ToString(TelmeLorSet.VVQuantityPreFillTypeEnum.None), false, true, false, TelmeLorSet.VVQuantityPreFillType.Me);
 
                 return myPrefillQtyForReturnComponentsOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef PrefillUniqueBatchesForIssuesOptionDef
+        internal BxConfigurationOptionDef PrefillUniqueBatchesForIssuesOptionDef
         {
             get
             {
                 if (myPrefillUniqueBatchesForIssuesOptionDef == null)
-                    myPrefillUniqueBatchesForIssuesOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLPFBI",
+                    myPrefillUniqueBatchesForIssuesOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLPFBI",
                         VelmeDor.L.CFG_PreFillUniqueBatchesForIssues,
                         VelmeDor.L.CFG_PreFillUniqueBatchesForIssues,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -749,33 +749,33 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myPrefillUniqueBatchesForIssuesOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef PrefillUniqueBatchesForStockCountingOptionDef
+        internal BxConfigurationOptionDef PrefillUniqueBatchesForStockCountingOptionDef
         {
             get
             {
                 if (myPrefillUniqueBatchesForStockCountingOptionDef == null)
-                    myPrefillUniqueBatchesForStockCountingOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLPFBS", VelmeDor.L.CFG_PreFillUniqueBatchesForStockCounting, VelmeDor.L.CFG_PreFillUniqueBatchesForStockCounting, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myPrefillUniqueBatchesForStockCountingOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLPFBS", VelmeDor.L.CFG_PreFillUniqueBatchesForStockCounting, VelmeDor.L.CFG_PreFillUniqueBatchesForStockCounting, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myPrefillUniqueBatchesForStockCountingOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef PostQuantityWhenScanningBarCodeOptionDef
+        internal BxConfigurationOptionDef PostQuantityWhenScanningBarCodeOptionDef
         {
             get
             {
                 if (myPostQuantityWhenScanningBarCodeOptionDef == null)
-                    myPostQuantityWhenScanningBarCodeOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLPQSB", VelmeDor.L.CFG_PostQuantityWhenScanningBarCode, VelmeDor.L.CFG_PostQuantityWhenScanningBarCode, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
+                    myPostQuantityWhenScanningBarCodeOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMLPQSB", VelmeDor.L.CFG_PostQuantityWhenScanningBarCode, VelmeDor.L.CFG_PostQuantityWhenScanningBarCode, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myPostQuantityWhenScanningBarCodeOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef InventoryCountingAutoBookUnitOptionDef
+        internal BxConfigurationOptionDef InventoryCountingAutoBookUnitOptionDef
         {
             get
             {
                 if (myInventoryCountingAutoBookUnitOptionDef == null)
-                    myInventoryCountingAutoBookUnitOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMICABU",
+                    myInventoryCountingAutoBookUnitOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMICABU",
                         VelmeDor.L.CFG_InventoryCountingAutoBookUnit,
                         VelmeDor.L.CFG_InventoryCountingAutoBookUnit,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -783,14 +783,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myInventoryCountingAutoBookUnitOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef BarCodePrefixOptionDef
+        internal BxConfigurationOptionDef BarCodePrefixOptionDef
         {
             get
             {
                 // String type with an empty default, so an unset prefix reads as empty.
                 if (myBarCodePrefixOptionDef == null)
-                    myBarCodePrefixOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMBCPF",
+                    myBarCodePrefixOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMBCPF",
                         VelmeDor.L.CFG_BarCodePrefix,
                         VelmeDor.L.CFG_BarCodePrefix,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "");
@@ -798,14 +798,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myBarCodePrefixOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef BarCodeSuffixOptionDef
+        internal BxConfigurationOptionDef BarCodeSuffixOptionDef
         {
             get
             {
                 // String type with an empty default, so an unset suffix reads as empty.
                 if (myBarCodeSuffixOptionDef == null)
-                    myBarCodeSuffixOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMBCSF",
+                    myBarCodeSuffixOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMBCSF",
                         VelmeDor.L.CFG_BarCodeSuffix,
                         VelmeDor.L.CFG_BarCodeSuffix,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "");
@@ -813,14 +813,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myBarCodeSuffixOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef GS1128SeparatorOptionDef
+        internal BxConfigurationOptionDef GS1128SeparatorOptionDef
         {
             get
             {
                 // String type with an empty default.
                 if (myGS1128SeparatorOptionDef == null)
-                    myGS1128SeparatorOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMGSSP",
+                    myGS1128SeparatorOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMGSSP",
                         VelmeDor.L.CFG_GS1128Separator,
                         VelmeDor.L.CFG_GS1128Separator,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "");
@@ -828,29 +828,29 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myGS1128SeparatorOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef CodeIDTypeOptionDef
+        internal BxConfigurationOptionDef CodeIDTypeOptionDef
         {
             get
             {
                 // Valid-values type. The default is the string form of ANSI_MH10_8_3, and the
                 // allowed values come from VVCodeIDType.
                 if (myCodeIDTypeOptionDef == null)
-                    myCodeIDTypeOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMCIDT",
+                    myCodeIDTypeOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMCIDT",
                         VelmeDor.L.CFG_CodeIDType,
                         VelmeDor.L.CFG_CodeIDType,
-                        TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVCodeIDType.ToString(TelmeLorSet.VVCodeIDTypeEnum.ANSI_MH10_8_3), false, true, false, TelmeLorSet.VVCodeIDType.Me);
+                        TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.ValidValues, TelmeLorSet.VVCodeIDType.ToString(TelmeLorSet.VVCodeIDTypeEnum.AIM), false, true, false, TelmeLorSet.VVCodeIDType.Me);
 
                 return myCodeIDTypeOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef AllowSelectingFindStocksLocationOptionDef
+        internal BxConfigurationOptionDef AllowSelectingFindStocksLocationOptionDef
         {
             get
             {
                 if (myAllowSelectingFindStocksLocationOptionDef == null)
-                    myAllowSelectingFindStocksLocationOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMSFSLP",
+                    myAllowSelectingFindStocksLocationOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMSFSLP",
                         VelmeDor.L.CFG_AllowSelectingFindStocksLocation,
                         VelmeDor.L.CFG_AllowSelectingFindStocksLocation,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -858,13 +858,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myAllowSelectingFindStocksLocationOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef AllowSelectingFindStocksBatchOptionDef
+        internal BxConfigurationOptionDef AllowSelectingFindStocksBatchOptionDef
         {
             get
             {
                 if (myAllowSelectingFindStocksBatchOptionDef == null)
-                    myAllowSelectingFindStocksBatchOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMASFSB",
+                    myAllowSelectingFindStocksBatchOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMASFSB",
                         VelmeDor.L.CFG_AllowSelectingFindStocksBatch,
                         VelmeDor.L.CFG_AllowSelectingFindStocksBatch,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -872,13 +872,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myAllowSelectingFindStocksBatchOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef OptimizedSerialBinHandlingOptionDef
+        internal BxConfigurationOptionDef OptimizedSerialBinHandlingOptionDef
         {
             get
             {
                 if (myOptimizedSerialBinHandlingOptionDef == null)
-                    myOptimizedSerialBinHandlingOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMGROSH",
+                    myOptimizedSerialBinHandlingOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXMGROSH",
                         VelmeDor.L.CFG_OptimizedSerialBinHandling,
                         VelmeDor.L.CFG_OptimizedSerialBinHandling,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -886,15 +886,15 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myOptimizedSerialBinHandlingOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef AudioDirectoryForScanningDef
+        internal BxConfigurationOptionDef AudioDirectoryForScanningDef
         {
             get
             {
                 // The key here mixes upper and lower case, unlike the other keys; it must be kept
                 // exactly as written to find stored values.
                 if (myAudioDirectoryForScanningDef == null)
-                    myAudioDirectoryForScanningDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXAuDir",
+                    myAudioDirectoryForScanningDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Scanning, BxLib.TxConfigurationGroupEnum.General, "BXAuDir",
                         VelmeDor.L.CFG_AudioDirectory,
                         VelmeDor.L.CFG_AudioDirectory,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "");
@@ -902,14 +902,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myAudioDirectoryForScanningDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef AllowWorkingOnTakenPickListsOptionDef
+        internal BxConfigurationOptionDef AllowWorkingOnTakenPickListsOptionDef
         {
             get
             {
                 // From here on the options belong to the Picking extended group.
                 if (myAllowWorkingOnTakenPickListsOptionDef == null)
-                    myAllowWorkingOnTakenPickListsOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXAWTKPL",
+                    myAllowWorkingOnTakenPickListsOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXAWTKPL",
                         VelmeDor.L.CFG_AllowWorkingOnTakenPickLists,
                         VelmeDor.L.CFG_AllowWorkingOnTakenPickLists,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -917,14 +917,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myAllowWorkingOnTakenPickListsOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef RealTimePickingOptionDef
+        internal BxConfigurationOptionDef RealTimePickingOptionDef
         {
             get
             {
                 // Defaults to true; RealTimePickingOptionExists reports whether a value is stored.
                 if (myRealTimePickingOptionDef == null)
-                    myRealTimePickingOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMRTP",
+                    myRealTimePickingOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMRTP",
                         VelmeDor.L.CFG_RealTimePicking,
                         VelmeDor.L.CFG_RealTimePicking,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, true);
@@ -932,13 +932,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myRealTimePickingOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef AllowChangingAllocationsForPickingOptionDef
+        internal BxConfigurationOptionDef AllowChangingAllocationsForPickingOptionDef
         {
             get
             {
                 if (myAllowChangingAllocationsForPickingOptionDef == null)
-                    myAllowChangingAllocationsForPickingOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMACAP",
+                    myAllowChangingAllocationsForPickingOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMACAP",
                         VelmeDor.L.CFG_AllowChangingAllocationsForPicking,
                         VelmeDor.L.CFG_AllowChangingAllocationsForPicking,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -946,13 +946,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myAllowChangingAllocationsForPickingOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef SpeedPickingEnabledOptionDef
+        internal BxConfigurationOptionDef SpeedPickingEnabledOptionDef
         {
             get
             {
                 if (mySpeedPickingEnabledOptionDef == null)
-                    mySpeedPickingEnabledOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMSPDPK",
+                    mySpeedPickingEnabledOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMSPDPK",
                         VelmeDor.L.CFG_SpeedPickingEnabled,
                         VelmeDor.L.CFG_SpeedPickingEnabled,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -960,13 +960,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return mySpeedPickingEnabledOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef SequentialPickingEnabledOptionDef
+        internal BxConfigurationOptionDef SequentialPickingEnabledOptionDef
         {
             get
             {
                 if (mySequentialPickingEnabledOptionDef == null)
-                    mySequentialPickingEnabledOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMSEQPK",
+                    mySequentialPickingEnabledOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMSEQPK",
                         VelmeDor.L.CFG_SequentialPickingEnabled,
                         VelmeDor.L.CFG_SequentialPickingEnabled,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -974,13 +974,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return mySequentialPickingEnabledOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef StreamLinedPickingEnabledOptionDef
+        internal BxConfigurationOptionDef StreamLinedPickingEnabledOptionDef
         {
             get
             {
                 if (myStreamLinedPickingEnabledOptionDef == null)
-                    myStreamLinedPickingEnabledOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMSLPE",
+                    myStreamLinedPickingEnabledOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMSLPE",
                         VelmeDor.L.CFG_StreamLinedPickingEnabled,
                         VelmeDor.L.CFG_StreamLinedPickingEnabled,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -988,15 +988,15 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myStreamLinedPickingEnabledOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef PickListLinesQuickRefreshModeOptionDef
+        internal BxConfigurationOptionDef PickListLinesQuickRefreshModeOptionDef
         {
             get
             {
                 // Numbered short key like the goods receipt quick refresh option; keep it
                 // unchanged.
                 if (myPickListLinesQuickRefreshModeOptionDef == null)
-                    myPickListLinesQuickRefreshModeOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMQ001",
+                    myPickListLinesQuickRefreshModeOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMQ001",
                         VelmeDor.L.CFG_PickListLinesQuickRefreshMode,
                         VelmeDor.L.CFG_PickListLinesQuickRefreshMode,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -1004,13 +1004,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myPickListLinesQuickRefreshModeOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef PickListReleaseOnTimeoutOptionDef
+        internal BxConfigurationOptionDef PickListReleaseOnTimeoutOptionDef
         {
             get
             {
                 if (myPickListReleaseOnTimeoutOptionDef == null)
-                    myPickListReleaseOnTimeoutOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMPLRTO",
+                    myPickListReleaseOnTimeoutOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMPLRTO",
                         VelmeDor.L.CFG_PickListReleaseOnTimeout,
                         VelmeDor.L.CFG_PickListReleaseOnTimeout,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -1018,14 +1018,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myPickListReleaseOnTimeoutOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef TimeoutIntervalOptionDef
+        internal BxConfigurationOptionDef TimeoutIntervalOptionDef
         {
             get
             {
                 // Integer type with default 0.
                 if (myTimeoutIntervalOptionDef == null)
-                    myTimeoutIntervalOptionDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMTOIV",
+                    myTimeoutIntervalOptionDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Picking, BxLib.TxConfigurationGroupEnum.General, "BXMTOIV",
                         VelmeDor.L.CFG_TimeoutInterval,
                         VelmeDor.L.CFG_TimeoutInterval,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 0);
@@ -1034,58 +1034,58 @@ namespace BxMobileLMSCore.BusinessServiceFramework
             }
         }
 
-        internal BxLib.BxConfigurationOptionDef IncomingStrategiesUQNameOptionDef
+        internal BxConfigurationOptionDef IncomingStrategiesUQNameOptionDef
         {
             get
             {
                 // Strategies group. The string default is the stored query name used when nothing
                 // else is set.
                 if (myIncomingStrategiesUQNameOptionDef == null)
-                    myIncomingStrategiesUQNameOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Strategies, BxLib.TxConfigurationGroupEnum.General, "BXMISUQN", VelmeDor.L.CFG_IncomingStrategiesUQName, VelmeDor.L.CFG_IncomingStrategiesUQName, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "bx_mobile_wh9_strategy_incoming");
+                    myIncomingStrategiesUQNameOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Strategies, BxLib.TxConfigurationGroupEnum.General, "BXMISUQN", VelmeDor.L.CFG_IncomingStrategiesUQName, VelmeDor.L.CFG_IncomingStrategiesUQName, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "bx_mobile_wh9_strategy_incoming");
 
                 return myIncomingStrategiesUQNameOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef IncomingStrategiesFrequencyOptionDef
+        internal BxConfigurationOptionDef IncomingStrategiesFrequencyOptionDef
         {
             get
             {
                 // Integer type with default 300.
                 if (myIncomingStrategiesFrequencyOptionDef == null)
-                    myIncomingStrategiesFrequencyOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Strategies, BxLib.TxConfigurationGroupEnum.General, "BXMISFRQ", VelmeDor.L.CFG_IncomingStrategiesFrequency, VelmeDor.L.CFG_IncomingStrategiesFrequency, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 300);
+                    myIncomingStrategiesFrequencyOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Strategies, BxLib.TxConfigurationGroupEnum.General, "BXMISFRQ", VelmeDor.L.CFG_IncomingStrategiesFrequency, VelmeDor.L.CFG_IncomingStrategiesFrequency, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 300);
 
                 return myIncomingStrategiesFrequencyOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef ReplenishmentStrategiesUQNameOptionDef
+        internal BxConfigurationOptionDef ReplenishmentStrategiesUQNameOptionDef
         {
             get
             {
                 // String default naming the replenishment strategy.
                 if (myReplenishmentStrategiesUQNameOptionDef == null)
-                    myReplenishmentStrategiesUQNameOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Strategies, BxLib.TxConfigurationGroupEnum.General, "BXMRSUQN", VelmeDor.L.CFG_ReplenishmentStrategiesUQName, VelmeDor.L.CFG_ReplenishmentStrategiesUQName, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "bx_mobile_wh9_strategy_replenishment");
+                    myReplenishmentStrategiesUQNameOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Strategies, BxLib.TxConfigurationGroupEnum.General, "BXMRSUQN", VelmeDor.L.CFG_ReplenishmentStrategiesUQName, VelmeDor.L.CFG_ReplenishmentStrategiesUQName, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "bx_mobile_wh9_strategy_replenishment");
 
                 return myReplenishmentStrategiesUQNameOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef ReplenishmentStrategiesFrequencyOptionDef
+        internal BxConfigurationOptionDef ReplenishmentStrategiesFrequencyOptionDef
         {
             get
             {
                 // Integer type with default 300.
                 if (myReplenishmentStrategiesFrequencyOptionDef == null)
-                    myReplenishmentStrategiesFrequencyOptionDef = new BxLib.BxConfigurationOptionDef(BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Strategies, BxLib.TxConfigurationGroupEnum.General, "BXMRSFRQ", VelmeDor.L.CFG_ReplenishmentStrategiesFrequency, VelmeDor.L.CFG_ReplenishmentStrategiesFrequency, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 300);
+                    myReplenishmentStrategiesFrequencyOptionDef = new BxConfigurationOptionDef(BxConfigurationExtendedGroupEnum.BXMobileWH9_Strategies, BxLib.TxConfigurationGroupEnum.General, "BXMRSFRQ", VelmeDor.L.CFG_ReplenishmentStrategiesFrequency, VelmeDor.L.CFG_ReplenishmentStrategiesFrequency, TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 300);
 
                 return myReplenishmentStrategiesFrequencyOptionDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef AllowDifferentTargetBinLocationThanSTDraftDef
+        internal BxConfigurationOptionDef AllowDifferentTargetBinLocationThanSTDraftDef
         {
             get
             {
                 if (myAllowDifferentTargetBinLocationThanSTDraftDef == null)
-                    myAllowDifferentTargetBinLocationThanSTDraftDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_Strategies, BxLib.TxConfigurationGroupEnum.General, "BXDTBLST",
+                    myAllowDifferentTargetBinLocationThanSTDraftDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_Strategies, BxLib.TxConfigurationGroupEnum.General, "BXDTBLST",
                         VelmeDor.L.CFG_AllowDifferentTargetBinLocationThanSTDraft,
                         VelmeDor.L.CFG_AllowDifferentTargetBinLocationThanSTDraft,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, "BXDTBLST");
@@ -1095,14 +1095,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
         }
 
         #region Attachments
-        internal BxLib.BxConfigurationOptionDef AttachmentMaximumFileSizeDef
+        internal BxConfigurationOptionDef AttachmentMaximumFileSizeDef
         {
             get
             {
                 // The ScanMedia group holds all attachment options. Integer type with default 3.
                 if (myAttachmentMaximumFileSizeDef == null)
-                    myAttachmentMaximumFileSizeDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_ScanMedia, BxLib.TxConfigurationGroupEnum.General, "BXATMXFS",
+                    myAttachmentMaximumFileSizeDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_ScanMedia, BxLib.TxConfigurationGroupEnum.General, "BXATMXFS",
                         VelmeDor.L.CFG_AttachmentMaximumFileSize,
                         VelmeDor.L.CFG_AttachmentMaximumFileSize,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 3);
@@ -1110,15 +1110,15 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myAttachmentMaximumFileSizeDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef AttachmentFileNameFormatDef
+        internal BxConfigurationOptionDef AttachmentFileNameFormatDef
         {
             get
             {
                 // The default format string contains placeholders in angle brackets and ends in
                 // .jpg.
                 if (myAttachmentFileNameFormatDef == null)
-                    myAttachmentFileNameFormatDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_ScanMedia, BxLib.TxConfigurationGroupEnum.General, "BXATFNFO",
+                    myAttachmentFileNameFormatDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_ScanMedia, BxLib.TxConfigurationGroupEnum.General, "BXATFNFO",
                         VelmeDor.L.CFG_AttachmentFileNameFormat,
                         VelmeDor.L.CFG_AttachmentFileNameFormat,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.String, "<UserName>_<DocEntry>_<LineNum>_<BatchOrSerial>_<Timestamp>.jpg");
@@ -1126,13 +1126,13 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myAttachmentFileNameFormatDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef CaptureImagesForIncomingDocumentsDef
+        internal BxConfigurationOptionDef CaptureImagesForIncomingDocumentsDef
         {
             get
             {
                 if (myCaptureImagesForIncomingDocumentsDef == null)
-                    myCaptureImagesForIncomingDocumentsDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_ScanMedia, BxLib.TxConfigurationGroupEnum.General, "BXCIFIDC",
+                    myCaptureImagesForIncomingDocumentsDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_ScanMedia, BxLib.TxConfigurationGroupEnum.General, "BXCIFIDC",
                         VelmeDor.L.CFG_CaptureImagesForIncomingDocuments,
                         VelmeDor.L.CFG_CaptureImagesForIncomingDocuments,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
@@ -1140,14 +1140,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myCaptureImagesForIncomingDocumentsDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef MaximumNumberOfAttachedImagesPerIncomingDocumentDef
+        internal BxConfigurationOptionDef MaximumNumberOfAttachedImagesPerIncomingDocumentDef
         {
             get
             {
                 // Integer type with default 20.
                 if (myMaximumNumberOfAttachedImagesPerIncomingDocumentDef == null)
-                    myMaximumNumberOfAttachedImagesPerIncomingDocumentDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_ScanMedia, BxLib.TxConfigurationGroupEnum.General, "BXMAIPID",
+                    myMaximumNumberOfAttachedImagesPerIncomingDocumentDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_ScanMedia, BxLib.TxConfigurationGroupEnum.General, "BXMAIPID",
                         VelmeDor.L.CFG_MaximumNumberOfAttachedImagesPerIncomingDocument,
                         VelmeDor.L.CFG_MaximumNumberOfAttachedImagesPerIncomingDocument,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Integer, 20);
@@ -1155,14 +1155,14 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                 return myMaximumNumberOfAttachedImagesPerIncomingDocumentDef;
             }
         }
-        internal BxLib.BxConfigurationOptionDef ShowPreviewWhenCapturingImagesDef
+        internal BxConfigurationOptionDef ShowPreviewWhenCapturingImagesDef
         {
             get
             {
                 // Defaults to true.
                 if (myShowPreviewWhenCapturingImagesDef == null)
-                    myShowPreviewWhenCapturingImagesDef = new BxLib.BxConfigurationOptionDef(
-                        BxLib.BxConfigurationExtendedGroupEnum.BXMobileWH9_ScanMedia, BxLib.TxConfigurationGroupEnum.General, "BXSPWCIM",
+                    myShowPreviewWhenCapturingImagesDef = new BxConfigurationOptionDef(
+                        BxConfigurationExtendedGroupEnum.BXMobileWH9_ScanMedia, BxLib.TxConfigurationGroupEnum.General, "BXSPWCIM",
                         VelmeDor.L.CFG_ShowPreviewWhenCapturingImages,
                         VelmeDor.L.CFG_ShowPreviewWhenCapturingImages,
                         TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, true);

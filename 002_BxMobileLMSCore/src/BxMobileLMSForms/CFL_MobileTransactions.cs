@@ -1,5 +1,7 @@
 using System.Data;
 using SAPbouiCOM;
+using DataColumn = System.Data.DataColumn;
+using DataTable = System.Data.DataTable;
 using BxLib;
 using BxLibCore;
 using BxMobileLMSBOImplementations;

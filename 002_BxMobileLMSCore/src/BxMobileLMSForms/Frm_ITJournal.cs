@@ -10,7 +10,7 @@ using SAPbouiCOM;
 
 namespace BxMobileLMSCore.BxMobileLMSForms
 {
-    public class Frm_ITJournal : BxMobileLMSCore.UISupport.BxMobileLMSFormDA
+    public class Frm_ITJournal : global::BxMobileLMSCore.UISupport.BxMobileLMSFormDA
     {
         #region Constants
 
@@ -45,11 +45,11 @@ namespace BxMobileLMSCore.BxMobileLMSForms
 
         protected Grd_BLJournalRows myJournalRowsGrid;
         protected Grd_BLJournalSerBatNumbers mySerBatGrid;
-        protected BxMobileLMSCore.UISupport.BxMobileLMSItemFKFieldSet myItemFKFieldSet;
-        protected BxMobileLMSCore.UISupport.BxMobileLMSWarehouseFKFieldSet myWarehouseFKFieldSet;
+        protected global::BxMobileLMSCore.UISupport.BxMobileLMSItemFKFieldSet myItemFKFieldSet;
+        protected global::BxMobileLMSCore.UISupport.BxMobileLMSWarehouseFKFieldSet myWarehouseFKFieldSet;
         protected BxLabeledItem myDateFrom;
         protected BxLabeledItem myDateTo;
-        protected BxLabeledItem myBinLocation;
+        protected global::BxMobileLMSCore.UISupport.BxMobileLMSBinLocationFKFieldSet myBinLocation;
         protected BxLabeledItem myFilter_DocTypeCombobox;
         protected BxLabeledItem myFilter_TransactionUserComboBox;
         protected BxLabeledItem myFilter_SLDefiningUserComboBox;
@@ -70,7 +70,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
         #region Constructors
 
         public Frm_ITJournal(BxApplication app)
-            : base(app, Frm_ITJournal.FORM_TYPE_CODE, L.ITJournal, 900, 600, BoFormBorderStyle.fbs_Sizable) { }
+            : base(app, BxFormBorderStyle.fbs_Sizable, Frm_ITJournal.FORM_TYPE_CODE, L.ITJournal, 900, 600, 1, null, null) { }
 
         #endregion
 
@@ -267,7 +267,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
         /// Grid of journal lines; clicking a line loads that line's serial and batch numbers into
         /// LinkedGrid.
         /// </summary>
-        protected class Grd_BLJournalRows : BxMobileLMSCore.UISupport.BxMobileLMSGridDA
+        protected class Grd_BLJournalRows : global::BxMobileLMSCore.UISupport.BxMobileLMSGridDA
         {
             public Frm_ITJournal.Grd_BLJournalSerBatNumbers LinkedGrid { get; set; }
 
@@ -483,7 +483,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
         /// <summary>
         /// Implement JournalDetails grid
         /// </summary>
-        protected class Grd_BLJournalSerBatNumbers : BxMobileLMSCore.UISupport.BxMobileLMSGridDA
+        protected class Grd_BLJournalSerBatNumbers : global::BxMobileLMSCore.UISupport.BxMobileLMSGridDA
         {
 
             public Grd_BLJournalSerBatNumbers(BxApplication app, BxUIComponent parent,

@@ -160,7 +160,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
             if (!BxLibCore.BxCoreUtility.IsEmpty(myHeadCodeToLoad))
             {
                 CurrentDataRow = App.BusinessTransactions.MobileTransactionHeads_GetForHeadCode(
-                    App.DBConnectionParams, myHeadCodeToLoad);
+                    App.DBConnectionParams, myHeadCodeToLoad, false, false, false);
 
                 LoadDataForDataRow(CurrentDataRow);
             }
@@ -223,7 +223,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
 
                 // Load lines
                 List<TelmeLorSet.MobileTransactionLineRow> lineRows =
-                    App.BusinessTransactions.MobileTransactionLines_QueryForHeadCodes(App.DBConnectionParams, new List<string>() { CurrentDataRow.Code });
+                    App.BusinessTransactions.MobileTransactionLines_QueryForHeadCodes(App.DBConnectionParams, new List<string>() { CurrentDataRow.Code }, false, false);
 
 
                 // Load the lines in a data table because the grid needs a data table
@@ -305,7 +305,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
         protected virtual void Reload()
         {
             CurrentDataRow = App.BusinessTransactions.MobileTransactionHeads_GetForHeadCode(
-                App.DBConnectionParams, CurrentDataRow.Code);
+                App.DBConnectionParams, CurrentDataRow.Code, false, false, false);
             LoadDataForDataRow(CurrentDataRow);
         }
 
@@ -346,7 +346,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
                 // exception, and the form reloads either way so the error fields refresh.
                 success = App.BusinessTransactions.MobileTransactionHeads_Process(
                     App.DBConnectionParams, CurrentDataRow.Code,
-                    out errorMsg);
+                    out errorMsg, false, BxCoreUtility.NULL_Int);
             }
             finally
             {
@@ -415,7 +415,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
 
 
             return App.BusinessTransactions.MobileTransactionHeads_GetForHeadCode(App.DBConnectionParams,
-                newHeadCode);
+                newHeadCode, false, false, false);
         }
     }
 }

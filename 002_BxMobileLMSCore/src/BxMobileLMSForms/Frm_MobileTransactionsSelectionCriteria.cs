@@ -1,8 +1,5 @@
 using System.Data;
 using BxDALInterfaces;
-using BxDALInterfaces.DataTransactions;
-using BxDALInterfaces.BusinessTransactions;
-using BxDALInterfaces.BusinessTransactions.SBOEntityLogic;
 using BxDALforSBODIAPI.DataTransactions;
 using BxDALforSBODIAPI.BusinessTransactions;
 using BxDALforSBODIAPI.DataTransactions.SBOColumnMappings;
@@ -11,6 +8,8 @@ using BxLibCore;
 using TxLocalization;
 using TxDataSets;
 using SAPbouiCOM;
+using DataColumn = System.Data.DataColumn;
+using DataTable = System.Data.DataTable;
 using BxMobileLMSBOImplementations;
 using BxMobileLMSCore.UISupport;
 using AlbeVio;

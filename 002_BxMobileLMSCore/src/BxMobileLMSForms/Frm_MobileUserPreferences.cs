@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using BxDALInterfaces;
-using BxDALInterfaces.DataTransactions;
-using BxDALInterfaces.BusinessTransactions;
-using BxDALInterfaces.BusinessTransactions.SBOEntityLogic;
 using BxDALforSBODIAPI;
 using BxLib;
 using BxLibCore;
@@ -213,7 +210,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms {
                 col.ComboNoTranslation = true;
                 BxValidValues validValues = new BxValidValues();
                 foreach (KeyValuePair<int, string> pair in ContainerForm.MobileMenuIDs)
-                    validValues.Add(pair.Value, pair.Key);
+                    validValues.Add(pair.Value, pair.Key.ToString());
                 col.ValidValues = validValues;
                 AddColumnForDataColumn(TelmeLorSet.Me.UserPreferences.VisualOrderColumn, BoLinkedObject.lf_None);
 

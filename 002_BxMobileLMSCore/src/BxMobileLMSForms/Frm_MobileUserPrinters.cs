@@ -6,7 +6,6 @@ using BxLibCore;
 using SAPbouiCOM;
 using SAPbobsCOM;
 using BxMobileLMSBOImplementations;
-using BxMobileLMSCore.BusinessModule;
 using BxMobileLMSCore.UISupport;
 using BxDALInterfaces;
 using BxDALforSBODIAPI;

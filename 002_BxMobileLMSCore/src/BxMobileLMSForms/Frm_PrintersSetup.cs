@@ -32,7 +32,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
         /// handler reads.
         /// </summary>
         public Frm_PrintersSetup(BxApplication app)
-            : base(app, Frm_PrintersSetup.FORM_TYPE_CODE, L.PrintersSetup, 400, 300, 7, null)
+            : base(app, Frm_PrintersSetup.FORM_TYPE_CODE, L.PrintersSetup, 400, 300, 7, null, null)
         {
             if (this.SBOForm.Mode != BoFormMode.fm_EDIT_MODE)
             {

@@ -25,7 +25,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
 
         #region Lifecycle
         public Frm_PrintingLayoutSets(BxApplication app)
-            : base(app, Frm_PrintingLayoutSets.FORM_TYPE_CODE, L.PrintingLayoutSets, 400, 300, 5, null)
+            : base(app, Frm_PrintingLayoutSets.FORM_TYPE_CODE, L.PrintingLayoutSets, 400, 300, 5, null, null)
         {
         }
 

@@ -1,5 +1,4 @@
 using BxDALInterfaces;
-using BxDALInterfaces.DataTransactions;
 using BxLib;
 using BxLibCore;
 using SAPbouiCOM;

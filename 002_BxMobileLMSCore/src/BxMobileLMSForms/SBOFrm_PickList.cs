@@ -3,7 +3,6 @@ using BxLibCore;
 using SAPbouiCOM;
 using SAPbobsCOM;
 using BxMobileLMSBOImplementations;
-using BxMobileLMSCore.BusinessModule;
 using AlbeVio;
 using BxDALInterfaces;
 using BxDALforSBODIAPI;

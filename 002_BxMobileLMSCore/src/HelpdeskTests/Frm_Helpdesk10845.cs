@@ -200,8 +200,8 @@ namespace BxMobileLMSCore.HelpdeskTests {
                     // DocEntry and DocLine use Int32.MinValue since no transfer document exists
                     // yet.
                     MobileTransactionParameters lMobileTransactionParameters = new MobileTransactionParameters() { BaseDocEntry = lPickListLine.OrderEntrySBO, BaseDocLine = lPickListLine.OrderRowIDSBO,
-                        BaseDocType = VVDocumentTypeEnum.SalesOrder, BatchNum = lPickListLineSerBatBin.BatchNumberTrans, BinCode = lPickListLineSerBatBin.BinLocationCodeTrans,
-                        BinInternalNumber = lPickListLineSerBatBin.BinInternalNumberSBO, CardCode = lPickListLine.CardCodeTrans, DocEntry = Int32.MinValue, DocLine = Int32.MinValue, DocType = VVDocumentTypeEnum.InventoryTransfer,
+                        BaseDocType = VVDocumentTypeEnum.Orders, BatchNum = lPickListLineSerBatBin.BatchNumberTrans, BinCode = lPickListLineSerBatBin.BinLocationCodeTrans,
+                        BinInternalNumber = lPickListLineSerBatBin.BinInternalNumberSBO, CardCode = lPickListLine.CardCodeTrans, DocEntry = Int32.MinValue, DocLine = Int32.MinValue, DocType = VVDocumentTypeEnum.StockTransfer,
                         EmployeeID = 1, HeadCode = String.Empty, IsDraft = false, ItemCode = lPickListLineSerBatBin.ItemCodeSBO, OriginatorSystem = "Fensanix Scan",
                         PostingDate = DateTime.Now, Quantity = myQuantityST.ValueAsDecimal, SerialNumbers = null, ToBinCode = myBinLocationToST.ValueAsString, ToBinInternalNumber = myBinLocationToST.ValueAsInt,
                         ToWarehouseCode = lBinLocationFrom.WarehouseCodeSBO, UoMCode = lPickListLine.UoMCodeTrans, WarehouseCode = lPickListLine.WarehouseCodeTrans };

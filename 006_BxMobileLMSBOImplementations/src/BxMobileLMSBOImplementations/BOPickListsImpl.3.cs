@@ -87,7 +87,7 @@ namespace BxMobileLMSBOImplementations
                     if (!loadedBaseDocs.Contains(row.SalesOrderDocEntry))
                     {
                         using (COMObjRef<SAPbobsCOM.Documents> baseDoc = new COMObjRef<SAPbobsCOM.Documents>((BxSBODITransaction)myTransaction,
-                            (baseType == VVPickListBaseObjectTypeEnum.SalesOrder) ? BoObjectTypes.oOrders : BoObjectTypes.oInvoices))
+                            (baseType == VVPickListBaseObjectTypeEnum.SalesOrders) ? BoObjectTypes.oOrders : BoObjectTypes.oInvoices))
                         {
                             baseDoc.Obj.GetByKey(row.SalesOrderDocEntry);
                             Document_Lines docLines = baseDoc.Obj.Lines;
@@ -152,10 +152,10 @@ namespace BxMobileLMSBOImplementations
                     // are applied.
                     bool baseDocChanged = false;
                     #region ObjectType section: SalesOrder
-                    if ((myPLLType == VVPickListBaseObjectTypeEnum.SalesOrder) || (myPLLType == VVPickListBaseObjectTypeEnum.Invoice))
+                    if ((myPLLType == VVPickListBaseObjectTypeEnum.SalesOrders) || (myPLLType == VVPickListBaseObjectTypeEnum.ReserveInvoices))
                     {
                         using (COMObjRef<SAPbobsCOM.Documents> @do = new COMObjRef<SAPbobsCOM.Documents>((BxSBODITransaction)myTransaction,
-                            (myPLLType == VVPickListBaseObjectTypeEnum.SalesOrder) ? BoObjectTypes.oOrders : BoObjectTypes.oInvoices))
+                            (myPLLType == VVPickListBaseObjectTypeEnum.SalesOrders) ? BoObjectTypes.oOrders : BoObjectTypes.oInvoices))
                         using (COMObjRef<SAPbobsCOM.PickLists> pl = new COMObjRef<SAPbobsCOM.PickLists>((BxSBODITransaction)myTransaction, BoObjectTypes.oPickLists))
                         using (COMObjRef<SAPbobsCOM.PickLists> pp = new COMObjRef<SAPbobsCOM.PickLists>((BxSBODITransaction)myTransaction, BoObjectTypes.oPickLists))
                         {
@@ -200,7 +200,7 @@ namespace BxMobileLMSBOImplementations
 
                                 ItemsRow currentItemRow = itemRows.FindByItemCode(row.ItemCode);
                                 myMPRow.ItemName = currentItemRow.ItemNameSBO;
-                                bool forceIssuePrimBin = (currentItemRow.IssuePrimarilyBySBO == VVItemPrimaryIssueTypeEnum.Bin);
+                                bool forceIssuePrimBin = (currentItemRow.IssuePrimarilyBySBO == VVItemPrimaryIssueTypeEnum.BinLocations);
 
                                 if (currentItemRow.ManageBatchNumbersSBO)
                                 {
@@ -309,7 +309,7 @@ namespace BxMobileLMSBOImplementations
                     #endregion ObjectType section: SalesOrder
 
                     #region ObjectType section: StockTransfer
-                    if (myPLLType == VVPickListBaseObjectTypeEnum.StockTransfer)
+                    if (myPLLType == VVPickListBaseObjectTypeEnum.InventoryTransferRequests)
                     {
                         // Transfer request rows use the same flow without pick list reloads; the
                         // helpers take only the transfer request object.
@@ -335,7 +335,7 @@ namespace BxMobileLMSBOImplementations
                                 myMPRow = row;
                                 ItemsRow currentItemRow = itemRows.FindByItemCode(row.ItemCode);
                                 myMPRow.ItemName = currentItemRow.ItemNameSBO;
-                                bool forceIssuePrimBin = (currentItemRow.IssuePrimarilyBySBO == VVItemPrimaryIssueTypeEnum.Bin);
+                                bool forceIssuePrimBin = (currentItemRow.IssuePrimarilyBySBO == VVItemPrimaryIssueTypeEnum.BinLocations);
 
                                 if (currentItemRow.ManageBatchNumbersSBO)
                                 {
@@ -434,7 +434,7 @@ namespace BxMobileLMSBOImplementations
                                 myMPRow = row;
                                 ItemsRow currentItemRow = itemRows.FindByItemCode(row.ItemCode);
                                 myMPRow.ItemName = currentItemRow.ItemNameSBO;
-                                bool forceIssuePrimBin = (currentItemRow.IssuePrimarilyBySBO == VVItemPrimaryIssueTypeEnum.Bin);
+                                bool forceIssuePrimBin = (currentItemRow.IssuePrimarilyBySBO == VVItemPrimaryIssueTypeEnum.BinLocations);
 
                                 if (currentItemRow.ManageBatchNumbersSBO)
                                 {

@@ -79,7 +79,7 @@ namespace BxMobileLMSBOImplementations
 
             String cond = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.PurchaseInvoiceLines.DocEntrySBOColumn, docEntry) +
                 " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.PurchaseInvoiceLines.RemainingOpenQuantitySBOColumn, 0) +
-                " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.PurchaseInvoiceLines.LineStatusColumn, TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Close));
+                " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.PurchaseInvoiceLines.LineStatusColumn, TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Closed));
 
             String qdocEntry = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.PurchaseInvoiceLines.DocEntrySBOColumn);
             String qVisOrder = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.PurchaseInvoiceLines.VisualOrderSBOColumn);
@@ -144,7 +144,7 @@ namespace BxMobileLMSBOImplementations
             if (absEntries == null || absEntries.Count == 0)
                 return results;
 
-            String condClose = onlyOpen ? " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.PurchaseInvoiceLines.RowStatusSBOColumn, TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Close)) +
+            String condClose = onlyOpen ? " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.PurchaseInvoiceLines.RowStatusSBOColumn, TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Closed)) +
                 " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.PurchaseInvoiceLines.OpenQtyColumn, 0) : "";
 
             String cond = BxCoreUtility.ClauseIN(TelmeLorSet.Me.PurchaseInvoiceLines.DocEntrySBOColumn, absEntries)

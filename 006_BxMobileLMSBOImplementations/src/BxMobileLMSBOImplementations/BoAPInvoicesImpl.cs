@@ -109,7 +109,7 @@ namespace BxMobileLMSBOImplementations
                     List<String> linedocs = new List<String>();
                     String cond = BxCoreUtility.ClauseNE(
                         TelmeLorSet.Me.PurchaseInvoiceLines.LineStatusColumn,
-                        TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Close));
+                        TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Closed));
                     cond = cond + " AND " +
                         BxCoreUtility.ClauseGT(TelmeLorSet.Me.PurchaseInvoiceLines.OpenQtyColumn, 0);
 
@@ -198,7 +198,7 @@ namespace BxMobileLMSBOImplementations
                     allDocEntrys.Add(inv.DocEntrySBO);
             }
             var preparedLines = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactionLines_GetPreparedOrPendingForDocuments(
-                allDocEntrys, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.APInvoice));
+                allDocEntrys, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.PurchaseInvoices));
 
             // With no prepared lines, the rows are returned unchanged and Received is never set.
             if (preparedLines == null || preparedLines.Count < 1)
@@ -227,7 +227,7 @@ namespace BxMobileLMSBOImplementations
                     // A line counts only if it points at this invoice as an AP invoice and its
                     // head is not a draft.
                     if (lin.BaseDocEntry == inv.DocEntrySBO &&
-                        lin.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.APInvoice && activeTrans.Contains(lin.HeadCode) == false)
+                        lin.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.PurchaseInvoices && activeTrans.Contains(lin.HeadCode) == false)
                     {
                         // Received counts distinct invoice lines, not quantities. Example: three
                         // prepared lines on base lines 0, 0 and 2 give Received = 2.

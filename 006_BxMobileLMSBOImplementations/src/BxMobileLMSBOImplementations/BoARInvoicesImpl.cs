@@ -128,7 +128,7 @@ namespace BxMobileLMSBOImplementations
             var preparedLines = BxMobileLMSBOFactoryImpl
                 .Me
                 .GetMobileTransactions(myTransaction)
-                .MobileTransactionLines_GetPreparedOrPendingForDocuments(docEntries, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.ARInvoice));
+                .MobileTransactionLines_GetPreparedOrPendingForDocuments(docEntries, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Invoices));
 
             if (preparedLines != null && preparedLines.Count > 0)
             {
@@ -150,7 +150,7 @@ namespace BxMobileLMSBOImplementations
                     List<int> lines = new List<int>();
                     foreach (var preparedLine in preparedLines)
                     {
-                        if (preparedLine.BaseDocEntry == row.DocEntrySBO && preparedLine.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.ARInvoice
+                        if (preparedLine.BaseDocEntry == row.DocEntrySBO && preparedLine.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Invoices
                             && !draftDocumentHeadCodes.Contains(preparedLine.HeadCode))
                         {
                             if (!lines.Contains(preparedLine.BaseDocLine))
@@ -348,7 +348,7 @@ namespace BxMobileLMSBOImplementations
             var preparedLines = BxMobileLMSBOFactoryImpl
                 .Me
                 .GetMobileTransactions(myTransaction)
-                .MobileTransactionLines_GetPreparedOrPendingForDocuments(docEntries2, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.ARInvoice));
+                .MobileTransactionLines_GetPreparedOrPendingForDocuments(docEntries2, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Invoices));
 
             // With no prepared lines the counters on the rows are left as loaded; the returned
             // count follows the same reserve/non-reserve rule as the final return.
@@ -377,7 +377,7 @@ namespace BxMobileLMSBOImplementations
                 List<int> lines = new List<int>();
                 foreach (var preparedLine in preparedLines)
                 {
-                    if (preparedLine.BaseDocEntry == row.DocEntrySBO && preparedLine.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.ARInvoice
+                    if (preparedLine.BaseDocEntry == row.DocEntrySBO && preparedLine.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Invoices
                         && !draftDocumentHeadCodes.Contains(preparedLine.HeadCode))
                     {                    
                         if(!lines.Contains(preparedLine.BaseDocLine))

@@ -1440,7 +1440,7 @@ namespace BxMobileLMSBOImplementations
 			var wh = BxMobileLMSBOFactoryImpl.Me.GetWarehouses(myTransaction).GetByCode(warehouseCode, branchId);
 			return (item == null && !managedByBatchNumbers.HasValue) || wh == null ? null :
 				!wh.BinActivatedSBO || !isReturn ?
-				GetAllocationsForDocLineWarehouse(docEntry, docLine, docType, docType == TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dPickList), managedByBatchNumbers ?? item.ManageBatchNumbersSBO) :
+				GetAllocationsForDocLineWarehouse(docEntry, docLine, docType, docType == TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.PickLists), managedByBatchNumbers ?? item.ManageBatchNumbersSBO) :
 				GetAllocationsForDocLineBinLocations(docEntry, docLine, docType, managedByBatchNumbers ?? item.ManageBatchNumbersSBO);
 		}
 
@@ -1526,7 +1526,7 @@ namespace BxMobileLMSBOImplementations
 		{
 			var query = String.Empty;
 
-			if (docType != TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dReturnRequest))
+			if (docType != TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.SalesReturnRequest))
 				query = "SELECT [OILM].DocEntry, [OILM].DocLineNum, [OILM].Quantity AS TotalQuantity, [OILM].LocCode, [OILM].ItemCode, " +
 					TelmeLorSet.Me.BinLocations.AbsEntryColumn.QDBColumnName() + " AS BinAbsEntry, " +
 					TelmeLorSet.Me.BinLocations.BinCodeColumn.QDBColumnName() + ", " +
@@ -1557,7 +1557,7 @@ namespace BxMobileLMSBOImplementations
 					"[T0].SnBAllocateViewSnbMdAbs AND [T3].ObjType = [T0].SnBAllocateViewMngBy LEFT OUTER JOIN [OBTQ] [T4] ON " +
 					"[T4].MdAbsEntry = [T0].SnBAllocateViewSnbMdAbs  AND [T4].WhsCode = N'' AND [T3].ObjType = [T0].SnBAllocateViewMngBy " +
 					"LEFT OUTER JOIN [RRR1] [T5] ON [T5].DocEntry = [T0].SnBAllocateViewDocEntry AND [T5].LineNum = [T0].SnBAllocateViewDocLine" +
-					" WHERE [T0].SnBAllocateViewDocType = " + TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dReturnRequest).ToString() +
+					" WHERE [T0].SnBAllocateViewDocType = " + TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.SalesReturnRequest).ToString() +
 					"   AND [T0].SnBAllocateViewDocEntry = " + docEntry.ToString() + "   AND [T0].SnBAllocateViewDocLine = " + docLine.ToString();
 			else
 				return null;
@@ -1617,7 +1617,7 @@ namespace BxMobileLMSBOImplementations
 		{
 			var query = String.Empty;
 
-			if (docType != TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dReturnRequest))
+			if (docType != TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.SalesReturnRequest))
 				query = "SELECT " + TelmeLorSet.Me.InventoryTransactionsLog.ApplyEntrySBOColumn.QDBColumnName() + ", " +
 					TelmeLorSet.Me.InventoryTransactionsLog.ApplyLineSBOColumn.QDBColumnName() + ", " +
 					TelmeLorSet.Me.InventoryTransactionsLog.LocCodeSBOColumn.QDBColumnName() + ", " +
@@ -1651,7 +1651,7 @@ namespace BxMobileLMSBOImplementations
 					"[T0].SnBAllocateViewSnbMdAbs AND [T3].ObjType = [T0].SnBAllocateViewMngBy LEFT OUTER JOIN [OBTQ] [T4] ON " +
 					"[T4].MdAbsEntry = [T0].SnBAllocateViewSnbMdAbs  AND [T4].WhsCode = N'' AND [T3].ObjType = [T0].SnBAllocateViewMngBy " +
 					"LEFT OUTER JOIN [RRR1] [T5] ON [T5].DocEntry = [T0].SnBAllocateViewDocEntry AND [T5].LineNum = [T0].SnBAllocateViewDocLine" +
-					" WHERE [T0].SnBAllocateViewDocType = " + TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dReturnRequest).ToString() +
+					" WHERE [T0].SnBAllocateViewDocType = " + TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.SalesReturnRequest).ToString() +
 					"   AND [T0].SnBAllocateViewDocEntry = " + docEntry.ToString() + "   AND [T0].SnBAllocateViewDocLine = " + docLine.ToString();
 			else
 				return null;
@@ -1735,7 +1735,7 @@ namespace BxMobileLMSBOImplementations
 
 		public decimal GetPickedForBatchItem(string itemCode, string batchNumber, int docEntry, int docLine)
 		{
-			return GetAllocatedOrPickedForBatchItem(itemCode, batchNumber, docEntry, docLine, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dPickList), true);
+			return GetAllocatedOrPickedForBatchItem(itemCode, batchNumber, docEntry, docLine, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.PickLists), true);
 		}
 
 		/// <summary>
@@ -1744,7 +1744,7 @@ namespace BxMobileLMSBOImplementations
 		/// </summary>
 		private decimal GetAllocatedOrPickedForBatchItem(string itemCode, string batchNumber, int docEntry, int docLine, int docType, bool getPicked)
 		{
-			var queryFilter = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransactionsLog.ManagedByColumn, TelmeLorSet.VVItemManagementMethod.ToInt(TelmeLorSet.VVItemManagementMethodEnum.mmBatchNumbers)) +
+			var queryFilter = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransactionsLog.ManagedByColumn, TelmeLorSet.VVItemManagementMethod.ToInt(TelmeLorSet.VVItemManagementMethodEnum.Batch)) +
 				" AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransactionsLog.ItemCodeSBOColumn, itemCode) +
 				(!String.IsNullOrEmpty(batchNumber) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.BatchNumbersMasterData.BatchNumberSBOColumn, batchNumber) : "") +
 				" AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransactionsLog.ApplyEntrySBOColumn, docEntry) + " AND " +
@@ -1791,7 +1791,7 @@ namespace BxMobileLMSBOImplementations
 
 		public Dictionary<string, decimal> GetPickedForSerialItem(string itemCode, List<string> serialNumber, int docEntry, int docLine)
 		{
-			return GetAllocatedOrPickedForSerialItem(itemCode, serialNumber, docEntry, docLine, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dPickList), true);
+			return GetAllocatedOrPickedForSerialItem(itemCode, serialNumber, docEntry, docLine, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.PickLists), true);
 		}
 
 		/// <summary>
@@ -1800,7 +1800,7 @@ namespace BxMobileLMSBOImplementations
 		/// </summary>
 		private Dictionary<string, decimal> GetAllocatedOrPickedForSerialItem(string itemCode, List<string> serialNumbers, int docEntry, int docLine, int docType, bool getPicked)
 		{
-			var queryFilter = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransactionsLog.ManagedByColumn, TelmeLorSet.VVItemManagementMethod.ToInt(TelmeLorSet.VVItemManagementMethodEnum.mmSerialNumbers)) +
+			var queryFilter = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransactionsLog.ManagedByColumn, TelmeLorSet.VVItemManagementMethod.ToInt(TelmeLorSet.VVItemManagementMethodEnum.Serial)) +
 				" AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransactionsLog.ItemCodeSBOColumn, itemCode) +
 				" AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransactionsLog.ApplyEntrySBOColumn, docEntry) + " AND " +
 				BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransactionsLog.ApplyLineSBOColumn, docLine) + " AND " +
@@ -1860,12 +1860,12 @@ namespace BxMobileLMSBOImplementations
 
 		public virtual Dictionary<int, decimal> GetAllocatedForBatchItemExcluding(string warehouseCode, string itemCode, int sysNumber, int excludeDocEntry, int excludeDocLine, int excludeDocType)
 		{
-			return GetAllocatedForItemExcluding(warehouseCode, itemCode, sysNumber, TelmeLorSet.VVItemManagementMethod.ToInt(TelmeLorSet.VVItemManagementMethodEnum.mmBatchNumbers), excludeDocEntry, excludeDocLine, excludeDocType);
+			return GetAllocatedForItemExcluding(warehouseCode, itemCode, sysNumber, TelmeLorSet.VVItemManagementMethod.ToInt(TelmeLorSet.VVItemManagementMethodEnum.Batch), excludeDocEntry, excludeDocLine, excludeDocType);
 		}
 
 		public virtual Dictionary<int, decimal> GetAllocatedForSerialItemExcluding(string warehouseCode, string itemCode, int sysNumber, int excludeDocEntry, int excludeDocLine, int excludeDocType)
 		{
-			return GetAllocatedForItemExcluding(warehouseCode, itemCode, sysNumber, TelmeLorSet.VVItemManagementMethod.ToInt(TelmeLorSet.VVItemManagementMethodEnum.mmSerialNumbers), excludeDocEntry, excludeDocLine, excludeDocType);
+			return GetAllocatedForItemExcluding(warehouseCode, itemCode, sysNumber, TelmeLorSet.VVItemManagementMethod.ToInt(TelmeLorSet.VVItemManagementMethodEnum.Serial), excludeDocEntry, excludeDocLine, excludeDocType);
 		}
 
 		/// <summary>
@@ -1883,33 +1883,33 @@ namespace BxMobileLMSBOImplementations
 
 				// Base document is not an open invoice
 				"((" + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(
-					TelmeLorSet.VVDocumentTypeEnum.dInvoices)) + " OR NOT EXISTS (SELECT 1 FROM " +
+					TelmeLorSet.VVDocumentTypeEnum.Invoices)) + " OR NOT EXISTS (SELECT 1 FROM " +
 					TelmeLorSet.Me.ARInvoice.QDBTableName() + " WHERE " +
 					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.ARInvoice.DocEntrySBOColumn, TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn) + " AND " +
-					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.ARInvoice.DocStatusSBOColumn, TelmeLorSet.VVDocumentStatus.ToString(TelmeLorSet.VVDocumentStatusEnum.dsOpen)) + ")) AND " +
+					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.ARInvoice.DocStatusSBOColumn, TelmeLorSet.VVDocumentStatus.ToString(TelmeLorSet.VVDocumentStatusEnum.Open)) + ")) AND " +
 				// Base document is not an open deliveries
 				"(" + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(
-					TelmeLorSet.VVDocumentTypeEnum.dDeliveryNotes)) + " OR NOT EXISTS (SELECT 1 FROM " +
+					TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes)) + " OR NOT EXISTS (SELECT 1 FROM " +
 					TelmeLorSet.Me.DeliveryNote.QDBTableName() + " WHERE " +
 					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.DeliveryNote.DocEntrySBOColumn, TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn) + " AND " +
-					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.DeliveryNote.DocumentStatusSBOColumn, TelmeLorSet.VVDocumentStatus.ToString(TelmeLorSet.VVDocumentStatusEnum.dsOpen)) + ")) AND " +
+					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.DeliveryNote.DocumentStatusSBOColumn, TelmeLorSet.VVDocumentStatus.ToString(TelmeLorSet.VVDocumentStatusEnum.Open)) + ")) AND " +
 				// Base document is not an open sales order
 				"(" + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(
-					TelmeLorSet.VVDocumentTypeEnum.dOrder)) + " OR NOT EXISTS (SELECT 1 FROM " +
+					TelmeLorSet.VVDocumentTypeEnum.Orders)) + " OR NOT EXISTS (SELECT 1 FROM " +
 					TelmeLorSet.Me.SalesOrders.QDBTableName() + " WHERE " +
 					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesOrders.DocEntrySBOColumn, TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn) + " AND " +
-					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesOrders.DocumentStatusSBOColumn, TelmeLorSet.VVDocumentStatus.ToString(TelmeLorSet.VVDocumentStatusEnum.dsOpen)) + ")) AND " +
+					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesOrders.DocumentStatusSBOColumn, TelmeLorSet.VVDocumentStatus.ToString(TelmeLorSet.VVDocumentStatusEnum.Open)) + ")) AND " +
 				"(" + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(
-					TelmeLorSet.VVDocumentTypeEnum.dProductionOrder)) + " OR NOT EXISTS (SELECT 1 FROM " +
+					TelmeLorSet.VVDocumentTypeEnum.ProductionOrders)) + " OR NOT EXISTS (SELECT 1 FROM " +
 					TelmeLorSet.Me.ProductionOrders.QDBTableName() + " WHERE " +
 					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.ProductionOrders.DocEntryColumn, TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn) + " AND " +
 					BxCoreUtility.ClauseIN(TelmeLorSet.Me.ProductionOrders.StatusColumn, new List<string> { "L", "C" }) + ")) AND " +
 				// Base document is not an open inventory transfer request
 				"(" + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(
-					TelmeLorSet.VVDocumentTypeEnum.dInventoryTransferRequest)) + " OR NOT EXISTS (SELECT 1 FROM " +
+					TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest)) + " OR NOT EXISTS (SELECT 1 FROM " +
 					TelmeLorSet.Me.InventoryTransferRequest.QDBTableName() + " WHERE " +
 					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransferRequest.DocEntrySBOColumn, TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn) + " AND " +
-					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransferRequest.DocStatusSBOColumn, TelmeLorSet.VVDocumentStatus.ToString(TelmeLorSet.VVDocumentStatusEnum.dsOpen)) + "))" +
+					BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransferRequest.DocStatusSBOColumn, TelmeLorSet.VVDocumentStatus.ToString(TelmeLorSet.VVDocumentStatusEnum.Open)) + "))" +
 				"))";
 
 			return claus;
@@ -1939,7 +1939,7 @@ namespace BxMobileLMSBOImplementations
 			if (!BxCoreUtility.IsNullInt(binInternalNumber))
 				queryFilter += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionEntry.BinCodeInternalNumberColumn, binInternalNumber);
 			var docTypes = TelmeLorSetUtils.GetOutgoingStockDocumentTypesAsInt();
-			docTypes.Add(TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dReservedStockInvOutDocument));
+			docTypes.Add(TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Invoices));
 			queryFilter += " AND " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.MobileTransactionEntry.DocTypeColumn, docTypes);
 			queryFilter += " AND " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.MobileTransactionEntry.TransactionStatusColumn, TelmeLorSetUtils.GetTransactionStateOpenListAsInt());
 			queryFilter += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.WHCodeColumn, warehouseCode);
@@ -1989,7 +1989,7 @@ namespace BxMobileLMSBOImplementations
 			if (!BxCoreUtility.IsNullInt(binInternalNumber))
 				queryFilter += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionEntry.BinCodeInternalNumberColumn, binInternalNumber);
 			var docTypes = TelmeLorSetUtils.GetOutgoingStockDocumentTypesAsInt();
-			docTypes.Add(TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dReservedStockInvOutDocument));
+			docTypes.Add(TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Invoices));
 			queryFilter += " AND " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.MobileTransactionEntry.DocTypeColumn, docTypes);
 			queryFilter += " AND " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.MobileTransactionEntry.TransactionStatusColumn, TelmeLorSetUtils.GetTransactionStateOpenListAsInt());
 			queryFilter += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.WHCodeColumn, warehouseCode);
@@ -2026,7 +2026,7 @@ namespace BxMobileLMSBOImplementations
 		public virtual bool IsSerialNumberAlreadyScanned(string itemCode, string serialNumber)
 		{
 			var docTypes = TelmeLorSetUtils.GetOutgoingStockDocumentTypesAsInt();
-			docTypes.Add(TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dReservedStockInvOutDocument));
+			docTypes.Add(TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Invoices));
 
 			var query = "SELECT * FROM " + TelmeLorSet.Me.MobileTransactionEntry.QDBTableName() +
 				" WHERE " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionEntry.ItemCodeColumn, itemCode) +
@@ -2049,11 +2049,11 @@ namespace BxMobileLMSBOImplementations
 			var queryFilter = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionEntry.ItemCodeColumn, itemCode) + " AND " +
 				BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionEntry.SerialNumberColumn, serialNumber);
 			var docTypes = TelmeLorSetUtils.GetOutgoingStockDocumentTypesAsInt();
-			docTypes.Add(TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dReservedStockInvOutDocument));
+			docTypes.Add(TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Invoices));
 			queryFilter += " AND " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.MobileTransactionEntry.DocTypeColumn, docTypes) +
 				" AND " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.MobileTransactionEntry.TransactionStatusColumn, TelmeLorSetUtils.GetTransactionStateOpenListAsInt()) +
 				" AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.MobileTransactionEntry.QuantityColumn, 0) +
-				" AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.dNone));
+				" AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.None));
 
 			var query = "SELECT * FROM " + TelmeLorSet.Me.MobileTransactionLine.QDBTableName() +
 				" INNER JOIN " + TelmeLorSet.Me.MobileTransactionEntry.QDBTableName() +
@@ -2070,8 +2070,8 @@ namespace BxMobileLMSBOImplementations
 
 				// These base types are read through the production order status column. Others use
 				// the document status column.
-				if ((row.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.dAdvReservedStockInvOutDocument) ||
-					(row.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.dProductionOrder))
+				if ((row.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.WorkOrders) ||
+					(row.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.ProductionOrders))
 				{
 					query = "SELECT " + TelmeLorSet.Me.ProductionOrders.StatusColumn.DBColumnName() + " FROM " + BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).GetDocumentTable(row.BaseDocType).QDBTableName() +
 						" WHERE " + TelmeLorSet.Me.ProductionOrders.DocEntryColumn.DBColumnName() + " = " + BxCoreUtility.ToSQLString(row.BaseDocEntry);
@@ -2080,7 +2080,7 @@ namespace BxMobileLMSBOImplementations
 						if (!rs.EoF)
 							status = rs.GetFieldString(TelmeLorSet.Me.ProductionOrders.StatusColumn.DBColumnName());
 					}
-					if (status == TelmeLorSet.VVProductionOrderStatus.ToString(TelmeLorSet.VVProductionOrderStatusEnum.dReleased) || status == TelmeLorSet.VVProductionOrderStatus.ToString(TelmeLorSet.VVProductionOrderStatusEnum.dPlanned))
+					if (status == TelmeLorSet.VVProductionOrderStatus.ToString(TelmeLorSet.VVProductionOrderStatusEnum.Released) || status == TelmeLorSet.VVProductionOrderStatus.ToString(TelmeLorSet.VVProductionOrderStatusEnum.Planned))
 						return true;
 				}
 				else
@@ -2092,7 +2092,7 @@ namespace BxMobileLMSBOImplementations
 						if (!rs.EoF)
 							status = rs.GetFieldString(TelmeLorSet.Me.PurchaseOrders.DocStatusSBOColumn.DBColumnName());
 					}
-					if (status == TelmeLorSet.VVDocumentStatus.ToString(TelmeLorSet.VVDocumentStatusEnum.dsClose))
+					if (status == TelmeLorSet.VVDocumentStatus.ToString(TelmeLorSet.VVDocumentStatusEnum.Closed))
 						return true;
 				}
 			}

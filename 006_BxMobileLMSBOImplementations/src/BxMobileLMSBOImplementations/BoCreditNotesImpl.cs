@@ -3,7 +3,6 @@ using System.Linq;
 
 using BxDALforSBODIAPI;
 using BxDALforADONET;
-using BxDALforADONET.Statements;
 
 using BxDALInterfaces;
 
@@ -357,13 +356,13 @@ namespace BxMobileLMSBOImplementations
         {
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactions_SetHeadAndChildrenToStatus(
                 transactionHeadRow.Code,
-                AlbeVio.TelmeLorSet.VVTransactionStatusEnum.ApprovedReceived);
+                AlbeVio.TelmeLorSet.VVTransactionStatusEnum.Processed);
 
 
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetDocumentToHeads(
                     transactionHeadRow.Code,
                     docEntry,
-                    AlbeVio.TelmeLorSet.VVDocumentTypeEnum.ARCreditMemo,
+                    AlbeVio.TelmeLorSet.VVDocumentTypeEnum.CreditNotes,
                     false);
 
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetErrorToHeads(transactionHeadRow.Code, null);

@@ -320,7 +320,7 @@ namespace BxMobileLMSBOImplementations
       }
 
       List<TelmeLorSet.MobileTransactionLineRow> correspondingOpenTransactionLines = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction)
-        .MobileTransactionLines_GetPreparedOrPendingForDocuments(deliveryDocEntries, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Delivery));
+        .MobileTransactionLines_GetPreparedOrPendingForDocuments(deliveryDocEntries, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes));
 
       List<TelmeLorSet.MobileTransactionHeadRow> correspondingOpenTransactionHeads = new List<TelmeLorSet.MobileTransactionHeadRow>();
       BxDictionary<int, TelmeLorSet.MobileTransactionHeadRow> correspondingTransactionOnBaseDocLine = new BxDictionary<int, TelmeLorSet.MobileTransactionHeadRow>();
@@ -338,7 +338,7 @@ namespace BxMobileLMSBOImplementations
       if (headCodes.Count > 0)
       {
         correspondingOpenTransactionHeads = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction)
-          .MobileTransactionHeads_QueryForHeadCodes(headCodes);
+          .MobileTransactionHeads_QueryForHeadCodes(headCodes, true, false, false);
       }
 
       foreach (TelmeLorSet.MobileTransactionHeadRow headRow in correspondingOpenTransactionHeads)
@@ -359,7 +359,7 @@ namespace BxMobileLMSBOImplementations
         {
           // A line counts as prepared for return only when its base is this delivery and its head
           // is not one that the draft query returned.
-          if (trlrow.BaseDocEntry == dnrow.DocEntrySBO && trlrow.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Delivery
+          if (trlrow.BaseDocEntry == dnrow.DocEntrySBO && trlrow.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes
             && !correspondingSalesOrderCodes.Contains(trlrow.HeadCode))
           {
             // Base lines are counted once, however many transaction lines point at them.
@@ -461,7 +461,7 @@ namespace BxMobileLMSBOImplementations
         {
           // A BoM parent line is always counted at one item per unit, whatever factor the order
           // line holds.
-          itemsPerUnit = soRow.TreeTypeSBO == TelmeLorSet.VVItemTreeTypeEnum.Parent ? 1 : soRow.ItemsPerUnitSBO;
+          itemsPerUnit = soRow.TreeTypeSBO == TelmeLorSet.VVItemTreeTypeEnum.Sales ? 1 : soRow.ItemsPerUnitSBO;
           dlvLines.SalesPersonCode = soRow.SalesEmpCodeSBO;
         }
       }
@@ -1122,7 +1122,7 @@ namespace BxMobileLMSBOImplementations
 
       foreach (TelmeLorSet.MobileTransactionLineRow tr in transactionHeadRow.Lines)
       {
-        if (tr.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.SalesOrder)
+        if (tr.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Orders)
         {
           if (soDocEntriesLineNums.ContainsKey(tr.BaseDocEntry))
           {
@@ -1169,7 +1169,7 @@ namespace BxMobileLMSBOImplementations
 
       // The head's base document type decides which set of special lines is used; special lines of
       // the other type are loaded but not added.
-      if (transactionHeadRow.BaseDocTypeTrans == TelmeLorSet.VVDocumentTypeEnum.SalesOrder)
+      if (transactionHeadRow.BaseDocTypeTrans == TelmeLorSet.VVDocumentTypeEnum.Orders)
       {
         foreach (TelmeLorSet.SalesOrders_LineStructureRow specLine in specLinesSO)
         {
@@ -1272,8 +1272,8 @@ namespace BxMobileLMSBOImplementations
 
       List<int> docEntries = new List<int>();
 
-      int baseDocType = isSalesOrder ? TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.SalesOrder)
-        : TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Invoice);
+      int baseDocType = isSalesOrder ? TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Orders)
+        : TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Invoices);
 
       foreach (TelmeLorSet.MobileTransactionLineRow row in headRow.Lines)
       {
@@ -1374,7 +1374,7 @@ namespace BxMobileLMSBOImplementations
 
           lineRow.BaseDocEntry = baseDocLines.DocEntry;
           lineRow.BaseDocLine = baseDocLines.LineNum;
-          lineRow.BaseDocType = isSalesOrder ? TelmeLorSet.VVDocumentTypeEnum.SalesOrder : TelmeLorSet.VVDocumentTypeEnum.Invoice;
+          lineRow.BaseDocType = isSalesOrder ? TelmeLorSet.VVDocumentTypeEnum.Orders : TelmeLorSet.VVDocumentTypeEnum.Invoices;
           lineRow.ItemCode = baseDocLines.ItemCode;
           lineRow.WHCode = baseDocLines.WarehouseCode;
           // Null entries make the line posting add the line with zero quantity.
@@ -1403,14 +1403,14 @@ namespace BxMobileLMSBOImplementations
     protected virtual TelmeLorSet.ISalesOrderOrInvoiceLineRow GetParentSalesOrderOrInvoiceLine(TelmeLorSet.ISalesOrderOrInvoiceLineRow childLine,
                                                                                        bool isSalesOrder, List<TelmeLorSet.ISalesOrderOrInvoiceLineRow> previousParents)
     {
-      if (childLine.TreeTypeSBO != TelmeLorSet.VVItemTreeTypeEnum.ProdTree)
+      if (childLine.TreeTypeSBO != TelmeLorSet.VVItemTreeTypeEnum.Ingredient)
         return null;
 
       if (isSalesOrder)
       {
         string qwhr = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesOrders_Lines.DocEntrySBOColumn, childLine.DocEntrySBO) + " AND " +
                       BxCoreUtility.ClauseLT(TelmeLorSet.Me.SalesOrders_Lines.VisualOrderSBOColumn, childLine.VisualOrderSBO) + " AND " +
-                      BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesOrders_Lines.TreeTypeSBOColumn, TelmeLorSet.VVItemTreeType.ToString(TelmeLorSet.VVItemTreeTypeEnum.Parent));
+                      BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesOrders_Lines.TreeTypeSBOColumn, TelmeLorSet.VVItemTreeType.ToString(TelmeLorSet.VVItemTreeTypeEnum.Sales));
 
         string oqr = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_Lines.VisualOrderSBOColumn) + " DESC";
 
@@ -1435,7 +1435,7 @@ namespace BxMobileLMSBOImplementations
       {
         string qwhr = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.ARInvoiceLines.DocEntrySBOColumn, childLine.DocEntrySBO) + " AND " +
                       BxCoreUtility.ClauseLT(TelmeLorSet.Me.ARInvoiceLines.VisualOrderSBOColumn, childLine.VisualOrderSBO) + " AND " +
-                      BxCoreUtility.ClauseEQ(TelmeLorSet.Me.ARInvoiceLines.TreeTypeSBOColumn, TelmeLorSet.VVItemTreeType.ToString(TelmeLorSet.VVItemTreeTypeEnum.Parent));
+                      BxCoreUtility.ClauseEQ(TelmeLorSet.Me.ARInvoiceLines.TreeTypeSBOColumn, TelmeLorSet.VVItemTreeType.ToString(TelmeLorSet.VVItemTreeTypeEnum.Sales));
 
         string oqr = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.ARInvoiceLines.VisualOrderSBOColumn) + " DESC";
 
@@ -1494,7 +1494,7 @@ namespace BxMobileLMSBOImplementations
 
         // Only component lines take part; parents and plain items are left to the normal line
         // posting.
-        if (soOrInvoiceLine == null || soOrInvoiceLine.TreeTypeSBO != TelmeLorSet.VVItemTreeTypeEnum.ProdTree)
+        if (soOrInvoiceLine == null || soOrInvoiceLine.TreeTypeSBO != TelmeLorSet.VVItemTreeTypeEnum.Ingredient)
           continue;
 
         // Scanned quantities are summed per base component line.
@@ -1529,7 +1529,7 @@ namespace BxMobileLMSBOImplementations
 
         // A parent's components are the consecutive component lines that directly follow it in
         // visual order; the first non-component line ends the list.
-        allSOChildLines = allSOChildLines.SkipWhile(sol => sol.VisualOrderSBO != parentSOLine.VisualOrderSBO).Skip(1).TakeWhile(sol => sol.TreeTypeSBO == TelmeLorSet.VVItemTreeTypeEnum.ProdTree).ToList();
+        allSOChildLines = allSOChildLines.SkipWhile(sol => sol.VisualOrderSBO != parentSOLine.VisualOrderSBO).Skip(1).TakeWhile(sol => sol.TreeTypeSBO == TelmeLorSet.VVItemTreeTypeEnum.Ingredient).ToList();
 
         foreach (TelmeLorSet.ISalesOrderOrInvoiceLineRow soLine in allSOChildLines)
         {
@@ -1617,7 +1617,7 @@ namespace BxMobileLMSBOImplementations
           throw new Exception("No sales order found for DocEntry = " + lineRow.BaseDocEntry + " and DocLine = " + lineRow.BaseDocLine);
 
         // BoM parent lines are converted at one item per unit.
-        if (soRow.TreeTypeSBO == TelmeLorSet.VVItemTreeTypeEnum.Parent)
+        if (soRow.TreeTypeSBO == TelmeLorSet.VVItemTreeTypeEnum.Sales)
         {
           itemsPerUnit = 1;
         }
@@ -1930,7 +1930,7 @@ namespace BxMobileLMSBOImplementations
 
       ret.BaseDocEntry = soLine.DocEntrySBO;
       ret.BaseDocLine = soLine.LineNumSBO;
-      ret.BaseDocType = isSalesOrder ? TelmeLorSet.VVDocumentTypeEnum.SalesOrder : TelmeLorSet.VVDocumentTypeEnum.Invoice;
+      ret.BaseDocType = isSalesOrder ? TelmeLorSet.VVDocumentTypeEnum.Orders : TelmeLorSet.VVDocumentTypeEnum.Invoices;
 
       if (!BxCoreUtility.IsEmpty(soLine.AccountCodeSBO))
         ret.AccountCode = soLine.AccountCodeSBO;
@@ -1969,7 +1969,7 @@ namespace BxMobileLMSBOImplementations
 
       ret.BaseDocEntry = soParent.DocEntrySBO;
       ret.BaseDocLine = soParent.LineNumSBO;
-      ret.BaseDocType = isSalesOrder ? TelmeLorSet.VVDocumentTypeEnum.SalesOrder : TelmeLorSet.VVDocumentTypeEnum.Invoice;
+      ret.BaseDocType = isSalesOrder ? TelmeLorSet.VVDocumentTypeEnum.Orders : TelmeLorSet.VVDocumentTypeEnum.Invoices;
 
       if (!BxCoreUtility.IsEmpty(soParent.AccountCodeSBO))
         ret.AccountCode = soParent.AccountCodeSBO;
@@ -2034,7 +2034,7 @@ namespace BxMobileLMSBOImplementations
       bool ignoreSpecLines,
       bool udfCopy)
     {
-      bool isSalesOrder = transactionHeadRow.BaseDocTypeTrans == TelmeLorSet.VVDocumentTypeEnum.SalesOrder;
+      bool isSalesOrder = transactionHeadRow.BaseDocTypeTrans == TelmeLorSet.VVDocumentTypeEnum.Orders;
 
       BxDictionary<TelmeLorSet.ISalesOrderOrInvoiceLineRow, List<TelmeLorSet.ISalesOrderOrInvoiceLineRow>> parentSalesOrderLinesWithChilds;
       BxDictionary<TelmeLorSet.ISalesOrderOrInvoiceLineRow, List<TelmeLorSet.MobileTransactionLineRow>> transactionLinesByParentSalesOrderLines;
@@ -2496,10 +2496,10 @@ namespace BxMobileLMSBOImplementations
     public virtual void OnDeliveryCreated(TelmeLorSet.MobileTransactionHeadRow transactionHeadRow, int docEntry, bool isDraft)
     {
       BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction)
-                            .MobileTransactions_SetHeadAndChildrenToStatus(transactionHeadRow.Code, TelmeLorSet.VVTransactionStatusEnum.DTC);
+                            .MobileTransactions_SetHeadAndChildrenToStatus(transactionHeadRow.Code, TelmeLorSet.VVTransactionStatusEnum.Processed);
 
       BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction)
-        .SetDocumentToHeads(transactionHeadRow.Code, docEntry, TelmeLorSet.VVDocumentTypeEnum.Delivery, isDraft);
+        .SetDocumentToHeads(transactionHeadRow.Code, docEntry, TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes, isDraft);
 
       BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetErrorToHeads(transactionHeadRow.Code, null);
     }

@@ -80,7 +80,7 @@ namespace BxMobileLMSBOImplementations
             // With onlyPositiveOpenQty, lines need remaining open quantity above 0 and a status
             // other than tYES. Otherwise every line of the given documents is returned.
             string whereClause = BxCoreUtility.ClauseIN(AlbeVio.TelmeLorSet.Me.DeliveryLines.DocEntrySBOColumn, docEntries) +
-                                 (onlyPositiveOpenQty ? " AND " + BxCoreUtility.ClauseGT(AlbeVio.TelmeLorSet.Me.DeliveryLines.RemainingOpenQuantitySBOColumn, 0) + " AND " + BxCoreUtility.ClauseNE(AlbeVio.TelmeLorSet.Me.DeliveryLines.LineStatusColumn, AlbeVio.TelmeLorSet.VVLineStatus.ToString(AlbeVio.TelmeLorSet.VVLineStatusEnum.tYES)) : "");
+                                 (onlyPositiveOpenQty ? " AND " + BxCoreUtility.ClauseGT(AlbeVio.TelmeLorSet.Me.DeliveryLines.RemainingOpenQuantitySBOColumn, 0) + " AND " + BxCoreUtility.ClauseNE(AlbeVio.TelmeLorSet.Me.DeliveryLines.LineStatusColumn, AlbeVio.TelmeLorSet.VVLineStatus.ToString(AlbeVio.TelmeLorSet.VVLineStatusEnum.Closed)) : "");
 
             // Sorting by DocEntry, then VisualOrder, keeps each document's lines together in their
             // display order. FillTransientFields keeps this order.
@@ -284,7 +284,7 @@ namespace BxMobileLMSBOImplementations
 
             // With onlyOpen, a line counts only if its status is not tYES and its open quantity is
             // above 0.
-            string whereClause = BxCoreUtility.ClauseIN(AlbeVio.TelmeLorSet.Me.DeliveryLines.DocEntrySBOColumn, absEntries) + (onlyOpen ? " AND " + BxCoreUtility.ClauseNE(AlbeVio.TelmeLorSet.Me.DeliveryLines.LineStatusSBOColumn, AlbeVio.TelmeLorSet.VVLineStatus.ToString(AlbeVio.TelmeLorSet.VVLineStatusEnum.tYES)) + " AND " + BxCoreUtility.ClauseGT(AlbeVio.TelmeLorSet.Me.DeliveryLines.OpenQtyColumn, 0) : "");
+            string whereClause = BxCoreUtility.ClauseIN(AlbeVio.TelmeLorSet.Me.DeliveryLines.DocEntrySBOColumn, absEntries) + (onlyOpen ? " AND " + BxCoreUtility.ClauseNE(AlbeVio.TelmeLorSet.Me.DeliveryLines.LineStatusSBOColumn, AlbeVio.TelmeLorSet.VVLineStatus.ToString(AlbeVio.TelmeLorSet.VVLineStatusEnum.Closed)) + " AND " + BxCoreUtility.ClauseGT(AlbeVio.TelmeLorSet.Me.DeliveryLines.OpenQtyColumn, 0) : "");
 
             string groupClause = BxCoreUtility.QDBColumnName(AlbeVio.TelmeLorSet.Me.DeliveryLines.DocEntrySBOColumn);
 

@@ -196,7 +196,7 @@ namespace BxMobileLMSBOImplementations
                     int objAbs = curs.GetFieldInt("ObjAbs");
                     // Only serial number allocations are kept, the counterpart of the batch
                     // filter.
-                    if (objId == TelmeLorSet.VVItemManagementMethod.ToInt(TelmeLorSet.VVItemManagementMethodEnum.SerialNumber))
+                    if (objId == TelmeLorSet.VVItemManagementMethod.ToInt(TelmeLorSet.VVItemManagementMethodEnum.Serial))
                     {
                         absEntries.Add(objAbs);
                     }
@@ -405,8 +405,8 @@ namespace BxMobileLMSBOImplementations
 
             // Posted and failed mobile lines are excluded, so only work still in progress counts
             // toward PendingQuantity.
-            string query = BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.SBOPosted)) + " AND " +
-                           BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.Failed)) + " AND " +
+            string query = BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.Processed)) + " AND " +
+                           BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.Canceled)) + " AND " +
                            BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.DocTypeColumn, docType) + " AND " +
                            BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.IsDraftColumn, true) + " AND ( " + filter + ")";
 
@@ -460,7 +460,7 @@ namespace BxMobileLMSBOImplementations
 				if (!docEntries.Contains(item.DocEntrySBO)) docEntries.Add(item.DocEntrySBO);
 			}
             List<TelmeLorSet.MobileTransactionLineRow> linesCreatedInSBO = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).
-                MobileTransactionLines_GetPreparedOrPendingForDocuments(docEntries, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.GoodReceiptPO));
+                MobileTransactionLines_GetPreparedOrPendingForDocuments(docEntries, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.PurchaseDeliveryNotes));
 			if (linesCreatedInSBO == null || linesCreatedInSBO.Count < 1) return listOfDocumentDrafts;
 			List<string> docHeadCodes = new List<string>();
 			foreach (TelmeLorSet.MobileTransactionLineRow oneLine in linesCreatedInSBO)
@@ -477,7 +477,7 @@ namespace BxMobileLMSBOImplementations
 					// Unlike the pending count in DocumentDrafts_GetListOfOpen, lines whose head
 					// is a draft head are skipped here, so Received counts lines from non-draft
 					// heads only.
-					if (line.BaseDocEntry != row.DocEntrySBO || line.BaseDocType != TelmeLorSet.VVDocumentTypeEnum.GoodReceiptPO ||
+					if (line.BaseDocEntry != row.DocEntrySBO || line.BaseDocType != TelmeLorSet.VVDocumentTypeEnum.PurchaseDeliveryNotes ||
 						dbHeadCodes.Contains(line.HeadCode)) continue;
 					// Received is the number of distinct base lines, so several mobile lines on
 					// one base line count once.

@@ -316,9 +316,9 @@ namespace BxMobileLMSBOImplementations {
 
         public virtual void OnGoodsIssueCreated(List<TelmeLorSet.MobileTransactionHeadRow> transactionHeadRows, int docEntry) {
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactions_SetHeadAndChildrenToStatus(transactionHeadRows
-                , TelmeLorSet.VVTransactionStatusEnum.Completed);
+                , TelmeLorSet.VVTransactionStatusEnum.Processed);
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetDocumentToHeadsAndLines(transactionHeadRows
-                , docEntry, TelmeLorSet.VVDocumentTypeEnum.GoodsIssue, false);
+                , docEntry, TelmeLorSet.VVDocumentTypeEnum.InventoryGenExit, false);
             // Passing null clears any error left from an earlier failed post of these
             // transactions.
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetErrorToHeads(transactionHeadRows, null);
@@ -334,7 +334,7 @@ namespace BxMobileLMSBOImplementations {
             foreach (TelmeLorSet.MobileTransactionHeadRow panicRow in panicPackage) {
                 // Throws if any head did not reach Completed after the status update, so a partial
                 // update fails the whole post inside the transaction.
-                if (panicRow.TransactionStatus != TelmeLorSet.VVTransactionStatusEnum.Completed) {
+                if (panicRow.TransactionStatus != TelmeLorSet.VVTransactionStatusEnum.Processed) {
                     throw new Exception(string.Format("Mobile transaction head row is inconsistent state ({0}). Head code: {1}", (int)panicRow.TransactionStatus, panicRow.Code));
                 }
             }

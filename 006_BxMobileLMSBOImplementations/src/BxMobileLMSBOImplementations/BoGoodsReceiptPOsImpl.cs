@@ -146,7 +146,7 @@ namespace BxMobileLMSBOImplementations
 
                         foreach (var line in joinedLines)
                         {
-                            if (line.BaseDocType == VVDocumentTypeEnum.dnAPReserveInvoice)
+                            if (line.BaseDocType == VVDocumentTypeEnum.PurchaseInvoices)
                             {
                                 aPReserveInvoiceBaseDocEntriesAndLineNums.Add(Tuple.Create(line.BaseDocEntry, line.BaseDocLine));
                             }
@@ -169,7 +169,7 @@ namespace BxMobileLMSBOImplementations
                                 // Every base type except purchase orders is read through the
                                 // oPurchaseInvoices object. baseDocType is taken from the first
                                 // such line, so the lines are all treated as one type.
-                                var linesByType = joinedLines.Where(l => l.BaseDocType != VVDocumentTypeEnum.dnPurchaseOrder).ToList();
+                                var linesByType = joinedLines.Where(l => l.BaseDocType != VVDocumentTypeEnum.PurchaseOrders).ToList();
                                 foreach (var line in linesByType)
                                 {
                                     if (baseDocType < 0)
@@ -188,7 +188,7 @@ namespace BxMobileLMSBOImplementations
                             {
                                 var baseDocEntries = new List<int>();
                                 var baseDocType = -1;
-                                var linesByType = joinedLines.Where(l => l.BaseDocType == VVDocumentTypeEnum.dnPurchaseOrder).ToList();
+                                var linesByType = joinedLines.Where(l => l.BaseDocType == VVDocumentTypeEnum.PurchaseOrders).ToList();
                                 foreach (var line in linesByType)
                                 {
                                     if (baseDocType < 0)
@@ -205,7 +205,7 @@ namespace BxMobileLMSBOImplementations
                         foreach (var line in joinedLines)
                         {
                             decimal itemsPerUnit;
-                            if (line.BaseDocType == VVDocumentTypeEnum.dnAPReserveInvoice)
+                            if (line.BaseDocType == VVDocumentTypeEnum.PurchaseInvoices)
                             {
                                 // First() throws if the reserve invoice line is missing from the
                                 // query result. Reserve invoice lines are not filtered by open
@@ -217,7 +217,7 @@ namespace BxMobileLMSBOImplementations
                             {
                                 var poLine = poLines.FirstOrDefault(l => l.DocEntrySBO == line.BaseDocEntry
                                     && l.LineNumSBO == line.BaseDocLine
-                                    && l.RowStatusSBO == VVDocumentLineStatusEnum.ostOpen);
+                                    && l.RowStatusSBO == VVDocumentLineStatusEnum.Open);
                                 
                                 // A purchase order line that is no longer open is skipped without
                                 // adding a receipt line. If every line is skipped, counter stays 0
@@ -318,7 +318,7 @@ namespace BxMobileLMSBOImplementations
                                     // Saving serial and batch numbers user fields.
                                     if (expBoardExportMultisourceBatches)
                                     {
-                                        using (COMObjRef<Documents> baseDoc = (line.BaseDocType == VVDocumentTypeEnum.dnPurchaseOrder) ? new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseOrders) : new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseInvoices))
+                                        using (COMObjRef<Documents> baseDoc = (line.BaseDocType == VVDocumentTypeEnum.PurchaseOrders) ? new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseOrders) : new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseInvoices))
                                         {
                                             baseDoc.Obj.GetByKey(line.BaseDocEntry);
                                             var lSerialsUsrFlds = lineSerials.UserFields.Fields;
@@ -482,7 +482,7 @@ namespace BxMobileLMSBOImplementations
                                     // Saving serial and batch numbers user fields.
                                     if (expBoardExportMultisourceBatches)
                                     {
-                                        using (COMObjRef<Documents> baseDoc = (line.BaseDocType == VVDocumentTypeEnum.dnPurchaseOrder) ? new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseOrders) : new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseInvoices))
+                                        using (COMObjRef<Documents> baseDoc = (line.BaseDocType == VVDocumentTypeEnum.PurchaseOrders) ? new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseOrders) : new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseInvoices))
                                         {
                                             baseDoc.Obj.GetByKey(line.BaseDocEntry);
                                             var lBatchUsrFlds = batches.UserFields.Fields;
@@ -616,7 +616,7 @@ namespace BxMobileLMSBOImplementations
                             {
                                 // The base object is chosen from the head's BaseDocTypeTrans,
                                 // while the match above is checked on the lines' BaseDocType.
-                                using (COMObjRef<Documents> baseDoc = (trHeadRow.BaseDocTypeTrans == VVDocumentTypeEnum.dnPurchaseOrder) ? new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseOrders) : new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseInvoices))
+                                using (COMObjRef<Documents> baseDoc = (trHeadRow.BaseDocTypeTrans == VVDocumentTypeEnum.PurchaseOrders) ? new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseOrders) : new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oPurchaseInvoices))
                                 {
                                     baseDoc.Obj.GetByKey(docEntry);
 
@@ -1016,8 +1016,8 @@ namespace BxMobileLMSBOImplementations
             // can serve as a base.
             var ciclewhere = BxCoreUtility.ClauseEQ(AlbeVio.TelmeLorSet.Me.PurchaseOrders_Lines.ItemCodeSBOColumn, line.ItemCode) + " AND " +
                              BxCoreUtility.ClauseEQ(AlbeVio.TelmeLorSet.Me.PurchaseOrders_Lines.WarehouseCodeSBOColumn, line.WHCode) + " AND " +
-                             BxCoreUtility.ClauseIN(AlbeVio.TelmeLorSet.Me.PurchaseOrders_Lines.RowStatusSBOColumn, new object[] {VVDocumentLineStatus.ToString(VVDocumentLineStatusEnum.ostOpen)}) + " AND " +
-                             BxCoreUtility.ClauseEQ(AlbeVio.TelmeLorSet.Me.PurchaseOrders.DocStatusSBOColumn, VVDocumentStatus.ToString(VVDocumentStatusEnum.sdsOpen)) + " AND " +
+                             BxCoreUtility.ClauseIN(AlbeVio.TelmeLorSet.Me.PurchaseOrders_Lines.RowStatusSBOColumn, new object[] {VVDocumentLineStatus.ToString(VVDocumentLineStatusEnum.Open)}) + " AND " +
+                             BxCoreUtility.ClauseEQ(AlbeVio.TelmeLorSet.Me.PurchaseOrders.DocStatusSBOColumn, VVDocumentStatus.ToString(VVDocumentStatusEnum.Open)) + " AND " +
                              BxCoreUtility.ClauseEQ(AlbeVio.TelmeLorSet.Me.PurchaseOrders.CardCodeSBOColumn, trHeadRow.CardCode);
             string docDueDateCol = BxCoreUtility.QDBColumnName(AlbeVio.TelmeLorSet.Me.PurchaseOrders.DocDueDateSBOColumn);
 
@@ -1038,7 +1038,7 @@ namespace BxMobileLMSBOImplementations
                 poLine = poLines[counter];
                 recLines.BaseEntry = poLine.DocEntrySBO;
                 recLines.BaseLine = poLine.LineNumSBO;
-                recLines.BaseType = VVDocumentType.ToInt(VVDocumentTypeEnum.dnPurchaseOrder);
+                recLines.BaseType = VVDocumentType.ToInt(VVDocumentTypeEnum.PurchaseOrders);
             }
 
             MobileTransactionEntryRow firstEntry = null;
@@ -1328,12 +1328,12 @@ namespace BxMobileLMSBOImplementations
             // Links the mobile heads and lines to the new receipt as a Purchase Delivery Note even
             // when the receipt was built as a draft, because the draft's DocObjectCode is set to
             // oPurchaseDeliveryNotes.
-            transactionsImpl.SetDocumentToHeadsAndLines(trHeadRows, docEntry, VVDocumentTypeEnum.dnPurchaseDeliveryNote, false);
+            transactionsImpl.SetDocumentToHeadsAndLines(trHeadRows, docEntry, VVDocumentTypeEnum.PurchaseDeliveryNotes, false);
 
             // Add attachments from mobile to created Purchase Delivery Note document.
             BxMobileLMSBOFactoryImpl.Me.GetAttachmentLinesImpl(myTransaction).AddAttachmentsToSapDocumentFromMobileTransactions(docEntry, BoObjectTypes.oPurchaseDeliveryNotes, trHeadRows);
             
-            transactionsImpl.MobileTransactions_SetHeadAndChildrenToStatus(trHeadRows, VVTransactionStatusEnum.dsSynchronized);
+            transactionsImpl.MobileTransactions_SetHeadAndChildrenToStatus(trHeadRows, VVTransactionStatusEnum.Processed);
             transactionsImpl.SetErrorToHeads(trHeadRows, null);
         }
 

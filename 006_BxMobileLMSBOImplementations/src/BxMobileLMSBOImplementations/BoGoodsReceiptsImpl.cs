@@ -6,7 +6,6 @@ using BxDALforSBODIAPI;
 using BxDALInterfaces;
 using AlbeVio;
 using BxLibCore;
-using AlbeVio.TelmeLorSetTableAdapters;
 using SAPbobsCOM;
 
 namespace BxMobileLMSBOImplementations
@@ -326,10 +325,10 @@ namespace BxMobileLMSBOImplementations
         {
             BxMobileLMSBOFactoryImpl.Me.
                 GetMobileTransactions(myTransaction).
-                MobileTransactions_SetHeadAndChildrenToStatus(trHeadRows, TelmeLorSet.VVTransactionStatusEnum.Succeeded);
+                MobileTransactions_SetHeadAndChildrenToStatus(trHeadRows, TelmeLorSet.VVTransactionStatusEnum.Processed);
             BxMobileLMSBOFactoryImpl.Me.
                 GetMobileTransactions(myTransaction).
-                SetDocumentToHeadsAndLines(trHeadRows, docEntry, TelmeLorSet.VVDocumentTypeEnum.GoodsReceipts, false);
+                SetDocumentToHeadsAndLines(trHeadRows, docEntry, TelmeLorSet.VVDocumentTypeEnum.InventoryGenEntry, false);
 
             BxMobileLMSBOFactoryImpl.Me.
                 GetMobileTransactions(myTransaction).

@@ -62,7 +62,7 @@ namespace BxMobileLMSBOImplementations
             // is not closed; both conditions must hold.
             string whereClause = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.GoodsReturnRequestLines.DocEntryColumn, docEntry)
                 + " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.GoodsReturnRequestLines.RemainingOpenQuantitySBOColumn, 0)
-                + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.GoodsReturnRequestLines.LineStatusColumn, TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.bost_Close));
+                + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.GoodsReturnRequestLines.LineStatusColumn, TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Closed));
 
             // Sorting by document and then visual order keeps lines in the order the document
             // shows them.
@@ -132,7 +132,7 @@ namespace BxMobileLMSBOImplementations
             string whereClause = BxCoreUtility.ClauseIN(TelmeLorSet.Me.GoodsReturnRequestLines.DocEntrySBOColumn, absEntries)
                 + (onlyOpen
                     ? " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.GoodsReturnRequestLines.RowStatusSBOColumn,
-                        TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.bost_Close))
+                        TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Closed))
                         + " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.GoodsReturnRequestLines.OpenQtyColumn, 0)
                     : "");
             string groupedColumnName = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.GoodsReturnRequestLines.DocEntrySBOColumn);

@@ -72,7 +72,7 @@ namespace BxMobileLMSBOImplementations
                 }
 
                 var docEntryColumn = counting.DocEntryColumn.QDBColumnName();
-                var blindType = TelmeLorSet.VVInventoryCountType.ToString(TelmeLorSet.VVInventoryCountTypeEnum.Blind2);
+                var blindType = TelmeLorSet.VVInventoryCountType.ToString(TelmeLorSet.VVInventoryCountTypeEnum.Multiple);
 
                 if (employees.Count >= 1)
                 {

@@ -220,7 +220,7 @@ namespace BxMobileLMSBOImplementations
             // Only lines whose status equals the Open value are returned. The order is by
             // document, then by visual order, not by line number.
             string where = BxCoreUtility.ClauseIN(TelmeLorSet.Me.InventoryTransferLinesRequest.DocEntrySBOColumn, docEntries)
-                + " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransferLinesRequest.LineStatusSBOColumn, TelmeLorSet.VVDocumentLineStatus.ToString(TelmeLorSet.VVDocumentLineStatusEnum.DocumentLineStatus_Open));
+                + " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.InventoryTransferLinesRequest.LineStatusSBOColumn, TelmeLorSet.VVDocumentLineStatus.ToString(TelmeLorSet.VVDocumentLineStatusEnum.Open));
 
             string orderBy = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.InventoryTransferLinesRequest.DocEntrySBOColumn)
                 + ", " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.InventoryTransferLinesRequest.VisualOrderSBOColumn);
@@ -346,9 +346,9 @@ namespace BxMobileLMSBOImplementations
             }
 
             //Base Doc Type
-            string whereBaseDoc = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Doc_InventoryTransferRequest))
-                + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.TransactionStatus_Done))
-                + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.TransactionStatus_Rejected))
+            string whereBaseDoc = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest))
+                + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.Processed))
+                + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.Canceled))
                 + " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.IsDraftColumn, false) + " AND ( " + whereString + ")";
             //Join
             string qSELECT = "SELECT *"

@@ -98,7 +98,7 @@ namespace BxMobileLMSBOImplementations
         /// </summary>
         private Tuple<TelmeLorSet.InventoryTransferRequestDataTable, int> FillTransientFields(TelmeLorSet.InventoryTransferRequestDataTable requests, List<int> docEntries, int totalCount = 0)
         {
-            List<TelmeLorSet.MobileTransactionLineRow> existingOpenLines = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactionLines_GetPreparedOrPendingForDocuments(docEntries, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.InventoryTransferRequest));
+            List<TelmeLorSet.MobileTransactionLineRow> existingOpenLines = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactionLines_GetPreparedOrPendingForDocuments(docEntries, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest));
             // With no prepared or pending lines, Pending is left untouched on every row and the
             // count passes through.
             if (existingOpenLines == null || existingOpenLines.Count < 1) return Tuple.Create(requests, totalCount);
@@ -140,7 +140,7 @@ namespace BxMobileLMSBOImplementations
                     // A line counts as pending only if it points at this request, its base type is
                     // a transfer request, and its head is not among those returned by the drafts
                     // query.
-                    if (transactionLine.BaseDocEntry != row.DocEntrySBO || (int)transactionLine.BaseDocType != (int)TelmeLorSet.VVDocumentTypeEnum.InventoryTransferRequest || closedHeadCodes.Contains(transactionLine.HeadCode)) continue;
+                    if (transactionLine.BaseDocEntry != row.DocEntrySBO || (int)transactionLine.BaseDocType != (int)TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest || closedHeadCodes.Contains(transactionLine.HeadCode)) continue;
                     // Several mobile lines can target the same request line; each request line is
                     // counted once, so two scans of line 3 add 1 to Pending.
                     if (uniqueLines.Contains(transactionLine.BaseDocLine)) continue; 
@@ -148,7 +148,7 @@ namespace BxMobileLMSBOImplementations
                     var orderLine = orderLines.FirstOrDefault(line => line.DocEntrySBO == transactionLine.BaseDocEntry && line.LineNumSBO == transactionLine.BaseDocLine);
                     // A line whose request line is already closed is skipped; a line with no
                     // matching request line is still counted.
-                    if (orderLine != null && orderLine.LineStatusSBO == TelmeLorSet.VVDocumentLineStatusEnum.Close) continue;
+                    if (orderLine != null && orderLine.LineStatusSBO == TelmeLorSet.VVDocumentLineStatusEnum.Closed) continue;
                     uniqueLines.Add(transactionLine.BaseDocLine);
                 }
                 row.Pending = uniqueLines.Count;

@@ -327,7 +327,7 @@ namespace BxMobileLMSBOImplementations
                     TelmeLorSet.VVInventoryTransferType.ToString(
                         isReplenishment
                         ? TelmeLorSet.VVInventoryTransferTypeEnum.Replenishment
-                        : TelmeLorSet.VVInventoryTransferTypeEnum.IncomingToAvailable
+                        : TelmeLorSet.VVInventoryTransferTypeEnum.Incoming
                     );
 
                 // A series of zero or less keeps the default series.
@@ -694,7 +694,7 @@ namespace BxMobileLMSBOImplementations
                 {
                     // Request lines are loaded only from the first line's base entry, so all lines
                     // are assumed to come from the same transfer request.
-                    if ((int)trHeadRow.BaseDocTypeTrans == (int)TelmeLorSet.VVDocumentTypeEnum.InventoryTransferReq)
+                    if ((int)trHeadRow.BaseDocTypeTrans == (int)TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest)
                     {
                         reqLinesDT = BxMobileLMSBOFactoryImpl.Me
                                                              .GetInventoryTransferRequestLines(myTransaction)
@@ -747,7 +747,7 @@ namespace BxMobileLMSBOImplementations
                     if (!isDraft)
                     {
 
-                        if ((int)lineRow.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.InventoryTransferReq)
+                        if ((int)lineRow.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest)
                         {
                             TelmeLorSet.InventoryTransferLinesRequestRow reqLineRow = null;
                             // A line based on a request is skipped when the request lines cannot
@@ -798,13 +798,13 @@ namespace BxMobileLMSBOImplementations
                     if (!isDraft)
                     {
                         if ((int)lineRow.BaseDocType ==
-                            (int)TelmeLorSet.VVDocumentTypeEnum.InventoryTransferReq)
+                            (int)TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest)
                         {
                             outTransferLines.BaseEntry = lineRow.BaseDocEntry;
                             outTransferLines.BaseLine = lineRow.BaseDocLine;
                             outTransferLines.BaseType = InvBaseDocTypeEnum.InventoryTransferRequest;
                         }
-                        else if (lineRow.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.SalesOrder)
+                        else if (lineRow.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Orders)
                         {
                             //create a comment, because there is no BaseEntry for sales order on a stock transfer
                             //but still wee need a reference to the original document
@@ -1250,7 +1250,7 @@ namespace BxMobileLMSBOImplementations
         {
             var udFields = transferLines.UserFields.Fields;
 
-            if ((int)lineRow.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.InventoryTransferReq)
+            if ((int)lineRow.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest)
             {
                 // In draft mode the base entry is a stock transfer draft, so it is read from
                 // drafts instead of transfer requests.
@@ -1280,7 +1280,7 @@ namespace BxMobileLMSBOImplementations
                     }
                 }
             }
-            else if (lineRow.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.SalesOrder)
+            else if (lineRow.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Orders)
             {
                 // The sales order side reads from generic drafts in draft mode, or from orders
                 // otherwise.
@@ -1315,7 +1315,7 @@ namespace BxMobileLMSBOImplementations
         {
             var udFields = transfer.Obj.UserFields.Fields;
 
-            if ((int)trHeadRow.BaseDocTypeTrans == (int)TelmeLorSet.VVDocumentTypeEnum.InventoryTransferReq)
+            if ((int)trHeadRow.BaseDocTypeTrans == (int)TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest)
             {
                 var baseDocEntry = trHeadRow.Lines[0].BaseDocEntry;
                 var baseDocType = trHeadRow.Lines[0].BaseDocType;
@@ -1339,7 +1339,7 @@ namespace BxMobileLMSBOImplementations
                     }
                 }
             }
-            else if (trHeadRow.BaseDocTypeTrans == TelmeLorSet.VVDocumentTypeEnum.SalesOrder)
+            else if (trHeadRow.BaseDocTypeTrans == TelmeLorSet.VVDocumentTypeEnum.Orders)
             {
                 var baseDocEntry = trHeadRow.Lines[0].BaseDocEntry;
                 var baseDocType = trHeadRow.Lines[0].BaseDocType;
@@ -1428,8 +1428,8 @@ namespace BxMobileLMSBOImplementations
                                    Int32? docNum = null, Int32? lineNum = null, string itemCode = null,
                                    decimal? quantity = null, string optionalId = null)
         {
-            myTransaction.DBConnectionParams.Logger.Log(logLevel, message, docEntry: docEntry, docNum: docNum,
-                                                        lineNum: lineNum, itemCode: itemCode, quantity: quantity, optionalId: optionalId);
+            myTransaction.DBConnectionParams.Logger.Log(logLevel, message, null, docEntry, docNum,
+                                                        lineNum, itemCode, quantity, null, optionalId, null, null);
         }
 
         /// <summary>
@@ -1439,7 +1439,7 @@ namespace BxMobileLMSBOImplementations
         public virtual void OnStockTransferCreated(TelmeLorSet.MobileTransactionHeadRow transactionHeadRow, Int32 docEntry)
         {
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactions_SetHeadAndChildrenToStatus(
-                    transactionHeadRow.Code, TelmeLorSet.VVTransactionStatusEnum.ClosedOrPosted);
+                    transactionHeadRow.Code, TelmeLorSet.VVTransactionStatusEnum.Processed);
 
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetDocumentToHeads(
                             transactionHeadRow.Code, docEntry, TelmeLorSet.VVDocumentTypeEnum.StockTransfer, false);

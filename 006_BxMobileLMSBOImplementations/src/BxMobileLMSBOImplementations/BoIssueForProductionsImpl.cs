@@ -325,7 +325,7 @@ namespace BxMobileLMSBOImplementations
         public virtual void OnIssueCreated(TelmeLorSet.MobileTransactionHeadRow trHeadRow, int docEntry)
         {
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction)
-                .MobileTransactions_SetHeadAndChildrenToStatus(trHeadRow.Code, TelmeLorSet.VVTransactionStatusEnum.PostedToSAP);
+                .MobileTransactions_SetHeadAndChildrenToStatus(trHeadRow.Code, TelmeLorSet.VVTransactionStatusEnum.Processed);
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction)
                 .SetDocumentToHeads(trHeadRow.Code, docEntry, TelmeLorSet.VVDocumentTypeEnum.InventoryGenExit, false);
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetErrorToHeads(trHeadRow.Code, null);

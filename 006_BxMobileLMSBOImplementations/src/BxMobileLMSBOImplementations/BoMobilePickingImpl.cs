@@ -279,7 +279,7 @@ public class BoMobilePickingImpl {
 
 		//check if table has record at least one open pick list
 		clause = BxCoreUtility.ClauseIN(TelmeLorSet.Me.PickLists.AbsoluteEntrySBOColumn, pickListAbsEntries)
-			   + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.PickLists.StatusSBOColumn, TelmeLorSet.VVPickStatus.ToString(TelmeLorSet.VVPickStatusEnum.VVPickStatusReleased));
+			   + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.PickLists.StatusSBOColumn, TelmeLorSet.VVPickStatus.ToString(TelmeLorSet.VVPickStatusEnum.Closed));
 		TelmeLorSet.PickListsDataTable pickListTable 
 			= myTransaction.QueryDataTable<TelmeLorSet.PickListsDataTable>(clause);
 

@@ -54,8 +54,8 @@ namespace BxMobileLMSBOImplementations
 
                     //for stock transfer without base document - not delete it
                     if (entry.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer &&
-                        linesFoLines.Single(l => l.Code == entry.LineCode).BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None_0 &&
-                        BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMLMIST"))
+                        linesFoLines.Single(l => l.Code == entry.LineCode).BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None &&
+                        BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMLMIST", false))
                     {
                         continue;
                     }
@@ -194,7 +194,7 @@ namespace BxMobileLMSBOImplementations
                     tEntryRow.SerialNumber = serial;
                     tEntryRow.ToBinCode = trPar.ToBinCode;
                     tEntryRow.ToBinCodeInternalNumber = trPar.ToBinInternalNumber;
-                    tEntryRow.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum._020_NormalOpen;
+                    tEntryRow.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.UnderPreparation;
                     tEntryRow.UoMAbsEntry = trPar.UoMAbsEntry;
                     tEntryRow.UoMCode = trPar.UoMCode;
 
@@ -373,7 +373,7 @@ namespace BxMobileLMSBOImplementations
                 mobileAttachmentLineRow.FileContent = Convert.ToBase64String(byteArray);  //saving byte[] as String
                 mobileAttachmentLineRow.Timestamp = timestamp_imgByteArray.Key.ToString();
                 mobileAttachmentLineRow.HeadCode = headCode;
-                mobileAttachmentLineRow.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum._020_NormalOpen;
+                mobileAttachmentLineRow.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.UnderPreparation;
 
                 myTransaction.InsertDataRow(mobileAttachmentLineRow);
                 result++;
@@ -404,7 +404,7 @@ namespace BxMobileLMSBOImplementations
         public virtual void MobileTransactions_DeleteAllEntriesAndLinesForStockTransferRequest(int baseDocEntry, int baseDocLine)
         {
             MobileTransactions_DeleteEntriesAndLinesForDocLine(baseDocEntry, baseDocLine,
-                TelmeLorSet.VVDocumentTypeEnum.TransferRequest, TelmeLorSet.VVDocumentTypeEnum.StockTransfer, null);
+                TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest, TelmeLorSet.VVDocumentTypeEnum.StockTransfer, null);
         }
 
         /// <summary>
@@ -433,7 +433,7 @@ namespace BxMobileLMSBOImplementations
                 BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, baseDocLine) +
                 (!baseDocLine.IsNullInt() ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn,
                        TelmeLorSet.VVDocumentType.ToInt(baseDocType)) : "")
-                + (docType != TelmeLorSet.VVDocumentTypeEnum.None_0 ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocTypeColumn,
+                + (docType != TelmeLorSet.VVDocumentTypeEnum.None ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocTypeColumn,
                        TelmeLorSet.VVDocumentType.ToInt(docType)) : "");
 
             if (status != null)
@@ -472,9 +472,9 @@ namespace BxMobileLMSBOImplementations
             // handle branches
 
             if (userId > 0 &&
-                ((docType == TelmeLorSet.VVDocumentTypeEnum.StockTransferIssue 
+                ((docType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer 
                   && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPI", false)) ||
-                 (docType == TelmeLorSet.VVDocumentTypeEnum.StockTransferReceipt 
+                 (docType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer 
                   && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPR", false))))
             {
 

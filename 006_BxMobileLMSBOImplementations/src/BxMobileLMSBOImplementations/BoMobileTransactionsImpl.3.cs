@@ -142,8 +142,8 @@ namespace BxMobileLMSBOImplementations
         // Open or InProgress is tested inline here, while the entry query uses the utility list of
         // open states. If the meaning of "open" changes, both places must be kept in step.
         whClause += " AND ("
-          + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Open))
-          + " OR " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.InProgress))
+          + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.UnderPreparation))
+          + " OR " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Pending))
           + ")";
       }
 
@@ -216,7 +216,7 @@ namespace BxMobileLMSBOImplementations
       lineRow.ManageSerialNumbersTrans = item.ManageSerialNumbersSBO;
       // The base document number is fetched only for a real base document; otherwise
       // BaseDocNumberTrans keeps whatever value it already had.
-      if (lineRow.BaseDocEntry > 0 && lineRow.BaseDocType != VVDocumentTypeEnum.none)
+      if (lineRow.BaseDocEntry > 0 && lineRow.BaseDocType != VVDocumentTypeEnum.None)
       {
         lineRow.BaseDocNumberTrans = GetDocNumber(lineRow.BaseDocEntry, lineRow.BaseDocType, false);
       }
@@ -270,6 +270,13 @@ namespace BxMobileLMSBOImplementations
       }
     }
 
+    private enum DocumentDirectionEnum
+    {
+      None,
+      Purchase,
+      Sales
+    }
+
     /// <summary>
     /// Returns whether the given document type is a purchase or a sales document; all other types return None.
     /// </summary>
@@ -284,8 +291,8 @@ namespace BxMobileLMSBOImplementations
         case VVDocumentTypeEnum.PurchaseDeliveryNotes:
         case VVDocumentTypeEnum.PurchaseReturns:
         case VVDocumentTypeEnum.PurchaseOrders:
-        case VVDocumentTypeEnum.CorrectionPurchaseInvoice:
-        case VVDocumentTypeEnum.CorrectionPurchaseInvoiceReversal:
+        case VVDocumentTypeEnum.APCorrectionInvoices:
+        case VVDocumentTypeEnum.APCorrectionInvoicesReversal:
           return DocumentDirectionEnum.Purchase;
 
         case VVDocumentTypeEnum.Invoices:
@@ -293,11 +300,11 @@ namespace BxMobileLMSBOImplementations
         case VVDocumentTypeEnum.Returns:
         case VVDocumentTypeEnum.Orders:
         case VVDocumentTypeEnum.Quotations:
-        case VVDocumentTypeEnum.CorrectionInvoice:
-        case VVDocumentTypeEnum.CorrectionInvoiceReversal:
+        case VVDocumentTypeEnum.ARCorrectionInvoices:
+        case VVDocumentTypeEnum.ARCorrectionInvoicesReversal:
           return DocumentDirectionEnum.Sales;
 
-        case VVDocumentTypeEnum.WarehouseJournal:
+        case VVDocumentTypeEnum.StockUpdate:
         case VVDocumentTypeEnum.InventoryGenEntry:
         case VVDocumentTypeEnum.InventoryGenExit:
           break;
@@ -305,7 +312,7 @@ namespace BxMobileLMSBOImplementations
         case VVDocumentTypeEnum.StockTransfer:
           break;
 
-        case VVDocumentTypeEnum.InventoryTransferRequest:
+        case VVDocumentTypeEnum.StockTransferRequest:
           break;
 
         default: break;
@@ -443,11 +450,11 @@ namespace BxMobileLMSBOImplementations
       // When closing, only rows that are Open or InProgress are touched, so rows already in
       // another state such as cancelled keep that state. For any other target status every row of
       // the head is overwritten.
-      if (toTransactionStatus == VVTransactionStatusEnum.Closed)
+      if (toTransactionStatus == VVTransactionStatusEnum.Processed)
       {
         upd += " AND ("
-          + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileAttachmentLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Open))
-          + " OR " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileAttachmentLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.InProgress))
+          + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileAttachmentLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.UnderPreparation))
+          + " OR " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileAttachmentLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Pending))
           + ")";
       }
       // The recordset is requested only to run the UPDATE; it is disposed at once and nothing is
@@ -461,11 +468,11 @@ namespace BxMobileLMSBOImplementations
                         VVTransactionStatus.ToInt(toTransactionStatus))
         + " WHERE " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.MobileTransactionEntry.HeadCodeColumn, headCodes);
 
-      if (toTransactionStatus == VVTransactionStatusEnum.Closed)
+      if (toTransactionStatus == VVTransactionStatusEnum.Processed)
       {
         upd += " AND ("
-          + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionEntry.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Open))
-          + " OR " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionEntry.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.InProgress))
+          + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionEntry.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.UnderPreparation))
+          + " OR " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionEntry.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Pending))
           + ")";
       }
       using (myTransaction.GetRecordset(upd)) { }
@@ -477,11 +484,11 @@ namespace BxMobileLMSBOImplementations
                         VVTransactionStatus.ToInt(toTransactionStatus))
         + " WHERE " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.MobileTransactionLine.HeadCodeColumn, headCodes);
 
-      if (toTransactionStatus == VVTransactionStatusEnum.Closed)
+      if (toTransactionStatus == VVTransactionStatusEnum.Processed)
       {
         upd += " AND ("
-          + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Open))
-          + " OR " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.InProgress))
+          + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.UnderPreparation))
+          + " OR " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Pending))
           + ")";
       }
       using (myTransaction.GetRecordset(upd)) { }
@@ -493,11 +500,11 @@ namespace BxMobileLMSBOImplementations
                         VVTransactionStatus.ToInt(toTransactionStatus))
         + " WHERE " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.MobileTransactionHead.CodeColumn, headCodes);
 
-      if (toTransactionStatus == VVTransactionStatusEnum.Closed)
+      if (toTransactionStatus == VVTransactionStatusEnum.Processed)
       {
         upd += " AND ("
-          + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Open))
-          + " OR " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.InProgress))
+          + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.UnderPreparation))
+          + " OR " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Pending))
           + ")";
       }
       using (myTransaction.GetRecordset(upd)) { }

@@ -152,13 +152,13 @@ namespace BxMobileLMSBOImplementations
         {
             // A custom transaction base is treated as a receipt from production. By-products are
             // considered only on that path.
-            if (VVDocumentType.ToEnum(docType) == VVDocumentTypeEnum.WHACustomTransactionBase)
+            if (VVDocumentType.ToEnum(docType) == VVDocumentTypeEnum.ReceiptFromProduction)
             {
-                return MobileTransactionHead_GetHeadCodeForReceiptFromProd(baseDocEntry, VVDocumentTypeEnum.ProductionOrder,
+                return MobileTransactionHead_GetHeadCodeForReceiptFromProd(baseDocEntry, VVDocumentTypeEnum.ProductionOrders,
                     VVDocumentType.ToEnum(docType), onlyOpen, isDraft, forByProducts, userId);
             }
             else
-                return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.ProductionOrder,
+                return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.ProductionOrders,
                     VVDocumentType.ToEnum(docType), onlyOpen, isDraft, false, false, userId);
         }
 
@@ -167,32 +167,32 @@ namespace BxMobileLMSBOImplementations
         /// </summary>
         public virtual string MobileTransactionHead_GetHeadCodeForPurchaseOrder(int baseDocEntry, bool onlyOpen, bool isDraft)
         {
-            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.PurchaseOrder,
+            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.PurchaseOrders,
                 VVDocumentTypeEnum.None, onlyOpen, isDraft, false, false, 0);
         }
 
         public virtual string MobileTransactionHead_GetHeadCodeForPurchaseReturn(int baseDocEntry, bool onlyOpen, bool isDraft)
         {
-            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.PurchaseReturnOrder,
+            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.GoodsReturnRequest,
                 VVDocumentTypeEnum.None, onlyOpen, isDraft, false, false, 0);
         }
 
         public virtual string MobileTransactionHead_GetHeadCodeForAPReserveInvoice(int baseDocEntry, bool onlyOpen, bool isDraft)
         {
-            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.APReserveInvoice,
+            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.PurchaseInvoices,
                 VVDocumentTypeEnum.None, onlyOpen, isDraft, false, false, 0);
         }
 
         public virtual string MobileTransactionHead_GetHeadCodeForSalesOrder(int baseDocEntry, int docType, bool onlyOpen, bool isDraft,
             bool forSOBatchTransfer, bool forBatchDelivery)
         {
-            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.SalesOrder,
+            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.Orders,
                 VVDocumentType.ToEnum(docType), onlyOpen, isDraft, forSOBatchTransfer, forBatchDelivery, 0);
         }
 
         public virtual string MobileTransactionHead_GetHeadCodeForARReserveInvoice(int baseDocEntry, bool onlyOpen, bool isDraft)
         {
-            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.ARReserveInvoice,
+            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.Invoices,
                 VVDocumentTypeEnum.None, onlyOpen, isDraft, false, false, 0);
         }
 
@@ -201,14 +201,14 @@ namespace BxMobileLMSBOImplementations
             // baseType is cast straight to the enum, so its value has to match a
             // VVDocumentTypeEnum member.
             return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, (VVDocumentTypeEnum)baseType,
-                VVDocumentTypeEnum.SalesReturn, onlyOpen, isDraft, false, false, 0);
+                VVDocumentTypeEnum.Returns, onlyOpen, isDraft, false, false, 0);
         }
 
         public virtual string MobileTransactionHead_GetHeadCodeForCreditNote(int baseDocEntry, bool onlyOpen, bool isDraft)
         {
             // A credit note is looked up against an AR reserve invoice as its base.
-            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.ARReserveInvoice,
-                VVDocumentTypeEnum.ARCreditNote, onlyOpen, isDraft, false, false, 0);
+            return MobileTransactionHead_GetHeadCodeForDocument(baseDocEntry, VVDocumentTypeEnum.Invoices,
+                VVDocumentTypeEnum.CreditNotes, onlyOpen, isDraft, false, false, 0);
         }
 
         public virtual List<MobileTransactionHeadRow> MobileTransactionHeads_GetAllHeadsWithLinesAndEntriesForDocType(VVDocumentTypeEnum baseDocType, VVDocumentTypeEnum docType)
@@ -216,7 +216,7 @@ namespace BxMobileLMSBOImplementations
             List<String> headCodes = new List<String>();
             // Only lines with status New or Pending, matching both the document type and the base
             // document type, are counted.
-            string linesWhereClause = "(" + BxCoreUtility.ClauseEQ(Me.MobileTransactionLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.New)) +
+            string linesWhereClause = "(" + BxCoreUtility.ClauseEQ(Me.MobileTransactionLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.UnderPreparation)) +
             " OR " + BxCoreUtility.ClauseEQ(Me.MobileTransactionLine.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Pending)) + " )  AND " +
              BxCoreUtility.ClauseEQ(Me.MobileTransactionLine.DocTypeColumn, VVDocumentType.ToInt(docType)) +
              " AND " +
@@ -308,7 +308,7 @@ namespace BxMobileLMSBOImplementations
             // Open means status New or Pending.
             if (onlyOpen)
             {
-                queryWhereClause += (" AND (" + BxCoreUtility.ClauseEQ(Me.MobileTransactionHead.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.New)) +
+                queryWhereClause += (" AND (" + BxCoreUtility.ClauseEQ(Me.MobileTransactionHead.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.UnderPreparation)) +
                     " OR " + BxCoreUtility.ClauseEQ(Me.MobileTransactionHead.TransactionStatusColumn, VVTransactionStatus.ToInt(VVTransactionStatusEnum.Pending)) + ")");
             }
             // A userId of 0 or less means the employee filter is not applied.

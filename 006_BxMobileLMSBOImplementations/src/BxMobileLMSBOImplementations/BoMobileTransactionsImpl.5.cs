@@ -19,11 +19,11 @@ namespace BxMobileLMSBOImplementations
             var filter = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, baseDocEntry)
                        + (!(baseLineNumber < 0 && baseLineNumber != -999) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, baseLineNumber) : "")
                        + " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, (int)baseDocType)
-                       + (docType != TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Unknown) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocTypeColumn, docType) : "");
+                       + (docType != TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.None) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocTypeColumn, docType) : "");
             // For transfer requests, positive and negative line numbers are kept apart: a line
             // number of 0 or more only sees lines with a non-negative base line, and a negative
             // one only sees lines whose base line is negative or null.
-            if (docType == TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.TransferReq))
+            if (docType == TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest))
             {
                 if (baseLineNumber >= 0)
                 {
@@ -85,7 +85,7 @@ namespace BxMobileLMSBOImplementations
                     // empty "()" group in the filter; -999 and every non-negative value are
                     // matched exactly.
                     filter.Append(!(t.Item2 < 0 && t.Item2 != -999) ? BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, t.Item2) : string.Empty);
-                    if (docType == TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.TransferReq)) // only for TransferRequests
+                    if (docType == TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest)) // only for TransferRequests
                     {
                         if (t.Item2 >= 0)
                         {
@@ -108,7 +108,7 @@ namespace BxMobileLMSBOImplementations
                 foreach (var t in baseDocEntriesAndBaseLines)
                 {
                     filter.Append("(" + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, t.Item1) + (!(t.Item2 < 0 && t.Item2 != -999) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, t.Item2) : string.Empty));
-                    if (docType == TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.TransferReq)) // only for TransferRequests
+                    if (docType == TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest)) // only for TransferRequests
                     {
                         if (t.Item2 >= 0)
                         {
@@ -129,7 +129,7 @@ namespace BxMobileLMSBOImplementations
             if (filterStr.Length > 4) filterStr = filterStr.Substring(0, filterStr.Length - 4);
             // Closes the parenthesis opened by the StringBuilder, so the whole OR list is one
             // group and the doc type conditions apply to every pair.
-            filterStr += ") AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, baseDocType) + (docType != TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Unknown) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocTypeColumn, docType) : string.Empty);
+            filterStr += ") AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, baseDocType) + (docType != TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.None) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocTypeColumn, docType) : string.Empty);
 
             var entries = MobileTransactionEntries_GetForLineFilter(filterStr, onlyOpen);
             if (entries.Count < 1) return new BxDictionary<string, List<TelmeLorSet.MobileTransactionEntryRow>>();

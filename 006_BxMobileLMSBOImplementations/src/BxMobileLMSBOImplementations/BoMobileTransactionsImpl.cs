@@ -41,30 +41,30 @@ namespace BxMobileLMSBOImplementations
     /// </summary>
     private TelmeLorSet.MobileTransactionHeadRow GetHeadIfExistsForParams(MobileTransactionParameters transactionParams)
     {
-      bool docIsDelivery = transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.InventoryTransfer
+      bool docIsDelivery = transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer
         && transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None;
 
       bool _docReceipt = (int)transactionParams.DocType == -5002
-        && (int)transactionParams.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrder;
+        && (int)transactionParams.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders;
 
       bool _docDelivery = (int)transactionParams.DocType == -5001
-        && (int)transactionParams.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrder;
+        && (int)transactionParams.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders;
 
       // These five document types with no source document are never merged into an existing head,
       // so each call for them starts a new head.
-      if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.Delivery
+      if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes
         && transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None)
         return null;
-      else if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.SalesOrder
+      else if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.Orders
        && transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None)
         return null;
-      else if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.GoodsReceiptPO
+      else if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.PurchaseDeliveryNotes
        && transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None)
         return null;
-      else if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.GoodsReceipt
+      else if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.InventoryGenEntry
        && transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None)
         return null;
-      else if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.GoodsIssue
+      else if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.InventoryGenExit
        && transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None)
         return null;
       else
@@ -78,7 +78,7 @@ namespace BxMobileLMSBOImplementations
           {
             return null;
           }
-          if (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFWS"))
+          if (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFWS", false))
           {
             employeeStr = " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.EmployeeIDColumn
               , transactionParams.EmployeeID);
@@ -89,8 +89,8 @@ namespace BxMobileLMSBOImplementations
         // The -5002 and -5001 cases with a production-order source get the same per-employee
         // restriction, under their own switches. If several switches apply, the later assignment
         // wins, but both build the same clause.
-        if ((_docReceipt && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPI")) ||
-          (_docDelivery && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPR")))
+        if ((_docReceipt && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPI", false)) ||
+          (_docDelivery && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPR", false)))
         {
           employeeStr = " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.EmployeeIDColumn, 
             transactionParams.EmployeeID);
@@ -101,14 +101,14 @@ namespace BxMobileLMSBOImplementations
         // is reused.
         string whereClause = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, transactionParams.BaseDocEntry) + " AND "
           + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(transactionParams.BaseDocType)) + " AND "
-          + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.Completed)) + " AND "
-          + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.Cancelled));
+          + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.Processed)) + " AND "
+          + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.TransactionStatusColumn, TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.Canceled));
 
         // For transfers from a sales order, lines with BaseDocLine -999 and ordinary lines are
         // kept apart. A -999 request matches only -999 lines. Any other value matches every line
         // that is not -999, including lines where BaseDocLine is null.
-        if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.InventoryTransfer &&
-          transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.SalesOrder)
+        if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer &&
+          transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Orders)
         {
           if (transactionParams.BaseDocLine == -999)
             whereClause += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, -999);
@@ -117,8 +117,8 @@ namespace BxMobileLMSBOImplementations
               + " OR " + BxCoreUtility.ClauseIsNull(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn) + ")";
         }
 
-        if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.Delivery &&
-          transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.SalesOrder)
+        if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes &&
+          transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Orders)
         {
           // This is the same split for deliveries from a sales order, but keyed on DocLine -1000
           // instead of BaseDocLine.
@@ -243,7 +243,7 @@ namespace BxMobileLMSBOImplementations
         headRow.ProcessingRetryCount = 0;
         headRow.Ref2 = p.Ref2;
         headRow.Remarks = p.Remarks;
-        headRow.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.Processing;
+        headRow.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.UnderPreparation;
         headRow.EmployeeID = p.EmployeeID;
         headRow.POI = p.POI;
         headRow.FolioNoFrom = p.FolioNumberFrom;
@@ -352,7 +352,7 @@ namespace BxMobileLMSBOImplementations
         + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(transactionParams.DocType))
         + (0 < transactionParams.DocEntry ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocEntryColumn, transactionParams.DocEntry) :
         " AND " + BxCoreUtility.ClauseIsNull(TelmeLorSet.Me.MobileTransactionLine.DocEntryColumn))
-        + (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.InventoryTransfer ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.ToWHCodeColumn, transactionParams.ToWarehouseCode)
+        + (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.ToWHCodeColumn, transactionParams.ToWarehouseCode)
         : string.Empty);
 
       // DocLine -1000 always matches exactly. Otherwise, DocLine is compared only when both
@@ -377,9 +377,9 @@ namespace BxMobileLMSBOImplementations
       // reused if the new from-bin already appears as a to-bin in its entries, or the new to-bin
       // already appears as a from-bin. A line is returned null in that case, so a separate line
       // gets created. Bin numbers of 0 or less skip that side of the check.
-      if (lineRow != null && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMLMIST")
+      if (lineRow != null && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMLMIST", false)
         && transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None
-        && transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.InventoryTransfer)
+        && transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer)
       {
         List<TelmeLorSet.MobileTransactionEntryRow> entryRows =
           BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactionEntries_GetForDocLine(lineRow.Code, true);
@@ -442,7 +442,7 @@ namespace BxMobileLMSBOImplementations
           lineRow.ItemCode = p.ItemCode;
           lineRow.PriceListNumber = p.PriceListNumber;
           lineRow.ToWHCode = p.ToWarehouseCode;
-          lineRow.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.Processing;
+          lineRow.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.UnderPreparation;
           lineRow.UnitPrice = p.UnitPrice;
           lineRow.WHCode = p.WarehouseCode;
           myTransaction.InsertDataRow(lineRow);

@@ -43,28 +43,28 @@ namespace BxMobileLMSBOImplementations
             var pickListLine = BxMobileLMSBOFactoryImpl.Me.GetPickListLines(myTransaction).GetByAbsEntryAndLineNumber(absEntry, lineNum, true);
 
             string itemCode = null;
-            if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.SalesOrder)
+            if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.SalesOrders)
             {
                 TelmeLorSet.SalesOrders_LinesRow mobSoLine = BxMobileLMSBOFactoryImpl.Me.GetSalesOrderLines(myTransaction)
                     .GetByDocEntryAndLineNum(pickListLine.OrderEntrySBO, pickListLine.OrderRowIDSBO, true);
 
                 itemCode = mobSoLine.ItemCodeSBO;
             }
-            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.ARInvoice)
+            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.ReserveInvoices)
             {
                 TelmeLorSet.ARInvoiceLinesRow mobInvLine = BxMobileLMSBOFactoryImpl.Me.GetARInvoiceLines(myTransaction)
                     .GetByDocEntryAndLineNum(pickListLine.OrderEntrySBO, pickListLine.OrderRowIDSBO, true, true);
 
                 itemCode = mobInvLine.ItemCodeSBO;
             }
-            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.ProductionOrder)
+            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.ProductionOrders)
             {
                 TelmeLorSet.ProductionOrders_LinesRow mobProdLine = BxMobileLMSBOFactoryImpl.Me.GetProductionOrderLines(myTransaction)
                     .GetByDocEntryAndLineNum(pickListLine.OrderEntrySBO, pickListLine.OrderRowIDSBO, true);
 
                 itemCode = mobProdLine.ItemNoSBO;
             }
-            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.InventoryTransferRequest)
+            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.InventoryTransferRequests)
             {
                 TelmeLorSet.InventoryTransferLinesRequestRow mobTrRLine = BxMobileLMSBOFactoryImpl.Me.GetInventoryTransferRequestLines(myTransaction)
                     .GetByDocEntryAndLineNum(pickListLine.OrderEntrySBO, pickListLine.OrderRowIDSBO, true);
@@ -89,11 +89,11 @@ namespace BxMobileLMSBOImplementations
             // treated as batch-managed.
             if (itemRow.ManageBatchNumbersSBO)
             {
-                pickListSerBatBin.ManagementMethodSBO = TelmeLorSet.VVItemManagementMethodEnum.Batches;
+                pickListSerBatBin.ManagementMethodSBO = TelmeLorSet.VVItemManagementMethodEnum.Batch;
             }
             else if (itemRow.ManageSerialNumbersSBO)
             {
-                pickListSerBatBin.ManagementMethodSBO = TelmeLorSet.VVItemManagementMethodEnum.Serial_Numbers;
+                pickListSerBatBin.ManagementMethodSBO = TelmeLorSet.VVItemManagementMethodEnum.Serial;
             }
             else
             {
@@ -120,11 +120,11 @@ namespace BxMobileLMSBOImplementations
             pickListSerBatBin.LineNumberSBO = pickListLine.LineNumberSBO;
             if (pickListLine.ManageBatchNumbersTrans)
             {
-                pickListSerBatBin.ManagementMethodSBO = TelmeLorSet.VVItemManagementMethodEnum.Batches;
+                pickListSerBatBin.ManagementMethodSBO = TelmeLorSet.VVItemManagementMethodEnum.Batch;
             }
             else if (pickListLine.ManageSerialNumbersTrans)
             {
-                pickListSerBatBin.ManagementMethodSBO = TelmeLorSet.VVItemManagementMethodEnum.Serial_Numbers;
+                pickListSerBatBin.ManagementMethodSBO = TelmeLorSet.VVItemManagementMethodEnum.Serial;
             }
             else
             {
@@ -406,11 +406,11 @@ namespace BxMobileLMSBOImplementations
                     // Pkl2Order.
                     switch (p.BaseObjectTypeSBO)
                     {
-                        case TelmeLorSet.VVPickListBaseObjectTypeEnum.SalesOrder:
+                        case TelmeLorSet.VVPickListBaseObjectTypeEnum.SalesOrders:
                             return 1;
-                        case TelmeLorSet.VVPickListBaseObjectTypeEnum.ARInvoice:
+                        case TelmeLorSet.VVPickListBaseObjectTypeEnum.ReserveInvoices:
                             return 2;
-                        case TelmeLorSet.VVPickListBaseObjectTypeEnum.InventoryTransferRequest:
+                        case TelmeLorSet.VVPickListBaseObjectTypeEnum.InventoryTransferRequests:
                             return 3;
                         default:
                             return 4;
@@ -452,8 +452,8 @@ namespace BxMobileLMSBOImplementations
             string filter = BxCoreUtility.ClauseIN(TelmeLorSet.Me.PickLists_SerialBatchBinDetails.AbsoluteEntrySBOColumn, absEntries) +
                 (onlyOpen
                 ? " AND " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.PickLists_Lines.PickStatusSBOColumn,
-                                    TelmeLorSet.VVPickStatus.ToString(TelmeLorSet.VVPickStatusEnum.Open),
-                                    TelmeLorSet.VVPickStatus.ToString(TelmeLorSet.VVPickStatusEnum.Partial))
+                                    TelmeLorSet.VVPickStatus.ToString(TelmeLorSet.VVPickStatusEnum.Released),
+                                    TelmeLorSet.VVPickStatus.ToString(TelmeLorSet.VVPickStatusEnum.PartiallyPicked))
                 : string.Empty);
 
             string pkl1Column = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.PickLists_SerialBatchBinDetails.AbsoluteEntrySBOColumn);
@@ -504,12 +504,12 @@ namespace BxMobileLMSBOImplementations
                 if (!allBinLocs.Contains(pickListSerBatBin.BinInternalNumberSBO))
                     allBinLocs.Add(pickListSerBatBin.BinInternalNumberSBO);
 
-                if (pickListSerBatBin.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Batches)
+                if (pickListSerBatBin.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Batch)
                 {
                     if (!allBatchNums.Contains(pickListSerBatBin.SerialBatchAbsEntrySBO))
                         allBatchNums.Add(pickListSerBatBin.SerialBatchAbsEntrySBO);
                 }
-                else if (pickListSerBatBin.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Serial_Numbers)
+                else if (pickListSerBatBin.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Serial)
                 {
                     if (!allSerialNums.Contains(pickListSerBatBin.SerialBatchAbsEntrySBO))
                         allSerialNums.Add(pickListSerBatBin.SerialBatchAbsEntrySBO);
@@ -549,28 +549,28 @@ namespace BxMobileLMSBOImplementations
 
             // The warehouse comes from the source document line; the allocation lookups below use
             // it, so it must be set first.
-            if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.SalesOrder)
+            if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.SalesOrders)
             {
                 TelmeLorSet.SalesOrders_LinesRow mobSoLine = BxMobileLMSBOFactoryImpl.Me.GetSalesOrderLines(myTransaction)
                     .GetByDocEntryAndLineNum(pickListLine.OrderEntrySBO, pickListLine.OrderRowIDSBO, true);
 
                 row.WarehouseCodeTrans = mobSoLine.WarehouseCodeSBO;
             }
-            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.ARInvoice)
+            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.ReserveInvoices)
             {
                 TelmeLorSet.ARInvoiceLinesRow mobInvLine = BxMobileLMSBOFactoryImpl.Me.GetARInvoiceLines(myTransaction)
                     .GetByDocEntryAndLineNum(pickListLine.OrderEntrySBO, pickListLine.OrderRowIDSBO, true, true);
 
                 row.WarehouseCodeTrans = mobInvLine.WarehouseCodeSBO;
             }
-            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.ProductionOrder)
+            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.ProductionOrders)
             {
                 TelmeLorSet.ProductionOrders_LinesRow mobProdLine = BxMobileLMSBOFactoryImpl.Me.GetProductionOrderLines(myTransaction)
                     .GetByDocEntryAndLineNum(pickListLine.OrderEntrySBO, pickListLine.OrderRowIDSBO, true);
 
                 row.WarehouseCodeTrans = mobProdLine.WarehouseSBO;
             }
-            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.InventoryTransferRequest)
+            else if (pickListLine.BaseObjectTypeSBO == TelmeLorSet.VVPickListBaseObjectTypeEnum.InventoryTransferRequests)
             {
                 TelmeLorSet.InventoryTransferLinesRequestRow mobTrRLine = BxMobileLMSBOFactoryImpl.Me.GetInventoryTransferRequestLines(myTransaction)
                     .GetByDocEntryAndLineNum(pickListLine.OrderEntrySBO, pickListLine.OrderRowIDSBO, true);
@@ -613,7 +613,7 @@ namespace BxMobileLMSBOImplementations
                             row.SerialBatchSysNumberTrans = batch.SysNumberSBO;
 
                             List<DocLineAllocation> allocations = BxMobileLMSBOFactoryImpl.Me.GetBinLocationStocks(myTransaction).GetAllocationsForDocLine(row.AbsoluteEntrySBO, row.LineNumberSBO,
-                                TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.PickList), row.ItemCodeSBO, row.WarehouseCodeTrans, branchId);
+                                TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.PickLists), row.ItemCodeSBO, row.WarehouseCodeTrans, branchId, false);
 
                             // Device-entered numbers override or extend the stored allocations
                             // before the row's batch is looked up.
@@ -665,7 +665,7 @@ namespace BxMobileLMSBOImplementations
                             row.SerialBatchSysNumberTrans = serialRow.SystemSerialNumberSBO;
 
                             List<DocLineAllocation> allocations = BxMobileLMSBOFactoryImpl.Me.GetBinLocationStocks(myTransaction).GetAllocationsForDocLine(row.AbsoluteEntrySBO, row.LineNumberSBO,
-                                TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.PickList), row.ItemCodeSBO, row.WarehouseCodeTrans, branchId);
+                                TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.PickLists), row.ItemCodeSBO, row.WarehouseCodeTrans, branchId, false);
 
                             UpdateAllocsBasedOnMobileSerialBatch(pickListLine, allocations);
 
@@ -710,7 +710,7 @@ namespace BxMobileLMSBOImplementations
             {
                 TelmeLorSet.PickLists_SerialBatchBinDetailsRow spbbRow = pickListSerBatBinLines.NewPickLists_SerialBatchBinDetailsRow();
 
-                if (originalRow.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Batches)
+                if (originalRow.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Batch)
                 {
                     // The batch must be in the table passed in; FindByAbsEntry returns null
                     // otherwise and the next line throws.
@@ -719,7 +719,7 @@ namespace BxMobileLMSBOImplementations
                     spbbRow.SerialBatchAbsEntrySBO = batch.AbsEntrySBO;
                     spbbRow.SerialBatchSysNumberTrans = batch.SysNumberSBO;
                 }
-                else if (originalRow.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Serial_Numbers)
+                else if (originalRow.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Serial)
                 {
                     TelmeLorSet.SerialNumbersMasterDataRow serial = serials.FindByAbsEntry(b.MdAbsEntrySBO);
                     spbbRow.SerialNumberTrans = serial.SerialNumberSBO;
@@ -744,11 +744,11 @@ namespace BxMobileLMSBOImplementations
                 spbbRow.WarehouseCodeTrans = originalRow.WarehouseCodeTrans;
 
                 decimal pickedQty = 0M;
-                if (originalRow.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Batches)
+                if (originalRow.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Batch)
                 {
                     pickedQty = GetPickedSBBQuantity(pickListLine, spbbRow.BatchNumberTrans);
                 }
-                else if (originalRow.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Serial_Numbers)
+                else if (originalRow.ManagementMethodSBO == TelmeLorSet.VVItemManagementMethodEnum.Serial)
                 {
                     pickedQty = GetPickedSBBQuantity(pickListLine, spbbRow.SerialNumberTrans);
                 }

@@ -50,7 +50,7 @@ namespace BxMobileLMSBOImplementations
                 // Lines are grouped by source type: sales orders first, then invoices, then
                 // transfer requests, with production orders and any other type last. Inside each
                 // group the entry and line number order from the first query applies.
-                string orderByGroup = "CASE BaseObject WHEN " + VVPickListBaseObjectTypeEnum.Dafl_Order.ToString("d") + " THEN 1 WHEN " + VVPickListBaseObjectTypeEnum.Dafl_Invoice.ToString("d") + " THEN 2 WHEN " + VVPickListBaseObjectTypeEnum.Dafl_InventoryTransferRequest.ToString("d") + " THEN 3 ELSE 4 END, " + orderBy;                
+                string orderByGroup = "CASE BaseObject WHEN " + VVPickListBaseObjectTypeEnum.SalesOrders.ToString("d") + " THEN 1 WHEN " + VVPickListBaseObjectTypeEnum.ReserveInvoices.ToString("d") + " THEN 2 WHEN " + VVPickListBaseObjectTypeEnum.InventoryTransferRequests.ToString("d") + " THEN 3 ELSE 4 END, " + orderBy;                
                 // ROW_NUMBER gives each line its 1-based position in that grouped order. For
                 // example, an invoice line at PickEntry 0 and an order line at PickEntry 1 get
                 // VisOrder 2 and 1. The same where clause is reused, so this query returns the
@@ -181,17 +181,17 @@ namespace BxMobileLMSBOImplementations
             {
                 switch (line.BaseObjectTypeSBO)
                 {
-                    case VVPickListBaseObjectTypeEnum.Dafl_Order:
+                    case VVPickListBaseObjectTypeEnum.SalesOrders:
                         if (salesOrders.Any(t => t.Item1 == line.OrderEntrySBO && t.Item2 == line.OrderRowIDSBO)) { break; }
                         salesOrders.Add(Tuple.Create(line.OrderEntrySBO, line.OrderRowIDSBO));              
                         break;
-                    case VVPickListBaseObjectTypeEnum.Dafl_Invoice:
+                    case VVPickListBaseObjectTypeEnum.ReserveInvoices:
                         if (arInvoices.Any(t => t.Item1 == line.OrderEntrySBO && t.Item2 == line.OrderRowIDSBO)) { break; }
                         arInvoices.Add(Tuple.Create(line.OrderEntrySBO, line.OrderRowIDSBO));
                         break;
-                    case VVPickListBaseObjectTypeEnum.Dafl_ProductionOrder:
+                    case VVPickListBaseObjectTypeEnum.ProductionOrders:
                         break;
-                    case VVPickListBaseObjectTypeEnum.Dafl_InventoryTransferRequest:
+                    case VVPickListBaseObjectTypeEnum.InventoryTransferRequests:
                         if (itrfs.Any(t => t.Item1 == line.OrderEntrySBO && t.Item2 == line.OrderRowIDSBO)) { break; }
                         itrfs.Add(Tuple.Create(line.OrderEntrySBO, line.OrderRowIDSBO));
                         break;
@@ -217,19 +217,19 @@ namespace BxMobileLMSBOImplementations
 
                 switch (line.BaseObjectTypeSBO)
                 {
-                    case VVPickListBaseObjectTypeEnum.Dafl_Order:
+                    case VVPickListBaseObjectTypeEnum.SalesOrders:
                         // The key format "entry*row" must match the keys built by
                         // QueryItemsPerUnitsForEntriesAndLineNums. For example, entry 120 row 3
                         // gives the key "120*3".
                         line.ItemsPerUnit = unitsSalesOrders[line.OrderEntrySBO.ToString() + "*" + line.OrderRowIDSBO.ToString()];
                         break;
-                    case VVPickListBaseObjectTypeEnum.Dafl_Invoice:
+                    case VVPickListBaseObjectTypeEnum.ReserveInvoices:
                         line.ItemsPerUnit = unitsArInvoices[line.OrderEntrySBO.ToString() + "*" + line.OrderRowIDSBO.ToString()];
                         break;
-                    case VVPickListBaseObjectTypeEnum.Dafl_ProductionOrder:
+                    case VVPickListBaseObjectTypeEnum.ProductionOrders:
                         line.ItemsPerUnit = 1;
                         break;
-                    case VVPickListBaseObjectTypeEnum.Dafl_InventoryTransferRequest:
+                    case VVPickListBaseObjectTypeEnum.InventoryTransferRequests:
                         line.ItemsPerUnit = unitsItrfs[line.OrderEntrySBO.ToString() + "*" + line.OrderRowIDSBO.ToString()];
                         break;
                 }
@@ -253,7 +253,7 @@ namespace BxMobileLMSBOImplementations
             // With onlyOpen set, only lines whose status is not Ps_Open and whose released
             // quantity is above zero are counted.
             string whereClause = BxCoreUtility.ClauseIN(TelmeLorSet.Me.PickLists_Lines.AbsoluteEntrySBOColumn, absEntries) + 
-                (onlyOpen ? " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.PickLists_Lines.PickStatusSBOColumn, VVPickStatus.ToString(VVPickStatusEnum.Ps_Open)) + " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.PickLists_Lines.ReleasedQuantitySBOColumn, 0) : "");
+                (onlyOpen ? " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.PickLists_Lines.PickStatusSBOColumn, VVPickStatus.ToString(VVPickStatusEnum.Closed)) + " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.PickLists_Lines.ReleasedQuantitySBOColumn, 0) : "");
             string groupBy = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.PickLists_Lines.AbsoluteEntrySBOColumn);
             string selectCount = "SELECT " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.PickLists_Lines.AbsoluteEntrySBOColumn) + ", COUNT(*) AS PKL1Count FROM " + BxCoreUtility.QDBTableName(TelmeLorSet.Me.PickLists_Lines as DataTable) + " WHERE " + whereClause + " GROUP BY " + groupBy;
             
@@ -289,17 +289,17 @@ namespace BxMobileLMSBOImplementations
 
             List<string> itemCodes = new List<string>();
             TelmeLorSet.SalesOrdersDataTable salesOrders = null;
-            if (mapEntriesPerType.ContainsKey(VVPickListBaseObjectTypeEnum.Dafl_Order)) { salesOrders = BxMobileLMSBOFactoryImpl.Me.GetSalesOrders(myTransaction).QueryByDocEntries(mapEntriesPerType[VVPickListBaseObjectTypeEnum.Dafl_Order], branchId); }
+            if (mapEntriesPerType.ContainsKey(VVPickListBaseObjectTypeEnum.SalesOrders)) { salesOrders = BxMobileLMSBOFactoryImpl.Me.GetSalesOrders(myTransaction).QueryByDocEntries(mapEntriesPerType[VVPickListBaseObjectTypeEnum.SalesOrders], branchId); }
             TelmeLorSet.ARInvoiceDataTable arInvoices = null;
-            if (mapEntriesPerType.ContainsKey(VVPickListBaseObjectTypeEnum.Dafl_Invoice)) { arInvoices = BxMobileLMSBOFactoryImpl.Me.GetARInvoices(myTransaction).QueryByDocEntries(mapEntriesPerType[VVPickListBaseObjectTypeEnum.Dafl_Invoice], branchId); }
+            if (mapEntriesPerType.ContainsKey(VVPickListBaseObjectTypeEnum.ReserveInvoices)) { arInvoices = BxMobileLMSBOFactoryImpl.Me.GetARInvoices(myTransaction).QueryByDocEntries(mapEntriesPerType[VVPickListBaseObjectTypeEnum.ReserveInvoices], branchId); }
             TelmeLorSet.ProductionOrdersDataTable productionOrder = null;
-            if (mapEntriesPerType.ContainsKey(VVPickListBaseObjectTypeEnum.Dafl_ProductionOrder)) { productionOrder = BxMobileLMSBOFactoryImpl.Me.GetProductionOrders(myTransaction).QueryByAbsEntries(mapEntriesPerType[VVPickListBaseObjectTypeEnum.Dafl_ProductionOrder]); }
+            if (mapEntriesPerType.ContainsKey(VVPickListBaseObjectTypeEnum.ProductionOrders)) { productionOrder = BxMobileLMSBOFactoryImpl.Me.GetProductionOrders(myTransaction).QueryByAbsEntries(mapEntriesPerType[VVPickListBaseObjectTypeEnum.ProductionOrders]); }
             TelmeLorSet.InventoryTransferRequestDataTable request = null;
-            if (mapEntriesPerType.ContainsKey(VVPickListBaseObjectTypeEnum.Dafl_InventoryTransferRequest)) { request = BxMobileLMSBOFactoryImpl.Me.GetInventoryTransferRequests(myTransaction).QueryByAbsEntries(mapEntriesPerType[VVPickListBaseObjectTypeEnum.Dafl_InventoryTransferRequest], branchId); }
+            if (mapEntriesPerType.ContainsKey(VVPickListBaseObjectTypeEnum.InventoryTransferRequests)) { request = BxMobileLMSBOFactoryImpl.Me.GetInventoryTransferRequests(myTransaction).QueryByAbsEntries(mapEntriesPerType[VVPickListBaseObjectTypeEnum.InventoryTransferRequests], branchId); }
 
             foreach (TelmeLorSet.PickLists_LinesRow line in lines)
             {
-                if (line.BaseObjectTypeSBO == VVPickListBaseObjectTypeEnum.Dafl_Order)
+                if (line.BaseObjectTypeSBO == VVPickListBaseObjectTypeEnum.SalesOrders)
                 {
                     TelmeLorSet.SalesOrdersRow so = salesOrders.FindByDocEntry(line.OrderEntrySBO);
                     line.CardCodeTrans = so.CardCodeSBO;
@@ -317,7 +317,7 @@ namespace BxMobileLMSBOImplementations
 
                     if (!itemCodes.Contains(sol.ItemCodeSBO)) { itemCodes.Add(sol.ItemCodeSBO); }
                 }
-                else if (line.BaseObjectTypeSBO == VVPickListBaseObjectTypeEnum.Dafl_Invoice)
+                else if (line.BaseObjectTypeSBO == VVPickListBaseObjectTypeEnum.ReserveInvoices)
                 {
                     TelmeLorSet.ARInvoiceRow invoice = arInvoices.FindByDocEntry(line.OrderEntrySBO);
                     line.CardCodeTrans = invoice.CardCodeSBO;
@@ -334,7 +334,7 @@ namespace BxMobileLMSBOImplementations
 
                     if (!itemCodes.Contains(invoicel.ItemCodeSBO)) { itemCodes.Add(invoicel.ItemCodeSBO); }
                 }
-                else if (line.BaseObjectTypeSBO == VVPickListBaseObjectTypeEnum.Dafl_ProductionOrder)
+                else if (line.BaseObjectTypeSBO == VVPickListBaseObjectTypeEnum.ProductionOrders)
                 {
                     TelmeLorSet.ProductionOrdersRow po = productionOrder.FindByDocEntry(line.OrderEntrySBO);
                     // Production orders set no customer name and no delivery address, so those
@@ -352,7 +352,7 @@ namespace BxMobileLMSBOImplementations
 
                     if (!itemCodes.Contains(pol.ItemNoSBO)) { itemCodes.Add(pol.ItemNoSBO); }
                 }
-                else if (line.BaseObjectTypeSBO == VVPickListBaseObjectTypeEnum.Dafl_InventoryTransferRequest)
+                else if (line.BaseObjectTypeSBO == VVPickListBaseObjectTypeEnum.InventoryTransferRequests)
                 {
                     TelmeLorSet.InventoryTransferRequestRow r = request.FindByDocEntry(line.OrderEntrySBO);
                     line.CardCodeTrans = r.CardCodeSBO;
@@ -384,7 +384,7 @@ namespace BxMobileLMSBOImplementations
             {
                 TelmeLorSet.ItemsRow item = items.FindByItemCode(line.ItemCodeTrans);
                 line.ItemNameTrans = item.ItemNameSBO;
-                line.IssuePrimarilyBySerialBatch = (item.IssuePrimarilyBySBO == VVItemPrimaryIssueTypeEnum.Pits_SerialAndBatchNumbers);
+                line.IssuePrimarilyBySerialBatch = (item.IssuePrimarilyBySBO == VVItemPrimaryIssueTypeEnum.Serials);
                 line.ManageBatchNumbersTrans = item.ManageBatchNumbersSBO;
                 line.ManageSerialNumbersTrans = item.ManageSerialNumbersSBO;
             }

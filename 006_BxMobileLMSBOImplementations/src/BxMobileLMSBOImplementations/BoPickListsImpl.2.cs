@@ -434,7 +434,7 @@ namespace BxMobileLMSBOImplementations
             for (int i = 0; i < itemDT.Count; i++)
             {
                 // hasSPL turns true as soon as any item is serial managed.
-                if (!itemDT[i].IsSRIAndBatchManageMethodSBOEmpty() && itemDT[i].SRIAndBatchManageMethodSBO == TelmeLorSet.VVManageMethodEnum.Serial)
+                if (!itemDT[i].IsSRIAndBatchManageMethodSBOEmpty() && itemDT[i].SRIAndBatchManageMethodSBO == TelmeLorSet.VVManageMethodEnum.OnEveryTransaction)
                 {
                     hasSPL = true;
                     break;

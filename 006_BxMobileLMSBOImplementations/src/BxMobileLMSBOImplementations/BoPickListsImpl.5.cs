@@ -6,7 +6,6 @@ using SAPbobsCOM;
 
 using AlbeVio;
 using VVPickListBaseObjectTypeEnum = AlbeVio.TelmeLorSet.VVPickListBaseObjectTypeEnum;
-using VVObjectTypeEnum = AlbeVio.TelmeLorSet.VVObjectTypeEnum;
 using VVDocumentTypeEnum = AlbeVio.TelmeLorSet.VVDocumentTypeEnum;
 using VVDocumentType = AlbeVio.TelmeLorSet.VVDocumentType;
 using MobilePickingDataRow = AlbeVio.TelmeLorSet.MobilePickingDataRow;
@@ -372,21 +371,21 @@ namespace BxMobileLMSBOImplementations
             int sourceDocType;
             // Each supported base type maps to a source document type. Any other type throws
             // before the stock lookup.
-            if(pllType == VVPickListBaseObjectTypeEnum.RDR)
+            if(pllType == VVPickListBaseObjectTypeEnum.SalesOrders)
             {
-                sourceDocType = VVDocumentType.ToInt(VVDocumentTypeEnum.Standard_Sales);
+                sourceDocType = VVDocumentType.ToInt(VVDocumentTypeEnum.Orders);
             }
-            else if(pllType == VVPickListBaseObjectTypeEnum.INV)
+            else if(pllType == VVPickListBaseObjectTypeEnum.ReserveInvoices)
             {
-                sourceDocType = VVDocumentType.ToInt(VVDocumentTypeEnum.Standard_Invoices);
+                sourceDocType = VVDocumentType.ToInt(VVDocumentTypeEnum.Invoices);
             }
-            else if(pllType == VVPickListBaseObjectTypeEnum.WOR)
+            else if(pllType == VVPickListBaseObjectTypeEnum.ProductionOrders)
             {
-                sourceDocType = VVDocumentType.ToInt(VVDocumentTypeEnum.Production_Order);
+                sourceDocType = VVDocumentType.ToInt(VVDocumentTypeEnum.ProductionOrders);
             }
-            else if(pllType == VVPickListBaseObjectTypeEnum.WTQ)
+            else if(pllType == VVPickListBaseObjectTypeEnum.InventoryTransferRequests)
             {
-                sourceDocType = VVDocumentType.ToInt(VVDocumentTypeEnum.Inventory_Transfer);
+                sourceDocType = VVDocumentType.ToInt(VVDocumentTypeEnum.StockTransfer);
             }
             else
                 throw new Exception("Type not supported for Pick List: " + pllType.ToString());

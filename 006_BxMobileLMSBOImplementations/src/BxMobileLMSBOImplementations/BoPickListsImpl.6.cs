@@ -3,7 +3,6 @@ using BxLibCore;
 using SAPbobsCOM;
 using _SD = AlbeVio.TelmeLorSet;
 using AlbeVio;
-using BxMobileLMSBOInterfaces;
 
 namespace BxMobileLMSBOImplementations
 {
@@ -336,7 +335,7 @@ namespace BxMobileLMSBOImplementations
                     batchNums.SetCurrentLine(i);
                     if (batchNums.BatchNumber == myMPRow.RecBatchNumber)
                     {
-                        batchQtyTaken = myMPRow.PickedQuantity;
+                        batchQtyTaken = (double)myMPRow.PickedQuantity;
                         batchNums.Quantity -= batchQtyTaken;
                     }
                     // currentBatchQty is only summed when decreasing. With decrease false it stays
@@ -347,7 +346,7 @@ namespace BxMobileLMSBOImplementations
             // If no decrease happened or the received batch was not on the line, the taken
             // quantity falls back to the picked quantity for the increase.
             if (batchQtyTaken == 0)
-                batchQtyTaken = myMPRow.PickedQuantity;
+                batchQtyTaken = (double)myMPRow.PickedQuantity;
             if (increase)
             {
                 bool wasFound = false;
@@ -391,7 +390,7 @@ namespace BxMobileLMSBOImplementations
                     batchNums.SetCurrentLine(i);
                     if (batchNums.BatchNumber != myMPRow.RecBatchNumber)
                         continue;
-                    batchQtyTaken = myMPRow.PickedQuantity;
+                    batchQtyTaken = (double)myMPRow.PickedQuantity;
                     // Open quantity is planned minus issued. When the pick takes exactly the open
                     // quantity, the received batch is cleared to 0. Otherwise it is reduced only
                     // when the open quantity minus this batch's quantity is below the taken
@@ -409,7 +408,7 @@ namespace BxMobileLMSBOImplementations
                 }//for
             }//if decrease
             if (batchQtyTaken == 0)
-                batchQtyTaken = myMPRow.PickedQuantity;
+                batchQtyTaken = (double)myMPRow.PickedQuantity;
             if (increase)
             {
                 bool wasFound = false;
@@ -460,7 +459,7 @@ namespace BxMobileLMSBOImplementations
                     batchNums.SetCurrentLine(i);
                     if (batchNums.BatchNumber != myMPRow.RecBatchNumber)
                         continue;
-                    batchQtyTaken = myMPRow.PickedQuantity;
+                    batchQtyTaken = (double)myMPRow.PickedQuantity;
                     // This is the same rule as for production orders, with the remaining open
                     // inventory quantity as the open amount.
                     if (batchQtyTaken == (baseDocument.Obj.Lines.RemainingOpenInventoryQuantity))
@@ -475,7 +474,7 @@ namespace BxMobileLMSBOImplementations
                 }//for
             }//if decrease
             if (batchQtyTaken == 0)
-                batchQtyTaken = myMPRow.PickedQuantity;
+                batchQtyTaken = (double)myMPRow.PickedQuantity;
             if (increase)
             {
                 bool wasFound = false;

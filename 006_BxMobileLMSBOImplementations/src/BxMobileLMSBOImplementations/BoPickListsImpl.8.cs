@@ -69,13 +69,13 @@ namespace BxMobileLMSBOImplementations
             // null, and the line loop throws if the one it needs is still null.
             switch ((int)transLineBaseDocType)
             {
-                case (int)TelmeLorSet.VVDocumentTypeEnum.Order:
+                case (int)TelmeLorSet.VVDocumentTypeEnum.Orders:
                     SalesOrders = BxMobileLMSBOFactoryImpl.Me.GetSalesOrders(myTransaction).QueryByDocEntries(docEntries, branchId);
                     break;
-                case (int)TelmeLorSet.VVDocumentTypeEnum.Invoice:
+                case (int)TelmeLorSet.VVDocumentTypeEnum.Invoices:
                     ARInvoice = BxMobileLMSBOFactoryImpl.Me.GetARInvoices(myTransaction).QueryByDocEntries(docEntries, branchId);
                     break;
-                case (int)TelmeLorSet.VVDocumentTypeEnum.InventoryTransferRequest:
+                case (int)TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest:
                     InventoryTransferRequest = BxMobileLMSBOFactoryImpl.Me.GetInventoryTransferRequests(myTransaction).QueryByAbsEntries(docEntries, branchId);
                     break;
             }
@@ -107,7 +107,7 @@ namespace BxMobileLMSBOImplementations
                     string shipToDescription = null;
                     switch ((int)transLineBaseDocType)
                     {
-                        case (int)TelmeLorSet.VVDocumentTypeEnum.Order:
+                        case (int)TelmeLorSet.VVDocumentTypeEnum.Orders:
                             if (SalesOrders == null)
                                 throw new Exception("Base Sales Orders not found for Pick List " + pickList.AbsoluteEntrySBO);
 
@@ -116,14 +116,14 @@ namespace BxMobileLMSBOImplementations
                             shipToCode = SalesOrders.FindByDocEntry(orderDocEntry).ShipToCodeSBO;
                             break;
 
-                        case (int)TelmeLorSet.VVDocumentTypeEnum.Invoice:
+                        case (int)TelmeLorSet.VVDocumentTypeEnum.Invoices:
                             if (ARInvoice == null)
                                 throw new Exception("Base Invoices not found for Pick List " + pickList.AbsoluteEntrySBO);
                             
                             shipToCode = ARInvoice.FindByDocEntry(orderDocEntry).ShipToCodeSBO;
                             break;
 
-                        case (int)TelmeLorSet.VVDocumentTypeEnum.InventoryTransferRequest:
+                        case (int)TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest:
                             if (InventoryTransferRequest == null)
                                 throw new Exception("Base Transfer Requests not found for Pick List " + pickList.AbsoluteEntrySBO);
 
@@ -137,7 +137,7 @@ namespace BxMobileLMSBOImplementations
                     //<-- logic for correcting delivery address taken from Sales/AR invoice row shipToDescription or aditional row
                     switch ((int)transLineBaseDocType)
                     {
-                        case (int)TelmeLorSet.VVDocumentTypeEnum.Order:
+                        case (int)TelmeLorSet.VVDocumentTypeEnum.Orders:
                         {
                             // Reads the base row and the row just before it. For OrderRowIDSBO 5
                             // this asks for lines 4 and 5; for row 0 it asks for -1 and 0.
@@ -159,7 +159,7 @@ namespace BxMobileLMSBOImplementations
                             }
                             break;
                         }
-                        case (int)TelmeLorSet.VVDocumentTypeEnum.Invoice:
+                        case (int)TelmeLorSet.VVDocumentTypeEnum.Invoices:
                         {
                             var invDeliveryAddressRows = BxMobileLMSBOFactoryImpl.Me.GetARInvoiceLines(myTransaction).QueryForDocEntryAndLineNums(orderDocEntry, new List<int> { prevLineNum, pickLine.OrderRowIDSBO });
 
@@ -181,7 +181,7 @@ namespace BxMobileLMSBOImplementations
                             }
                             break;
                         }
-                        case (int)TelmeLorSet.VVDocumentTypeEnum.InventoryTransferRequest:
+                        case (int)TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest:
                         {
                             var itrDeliveryAddressRows = BxMobileLMSBOFactoryImpl.Me.GetInventoryTransferRequestLines(myTransaction).QueryForDocEntriesAndLines(new BxDictionary<int, List<int>> { { orderDocEntry, new List<int> { prevLineNum, pickLine.OrderRowIDSBO } } });
 
@@ -234,7 +234,7 @@ namespace BxMobileLMSBOImplementations
                     transLine.PickListID = pickList.AbsoluteEntrySBO;
                     transLine.PriceListNumber = 0;
                     transLine.ToWHCode = warehouseCodeTo;
-                    transLine.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.Draft;
+                    transLine.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.UnderPreparation;
                     transLine.UnitPrice = 0.0m;
                     transLine.WHCode = pickLine.WarehouseCodeTrans;
                     
@@ -273,7 +273,7 @@ namespace BxMobileLMSBOImplementations
                         // Only for sales-order bases are zero-quantity entries skipped here. For
                         // other bases they are built and then dropped by the quantity check
                         // further down.
-                        if (transLineBaseDocType == TelmeLorSet.VVDocumentTypeEnum.Order)
+                        if (transLineBaseDocType == TelmeLorSet.VVDocumentTypeEnum.Orders)
                         {
                             if (pickEntry.PickedQuantitySBO == 0.0M)
                             {
@@ -323,7 +323,7 @@ namespace BxMobileLMSBOImplementations
                         if (binNumberTo > 0)
                             transEntry.ToBinCodeInternalNumber = binNumberTo;
 
-                        transEntry.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.Draft;
+                        transEntry.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.UnderPreparation;
                         transEntry.UoMAbsEntry = pickLine.UoMAbsEntry;
                         transEntry.UoMCode = pickLine.UoMCodeTrans;
                         transEntry.WHCodeTrans = pickLine.WarehouseCodeTrans;
@@ -365,7 +365,7 @@ namespace BxMobileLMSBOImplementations
                         transHead.OriginatorSystem = VelmeDor.L.BxMobileWH9;
                         transHead.CreationDate = transHead.PostingDate = DateTime.Now;
                         transHead.PostingTime = transHead.CreationTime = new BxTime(DateTime.Now.Hour, DateTime.Now.Minute);
-                        transHead.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.Draft;
+                        transHead.TransactionStatus = TelmeLorSet.VVTransactionStatusEnum.UnderPreparation;
                         
                         using (var performanceBottleneck = new BXPerformanceBottleneckDetector("GenerateTransactionsFromPickLists__InsertDataRow(headRow)"))
                         {

@@ -5,13 +5,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Bx.Lib;
 using AlbeVio;
-using AlbeVio.TelmeLorSetTableAdapters;
 using BxDALInterfaces;
 using BxLibCore;
 using BxO = AlbeVio.TelmeLorSet;
-using BxR = BxMobileLMSResources.Localization;
 using QDB = BxLibCore.BxCoreUtility;
 using QDT = AlbeVio.TelmeLorSetUtils;
 
@@ -259,25 +256,25 @@ namespace BxMobileLMSBOImplementations {
 					" AND " +
 					QDB.ClauseEQ(
 						BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item17_SalesOrder ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.SalesOrders ) ) +
 					") OR (" +
 					QDB.ClauseEQ( BxO.Me.ARInvoice.CardCodeSBOColumn, p.CardCode ) +
 					" AND " +
 					QDB.ClauseEQ(
 						BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item13_Invoice ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.ReserveInvoices ) ) +
 					") OR (" +
 					QDB.ClauseEQ( BxO.Me.InventoryTransferRequest.CardCodeSBOColumn, p.CardCode ) +
 					" AND " +
 					QDB.ClauseEQ(
 						BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item1250000001_TransferRequest ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.InventoryTransferRequests ) ) +
 					") OR (" +
 					QDB.ClauseEQ( BxO.Me.ProductionOrders.CardCodeSBOColumn, p.CardCode ) +
 					" AND " +
 					QDB.ClauseEQ(
 						BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item202_ProductionOrder ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.ProductionOrders ) ) +
 					"))";
 			}
 			// For sales orders, invoices and transfer requests an item match also requires an open
@@ -291,9 +288,9 @@ namespace BxMobileLMSBOImplementations {
 					" AND " +
 					QDB.ClauseEQ(
 						BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item17_SalesOrder ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.SalesOrders ) ) +
 					" AND " +
-					QDB.ClauseNE( BxO.Me.SalesOrders_Lines.LineStatusSBOColumn, BxO.VVLineStatus.ToString( BxO.VVLineStatusEnum.Item0_LineStatus_Open ) ) +
+					QDB.ClauseNE( BxO.Me.SalesOrders_Lines.LineStatusSBOColumn, BxO.VVLineStatus.ToString( BxO.VVLineStatusEnum.Closed ) ) +
 					" AND " +
 					QDB.ClauseGT( BxO.Me.SalesOrders_Lines.OpenQtyColumn, 0 ) +
 					") OR (" +
@@ -301,18 +298,18 @@ namespace BxMobileLMSBOImplementations {
 					" AND " +
 					QDB.ClauseEQ(
 						BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item13_Invoice ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.ReserveInvoices ) ) +
 					" AND " +
-					QDB.ClauseNE( BxO.Me.ARInvoiceLines.LineStatusSBOColumn, BxO.VVLineStatus.ToString( BxO.VVLineStatusEnum.Item0_LineStatus_Open ) ) +
+					QDB.ClauseNE( BxO.Me.ARInvoiceLines.LineStatusSBOColumn, BxO.VVLineStatus.ToString( BxO.VVLineStatusEnum.Closed ) ) +
 					" AND " +
 					QDB.ClauseGT( BxO.Me.ARInvoiceLines.OpenQtyColumn, 0 ) +
 					") OR (" +
 					QDB.ClauseEQ( BxO.Me.InventoryTransferLinesRequest.ItemCodeSBOColumn, p.ItemCode ) +
 					" AND " +
 					QDB.ClauseEQ( BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item1250000001_TransferRequest ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.InventoryTransferRequests ) ) +
 					" AND " +
-					QDB.ClauseNE( BxO.Me.InventoryTransferLinesRequest.LineStatusSBOColumn, BxO.VVLineStatus.ToString( BxO.VVLineStatusEnum.Item0_LineStatus_Open ) ) +
+					QDB.ClauseNE( BxO.Me.InventoryTransferLinesRequest.LineStatusSBOColumn, BxO.VVLineStatus.ToString( BxO.VVLineStatusEnum.Closed ) ) +
 					" AND " +
 					QDB.ClauseGT( BxO.Me.InventoryTransferLinesRequest.OpenQtyColumn, 0 ) +
 					") OR (" +
@@ -320,7 +317,7 @@ namespace BxMobileLMSBOImplementations {
 					" AND " +
 					QDB.ClauseEQ(
 						BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item202_ProductionOrder ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.ProductionOrders ) ) +
 					"))";
 			}
 			// Transfer requests are matched on their source warehouse, because that is the
@@ -333,25 +330,25 @@ namespace BxMobileLMSBOImplementations {
 					" AND " +
 					QDB.ClauseEQ(
 						BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item17_SalesOrder ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.SalesOrders ) ) +
 					") OR (" +
 					QDB.ClauseEQ( BxO.Me.ARInvoiceLines.WarehouseCodeSBOColumn, p.WarehouseCode ) +
 					" AND " +
 					QDB.ClauseEQ(
 						BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item13_Invoice ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.ReserveInvoices ) ) +
 					") OR (" +
 					QDB.ClauseEQ( BxO.Me.InventoryTransferLinesRequest.FromWarehouseCodeSBOColumn, p.WarehouseCode ) +
 					" AND " +
 					QDB.ClauseEQ(
 						BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item1250000001_TransferRequest ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.InventoryTransferRequests ) ) +
 					") OR (" +
 					QDB.ClauseEQ( BxO.Me.ProductionOrders_Lines.WarehouseSBOColumn, p.WarehouseCode ) +
 					" AND " +
 					QDB.ClauseEQ(
 						BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item202_ProductionOrder ) ) +
+						BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.ProductionOrders ) ) +
 					"))";
 			}
 			// Bin location is reached through the serial, batch and bin details joined on the pick
@@ -366,7 +363,7 @@ namespace BxMobileLMSBOImplementations {
 			if ( p.OnlyOpen ) {
 				if ( !QDB.IsEmpty( filters ) ) { filters += " AND "; }
 				filters +=
-					QDB.ClauseNE( BxO.Me.PickLists.StatusSBOColumn, BxO.VVPickStatus.ToString( BxO.VVPickStatusEnum.Item0_ReleasedForPicking ) );
+					QDB.ClauseNE( BxO.Me.PickLists.StatusSBOColumn, BxO.VVPickStatus.ToString( BxO.VVPickStatusEnum.Closed ) );
 			}
 			// The AND separator is appended before the warehouse lookup, and both branches of the
 			// following if append a condition, so the filter string never ends with a dangling
@@ -381,25 +378,25 @@ namespace BxMobileLMSBOImplementations {
 						" AND " +
 						QDB.ClauseEQ(
 							BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-							BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item17_SalesOrder ) ) +
+							BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.SalesOrders ) ) +
 						") OR (" +
 						QDB.ClauseIN( BxO.Me.ARInvoiceLines.WarehouseCodeSBOColumn, branchWhses ) +
 						" AND " +
 						QDB.ClauseEQ(
 							BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-							BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item13_Invoice ) ) +
+							BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.ReserveInvoices ) ) +
 						") OR (" +
 						QDB.ClauseIN( BxO.Me.InventoryTransferLinesRequest.FromWarehouseCodeSBOColumn, branchWhses ) +
 						" AND " +
 						QDB.ClauseEQ(
 							BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-							BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item1250000001_TransferRequest ) ) +
+							BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.InventoryTransferRequests ) ) +
 						") OR (" +
 						QDB.ClauseIN( BxO.Me.ProductionOrders_Lines.WarehouseSBOColumn, branchWhses ) +
 						" AND " +
 						QDB.ClauseEQ(
 							BxO.Me.PickLists_Lines.BaseObjectTypeSBOColumn,
-							BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.Item202_ProductionOrder ) ) +
+							BxO.VVPickListBaseObjectType.ToInt( BxO.VVPickListBaseObjectTypeEnum.ProductionOrders ) ) +
 						"))";
 				} else {
 					// A branch with no warehouses yields a condition on absolute entry -1, which

@@ -372,11 +372,11 @@ namespace BxMobileLMSBOImplementations
             // Print according to printer type
             switch (printer.PrinterType)
             {
-                case TelmeLorSet.VVPrinterTypesEnum.CRYSTAL:
+                case TelmeLorSet.VVPrinterTypesEnum.Crystal:
                     PrintBinCodeLabels_Crystal(binCodeMask, printer, layoutSet.BinCodeLayoutFile, p, branchId);
                     break;
-                case TelmeLorSet.VVPrinterTypesEnum.ZEBRA:
-                case TelmeLorSet.VVPrinterTypesEnum.ZEBRA_NETWORK:
+                case TelmeLorSet.VVPrinterTypesEnum.ZebraZPL:
+                case TelmeLorSet.VVPrinterTypesEnum.ZebraCPCL:
                     PrintBinCodeLabels_Zebra(binLocations, printer, layoutSet.BinCodeLayoutFile, p);
                     break;
             }
@@ -417,11 +417,11 @@ namespace BxMobileLMSBOImplementations
             // Print according to printer type
             switch (printer.PrinterType)
             {
-                case TelmeLorSet.VVPrinterTypesEnum.CRYSTAL:
+                case TelmeLorSet.VVPrinterTypesEnum.Crystal:
                     PrintStockLabel_Crystal(item, batchNumber, serialNumber, quantity, printer, layoutSet.GetStockLayoutFileForItem(item), p);
                     break;
-                case TelmeLorSet.VVPrinterTypesEnum.ZEBRA:
-                case TelmeLorSet.VVPrinterTypesEnum.ZEBRA_NETWORK:
+                case TelmeLorSet.VVPrinterTypesEnum.ZebraZPL:
+                case TelmeLorSet.VVPrinterTypesEnum.ZebraCPCL:
                     PrintStockLabel_Zebra(item, batchNumber, serialNumber, batch, serial, quantity, printer, layoutSet.GetStockLayoutFileForItem(item), p);
                     break;
             }

@@ -261,7 +261,7 @@ namespace BxMobileLMSBOImplementations
                 if (!active_po.Contains(p.AbsoluteEntrySBO))
                     active_po.Add(p.AbsoluteEntrySBO);
             }
-            List<TelmeLorSet.MobileTransactionLineRow> prepared_po_headcodes = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactionLines_GetPreparedOrPendingForDocuments(active_po, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.PRODUCTION_ORDERS));
+            List<TelmeLorSet.MobileTransactionLineRow> prepared_po_headcodes = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactionLines_GetPreparedOrPendingForDocuments(active_po, TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.ProductionOrders));
             // With no prepared or pending mobile lines for these orders, the counters are left as
             // set above.
             if (prepared_po_headcodes == null || prepared_po_headcodes.Count < 1)
@@ -306,7 +306,7 @@ namespace BxMobileLMSBOImplementations
                     // by-products, and -5002 otherwise. In by-product mode, a negative BaseDocLine
                     // is not counted as a line.
                     if (trLine.BaseDocEntry == po.AbsoluteEntrySBO &&
-                        (int)trLine.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.PRODUCTION_ORDERS &&
+                        (int)trLine.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders &&
                         (int)trLine.DocType == (forReturn ? -5003 : (forByProducts || forReceipt) ? -5001 : -5002) &&
                         !po_state_headers.Contains(trLine.HeadCode))
                     {
@@ -320,7 +320,7 @@ namespace BxMobileLMSBOImplementations
                     // with a negative BaseDocLine. Each matching line also gets its entries
                     // attached.
                     if (trLine.BaseDocEntry == po.AbsoluteEntrySBO &&
-                        (int)trLine.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.PRODUCTION_ORDERS &&
+                        (int)trLine.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders &&
                         trLine.BaseDocLine < 0 &&
                         (int)trLine.DocType == -5001 && !po_state_headers.Contains(trLine.HeadCode))
                     {
@@ -332,7 +332,7 @@ namespace BxMobileLMSBOImplementations
                 foreach (TelmeLorSet.MobileTransactionLineRow trLineForUser in po_foruser_lines)
                 {
                     if (trLineForUser.BaseDocEntry == po.AbsoluteEntrySBO &&
-                        (int)trLineForUser.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.PRODUCTION_ORDERS &&
+                        (int)trLineForUser.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders &&
                         (int)trLineForUser.DocType == (forReturn ? -5003 : (forByProducts || forReceipt) ? -5001 : -5002) &&
                         !po_state_headers.Contains(trLineForUser.HeadCode))
                     {
@@ -345,7 +345,7 @@ namespace BxMobileLMSBOImplementations
                     }
 
                     if (trLineForUser.BaseDocEntry == po.AbsoluteEntrySBO &&
-                        (int)trLineForUser.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.PRODUCTION_ORDERS &&
+                        (int)trLineForUser.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders &&
                         trLineForUser.BaseDocLine < 0 &&
                         (int)trLineForUser.DocType == -5001 && !po_state_headers.Contains(trLineForUser.HeadCode))
                     {

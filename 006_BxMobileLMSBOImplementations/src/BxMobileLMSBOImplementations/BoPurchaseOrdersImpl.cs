@@ -172,7 +172,7 @@ namespace BxMobileLMSBOImplementations
                     docEntries.Add(row.DocEntrySBO);
             }
 
-            List<AlbeVio.TelmeLorSet.MobileTransactionLineRow> linesPreparedForDocs = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactionLines_GetPreparedOrPendingForDocuments(docEntries, AlbeVio.TelmeLorSet.VVDocumentType.ToInt(AlbeVio.TelmeLorSet.VVDocumentTypeEnum.PurchaseOrder));
+            List<AlbeVio.TelmeLorSet.MobileTransactionLineRow> linesPreparedForDocs = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactionLines_GetPreparedOrPendingForDocuments(docEntries, AlbeVio.TelmeLorSet.VVDocumentType.ToInt(AlbeVio.TelmeLorSet.VVDocumentTypeEnum.PurchaseOrders));
 
             // With no prepared or pending transaction lines, the rows are returned with Received
             // left as loaded.
@@ -198,7 +198,7 @@ namespace BxMobileLMSBOImplementations
                 {
                     // Transaction lines are skipped if they belong to another order, have another
                     // base document type, or have a head that is still a draft.
-                    if (trLine.BaseDocEntry != row.DocEntrySBO || trLine.BaseDocType != AlbeVio.TelmeLorSet.VVDocumentTypeEnum.PurchaseOrder ||
+                    if (trLine.BaseDocEntry != row.DocEntrySBO || trLine.BaseDocType != AlbeVio.TelmeLorSet.VVDocumentTypeEnum.PurchaseOrders ||
                         headCodesInDrafts.Contains(trLine.HeadCode))
                         continue;
 

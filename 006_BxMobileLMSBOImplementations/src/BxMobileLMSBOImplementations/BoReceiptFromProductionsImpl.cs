@@ -628,12 +628,12 @@ namespace BxMobileLMSBOImplementations
         {
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactions_SetHeadAndChildrenToStatus(
                 trHeadRow.Code,
-                TelmeLorSet.VVTransactionStatusEnum.Deactivate);
+                TelmeLorSet.VVTransactionStatusEnum.Processed);
 
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetDocumentToHeads(
                 trHeadRow.Code,
                 docEntry,
-                TelmeLorSet.VVDocumentTypeEnum.ReceiptFromProductions,
+                TelmeLorSet.VVDocumentTypeEnum.ReceiptFromProduction,
                 false);
 
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetErrorToHeads(

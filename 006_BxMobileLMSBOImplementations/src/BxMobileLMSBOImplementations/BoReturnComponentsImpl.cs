@@ -224,10 +224,10 @@ namespace BxMobileLMSBOImplementations
         {
             // Sets head and all children to the posted state
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).
-                MobileTransactions_SetHeadAndChildrenToStatus(transactionHeadRow.Code, TelmeLorSet.VVTransactionStatusEnum.GOODSISSUE_POSTED);
+                MobileTransactions_SetHeadAndChildrenToStatus(transactionHeadRow.Code, TelmeLorSet.VVTransactionStatusEnum.Processed);
             // Sets the DocEntry numbers
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).
-                SetDocumentToHeads(transactionHeadRow.Code, docEntry, TelmeLorSet.VVDocumentTypeEnum.ST_RETURN, false);
+                SetDocumentToHeads(transactionHeadRow.Code, docEntry, TelmeLorSet.VVDocumentTypeEnum.ReturnFromProduction, false);
             // Sets error to null
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).
                 SetErrorToHeads(transactionHeadRow.Code, null);

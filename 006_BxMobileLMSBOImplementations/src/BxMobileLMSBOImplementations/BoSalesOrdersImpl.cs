@@ -118,7 +118,7 @@ namespace BxMobileLMSBOImplementations
 
             List<TelmeLorSet.MobileTransactionLineRow> trLines = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction)
                                     .MobileTransactionLines_GetPreparedOrPendingForDocuments(orderDocEntries,
-                                                                                             TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.SalesOrder));
+                                                                                             TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Orders));
             if (trLines == null || trLines.Count < 1)
                 return result;
 
@@ -138,7 +138,7 @@ namespace BxMobileLMSBOImplementations
                 List<int> lineNums = new List<int>();
                 foreach (TelmeLorSet.MobileTransactionLineRow trLine in trLines)
                 {
-                    if (trLine.BaseDocEntry == order.DocEntrySBO && trLine.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.SalesOrder)
+                    if (trLine.BaseDocEntry == order.DocEntrySBO && trLine.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Orders)
                     {
                         if (!notCreatedHeadCodes.Contains(trLine.HeadCode))
                         {
@@ -221,7 +221,7 @@ namespace BxMobileLMSBOImplementations
             if (batchReserved)
             {
                 string cond = string.Format("SELECT DISTINCT BaseEntry FROM IBT1 WHERE Quantity > 0 AND BaseType = {0} AND Direction = 2",
-                    TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.SalesOrder));
+                    TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Orders));
 
                 using (TxISQLRecordset rs = myTransaction.GetRecordset(cond))
                 {
@@ -273,7 +273,7 @@ namespace BxMobileLMSBOImplementations
             }
             List<TelmeLorSet.MobileTransactionLineRow> trLines = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction)
                                     .MobileTransactionLines_GetPreparedOrPendingForDocuments(orderDocEntries,
-                                                                                             TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.SalesOrder));
+                                                                                             TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Orders));
             // With no prepared lines, the rows keep their Delivered and PreparedForTransfer values
             // exactly as queried.
             if (trLines == null || trLines.Count < 1)
@@ -334,8 +334,8 @@ namespace BxMobileLMSBOImplementations
                 foreach (TelmeLorSet.MobileTransactionLineRow trLine in trLines)
                 {
                     if (trLine.BaseDocEntry == order.DocEntrySBO
-                        && trLine.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.SalesOrder
-                        && trLine.DocType == TelmeLorSet.VVDocumentTypeEnum.DeliveryNote)
+                        && trLine.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Orders
+                        && trLine.DocType == TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes)
                     {
                         if (!draftHeadCodes.Contains(trLine.HeadCode))
                         {
@@ -363,8 +363,8 @@ namespace BxMobileLMSBOImplementations
                 foreach (TelmeLorSet.MobileTransactionLineRow trLine in trLines)
                 {
                     if (trLine.BaseDocEntry == order.DocEntrySBO
-                        && trLine.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.SalesOrder
-                        && trLine.DocType == TelmeLorSet.VVDocumentTypeEnum.InventoryTransfer)
+                        && trLine.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Orders
+                        && trLine.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer)
                     {
                         if (!draftHeadCodes.Contains(trLine.HeadCode))
                         {
@@ -682,7 +682,7 @@ namespace BxMobileLMSBOImplementations
         {
             var res = new List<DocLineAllocation>();
             string cond = string.Format("SELECT BatchNum, ItemCode, WhsCode, BaseEntry, BaseNum, BaseLinNum, Quantity FROM IBT1 WHERE Quantity > 0 AND Direction = 2 AND BaseType = {0} AND BaseNum = {1}",
-                TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.SalesOrder), docNum);
+                TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.Orders), docNum);
             // A negative docLine returns allocations for all lines. Note that the filter compares
             // BaseNum against the document number, not the entry.
             if (docLine >= 0)
@@ -711,8 +711,8 @@ namespace BxMobileLMSBOImplementations
 
         public virtual void OnSalesOrderCreated(TelmeLorSet.MobileTransactionHeadRow transactionHead, int docEntry)
         {
-            BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactions_SetHeadAndChildrenToStatus(transactionHead.Code, TelmeLorSet.VVTransactionStatusEnum.SubmittedAsSAPDocument);
-            BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetDocumentToHeads(transactionHead.Code, docEntry, TelmeLorSet.VVDocumentTypeEnum.SalesOrder, false);
+            BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactions_SetHeadAndChildrenToStatus(transactionHead.Code, TelmeLorSet.VVTransactionStatusEnum.Processed);
+            BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetDocumentToHeads(transactionHead.Code, docEntry, TelmeLorSet.VVDocumentTypeEnum.Orders, false);
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetErrorToHeads(transactionHead.Code, null);
         }
 

@@ -53,7 +53,7 @@ namespace BxMobileLMSBOImplementations
             // other than closed.
             string whereClause = BxCoreUtility.ClauseIN(TelmeLorSet.Me.SalesReturnRequestLines.DocEntrySBOColumn, docEntries)
                 + (onlyPositiveOpenQty ? " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.SalesReturnRequestLines.RemainingOpenQuantitySBOColumn, 0)
-                    + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.SalesReturnRequestLines.LineStatusColumn, TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.bost_Close))
+                    + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.SalesReturnRequestLines.LineStatusColumn, TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Closed))
                     : "");
 
             string orderBy = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesReturnRequestLines.DocEntrySBOColumn)
@@ -89,7 +89,7 @@ namespace BxMobileLMSBOImplementations
             string whereClause = BxCoreUtility.ClauseIN(TelmeLorSet.Me.SalesReturnRequestLines.DocEntrySBOColumn, absEntries)
                 + (onlyOpen
                     ? " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.SalesReturnRequestLines.LineStatusSBOColumn,
-                        TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.bost_Close))
+                        TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Closed))
                         + " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.SalesReturnRequestLines.OpenQtyColumn, 0)
                     : "");
             string groupedColumnName = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesReturnRequestLines.DocEntrySBOColumn);

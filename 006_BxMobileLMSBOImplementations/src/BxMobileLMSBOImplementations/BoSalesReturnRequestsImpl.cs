@@ -183,6 +183,19 @@ namespace BxMobileLMSBOImplementations
         }
 
         /// <summary>
+        /// The first return request with the number in the branch, or null.
+        /// </summary>
+        public virtual TelmeLorSet.SalesReturnRequestRow SalesReturnRequest_GetByDocNumber(int docNumber, int branchId)
+        {
+            string query = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesReturnRequest.DocNumSBOColumn, docNumber);
+            query += GetBranchCondition(branchId);
+
+            TelmeLorSet.SalesReturnRequestDataTable table = myTransaction.QueryDataTable<TelmeLorSet.SalesReturnRequestDataTable>(query);
+
+            return table.Count > 0 ? table[0] : null;
+        }
+
+        /// <summary>
         /// Returns null when branches are skipped; appending null to a string adds nothing, so no
         /// branch filter is applied.
         /// </summary>

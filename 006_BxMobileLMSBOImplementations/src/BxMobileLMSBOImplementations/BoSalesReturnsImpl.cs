@@ -362,7 +362,7 @@ namespace BxMobileLMSBOImplementations
       BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetDocumentToHeadsAndLines(
         transactionHeadRows, 
         docEntry,
-        AlbeVio.TelmeLorSet.VVDocumentTypeEnum.Return, 
+        AlbeVio.TelmeLorSet.VVDocumentTypeEnum.Returns, 
         false);
       BxMobileLMSBOFactoryImpl.Me.GetAttachmentLinesImpl(myTransaction).AddAttachmentsToSapDocumentFromMobileTransactions(
         docEntry, 
@@ -370,7 +370,7 @@ namespace BxMobileLMSBOImplementations
         transactionHeadRows);
       BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactions_SetHeadAndChildrenToStatus(
         transactionHeadRow.Code, 
-        TelmeLorSet.VVTransactionStatusEnum.RETURNCREATED);
+        TelmeLorSet.VVTransactionStatusEnum.Processed);
       BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetErrorToHeads(transactionHeadRow.Code, null);
     }
 

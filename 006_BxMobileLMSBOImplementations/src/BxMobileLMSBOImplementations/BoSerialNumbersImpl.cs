@@ -93,7 +93,7 @@ namespace BxMobileLMSBOImplementations
                                 TelmeLorSet.Me.Items.ItemCodeSBOColumn),
             BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SerialNumbersMasterData.ItemCodeSBOColumn, itemCode),
             BxCoreUtility.ClauseIN(TelmeLorSet.Me.SerialNumbersMasterData.SerialNumberSBOColumn, serialNumbers),
-            BxCoreUtility.ClauseEQ(TelmeLorSet.Me.Items.SRIAndBatchManageMethodSBOColumn, TelmeLorSet.VVManageMethod.ToString(TelmeLorSet.VVManageMethodEnum.BySystemSerialNumber)),
+            BxCoreUtility.ClauseEQ(TelmeLorSet.Me.Items.SRIAndBatchManageMethodSBOColumn, TelmeLorSet.VVManageMethod.ToString(TelmeLorSet.VVManageMethodEnum.OnEveryTransaction)),
             BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SerialNumbersMasterData.ItemCodeSBOColumn, itemCode),
             BxCoreUtility.ClauseIsNull(TelmeLorSet.Me.SerialNumbersMasterData.SerialNumberSBOColumn), BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SerialNumbersMasterData.SerialNumberSBOColumn, string.Empty),
             BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialNumbersMasterData.DistNumberColumn));

@@ -63,7 +63,7 @@ namespace BxMobileLMSBOImplementations
 			stockTransfer.DocObjectCode = BoObjectTypes.oStockTransfer;
 
 			int docNum;
-			docNum = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetNumberingSeriesForDocType(TelmeLorSet.VVDocumentTypeEnum.StockTransferDraft);
+			docNum = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetNumberingSeriesForDocType(TelmeLorSet.VVDocumentTypeEnum.StockTransfer);
 			// A series is set only when a positive one is configured; otherwise the company
 			// default series applies.
 			if (docNum > 0)

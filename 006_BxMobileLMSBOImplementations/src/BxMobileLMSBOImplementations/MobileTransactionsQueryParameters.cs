@@ -85,7 +85,7 @@ namespace BxMobileLMSBOImplementations {
 
             // Total serves as "any document type" here. Any other value restricts the header to
             // that single type.
-            if (this.DocType != TelmeLorSet.VVDocumentTypeEnum.Total) {
+            if (this.DocType != TelmeLorSet.VVDocumentTypeEnum.None) {
 
                 if (!BxCoreUtility.IsEmpty(result)) result += " AND "; result +=
                     BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.DocTypeColumn,
@@ -127,7 +127,7 @@ namespace BxMobileLMSBOImplementations {
 
                 if (!BxCoreUtility.IsEmpty(result)) result += " AND "; result +=
                     BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionHead.TransactionStatusColumn,
-                        TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.Cancelled));
+                        TelmeLorSet.VVTransactionStatus.ToInt(TelmeLorSet.VVTransactionStatusEnum.Canceled));
             }
 
             // An empty string is turned into null so that callers can tell "no filter at all"
@@ -172,7 +172,7 @@ namespace BxMobileLMSBOImplementations {
 
             // Total means no filter on the base document type, the same as DocType in the header
             // clause.
-            if (this.BaseDocType != TelmeLorSet.VVDocumentTypeEnum.Total) {
+            if (this.BaseDocType != TelmeLorSet.VVDocumentTypeEnum.None) {
 
                 if (!BxCoreUtility.IsEmpty(result)) result += " AND "; result +=
                     BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, 

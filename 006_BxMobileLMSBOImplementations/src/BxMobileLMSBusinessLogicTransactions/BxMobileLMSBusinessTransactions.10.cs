@@ -240,7 +240,7 @@ namespace BxMobileLMSBusinessLogicTransactions
                 // reconnected object.
                 theCompanyDIObjects.Add(hashKey, tx.Company);
 
-                LogToDB(dbConnectionParams, System.Diagnostics.EventLogEntryType.Warning, "HRESULT catched, DI company reconnected");
+                LogToDB(dbConnectionParams, System.Diagnostics.EventLogEntryType.Warning, "HRESULT catched, DI company reconnected", null, null, null, null, null, null);
             }
             catch (Exception e)
             {

@@ -566,7 +566,7 @@ namespace BxMobileLMSBusinessLogicTransactions
                         // posting and inventory transfer as the document types, targeting toWHCode
                         // and binNumberTo.
                         pickListTransactions = BxMobileLMSBOFactoryImpl.Me.GetPickLists(dalTransaction).GenerateTransactionsFromPickLists(mySequenceService, pickLists, toWHCode, binTo, binNumberTo,
-                                                               VVDocumentTypeEnum.Inventory_Posting, VVDocumentTypeEnum.Inventory_Transfer, branchId);
+                                                               VVDocumentTypeEnum.StockUpdate, VVDocumentTypeEnum.StockTransfer, branchId);
 
 
                         // The flag is read once, before the loop, and the same value is passed to

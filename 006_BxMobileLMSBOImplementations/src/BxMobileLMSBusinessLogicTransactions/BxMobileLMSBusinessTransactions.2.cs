@@ -845,12 +845,12 @@ namespace BxMobileLMSBusinessLogicTransactions
 				{
 					// The status is always set to P here; no other status is passed by this
 					// method.
-					BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(t).MobileTransactions_SetHeadAndChildrenToStatus(headCode, TelmeLorSet.VVTransactionStatusEnum.P);
+					BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(t).MobileTransactions_SetHeadAndChildrenToStatus(headCode, TelmeLorSet.VVTransactionStatusEnum.Canceled);
 					// This runs before Commit and inside the try. If LogToDB throws, the status
 					// change made just above is rolled back and the exception propagates. It
 					// receives the session rather than t.
 					LogToDB(session, EventLogEntryType.Warning,
-							String.Format("Mobile transaction cancelled. Head code: {0}", headCode));
+							String.Format("Mobile transaction cancelled. Head code: {0}", headCode), null, null, null, null, null, null);
 					t.Commit();
 				}
 				catch

@@ -25,7 +25,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 			{
 				try
 				{
-					BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(trans).MobileTransactions_SetHeadAndChildrenToStatus(headCode, AlbeVio.TelmeLorSet.VVTransactionStatusEnum.Open);
+					BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(trans).MobileTransactions_SetHeadAndChildrenToStatus(headCode, AlbeVio.TelmeLorSet.VVTransactionStatusEnum.UnderPreparation);
 
 					trans.Commit();
 				}
@@ -56,24 +56,24 @@ namespace BxMobileLMSBusinessLogicTransactions
 
 				switch (headRow.DocType)
 				{
-					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_Delivery:
-						// A base type of BXMLT_Open is passed as the "free" flag. An Invoice base
+					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes:
+						// A base type of None is passed as the "free" flag. An Invoice base
 						// is passed as isBaseDN.
-						Boolean isFreeGRPO = (headRow.BaseDocTypeTrans == AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_Open);
-						Boolean isBaseDN = (headRow.BaseDocTypeTrans == AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_Invoice);
+						Boolean isFreeGRPO = (headRow.BaseDocTypeTrans == AlbeVio.TelmeLorSet.VVDocumentTypeEnum.None);
+						Boolean isBaseDN = (headRow.BaseDocTypeTrans == AlbeVio.TelmeLorSet.VVDocumentTypeEnum.Invoices);
 
 						Deliveries_PostForHeadCodes(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, isFreeGRPO, isBaseDN, null, branchId);
 						break;
-					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_IssueForProduction:
+					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.IssueForProduction:
 						IssueForProduction_PostForHeadCodes(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, null, branchId);
 						break;
-					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_ReceiptFromProduction:
+					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.ReceiptFromProduction:
 						ReceiptFromProductions_PostForHeadCodes(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, null, branchId);
 						break;
-					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_ReturnComponents:
+					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.ReturnFromProduction:
 						ReturnComponents_PostForHeadCodes(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, null, branchId);
 						break;
-					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_GoodsReceiptPo:
+					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.PurchaseDeliveryNotes:
 						// For goods receipt POs the free flag comes from a separate lookup, not
 						// from BaseDocTypeTrans.
 						Boolean isFreeGRPO_ = GoodsReceiptPOs_IsFreeGRPO(session, headCode);
@@ -81,8 +81,8 @@ namespace BxMobileLMSBusinessLogicTransactions
 						break;
 					// Transfers and transfer requests share one posting path. isDraft is forwarded
 					// only here.
-					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_InventoryTransfer:
-					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_InventoryTransferRequest:
+					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.StockTransfer:
+					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest:
 						StockTransfers_Post(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, null, isDraft, null, null, branchId, fnc_isUVTDUPriceUsed);
 						break;
 					// Unsupported types do not throw; the message makes the method return false.
@@ -107,7 +107,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 			{
 				try
 				{
-					List<AlbeVio.TelmeLorSet.MobileTransactionHeadRow> headArray = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(trans).MobileTransactionHeads_GetAllHeadsWithLinesAndEntriesForDocType(AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_Open, AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_Delivery);
+					List<AlbeVio.TelmeLorSet.MobileTransactionHeadRow> headArray = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(trans).MobileTransactionHeads_GetAllHeadsWithLinesAndEntriesForDocType(AlbeVio.TelmeLorSet.VVDocumentTypeEnum.None, AlbeVio.TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes);
 
 					// A null or empty list is returned unchanged without querying partners.
 					if (headArray != null && headArray.Count > 0)
@@ -124,7 +124,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
 						// Partner names are looked up with the session, not with trans, and are
 						// limited to customers.
-						List<AlbeVio.TelmeLorSet.BusinessPartnersRow> cardRows = BusinessPartners_QueryByCardCodesAndType(session, cardCodes, AlbeVio.TelmeLorSet.VVCardTypesEnum.cCustomer);
+						List<AlbeVio.TelmeLorSet.BusinessPartnersRow> cardRows = BusinessPartners_QueryByCardCodesAndType(session, cardCodes, AlbeVio.TelmeLorSet.VVCardTypesEnum.Customer);
 
 						foreach (var row in headArray)
 						{
@@ -155,7 +155,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 			{
 				try
 				{
-					List<AlbeVio.TelmeLorSet.MobileTransactionHeadRow> headArray = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(trans).MobileTransactionHeads_GetAllHeadsWithLinesAndEntriesForDocType(AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_Open, AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_SalesOrder);
+					List<AlbeVio.TelmeLorSet.MobileTransactionHeadRow> headArray = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(trans).MobileTransactionHeads_GetAllHeadsWithLinesAndEntriesForDocType(AlbeVio.TelmeLorSet.VVDocumentTypeEnum.None, AlbeVio.TelmeLorSet.VVDocumentTypeEnum.Orders);
 
 					if (headArray != null && headArray.Count > 0)
 					{
@@ -167,7 +167,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 								cardCodes.Add(head.CardCode);
 						}
 
-						List<AlbeVio.TelmeLorSet.BusinessPartnersRow> cardRows = BusinessPartners_QueryByCardCodesAndType(session, cardCodes, AlbeVio.TelmeLorSet.VVCardTypesEnum.cCustomer);
+						List<AlbeVio.TelmeLorSet.BusinessPartnersRow> cardRows = BusinessPartners_QueryByCardCodesAndType(session, cardCodes, AlbeVio.TelmeLorSet.VVCardTypesEnum.Customer);
 
 						foreach (var row in headArray)
 						{
@@ -195,7 +195,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 			{
 				try
 				{
-					List<AlbeVio.TelmeLorSet.MobileTransactionHeadRow> headArray = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(trans).MobileTransactionHeads_GetAllHeadsWithLinesAndEntriesForDocType(AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_Open, isBasedOnPO ? AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_GoodsReceiptPo : AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_GoodsReceipt);
+					List<AlbeVio.TelmeLorSet.MobileTransactionHeadRow> headArray = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(trans).MobileTransactionHeads_GetAllHeadsWithLinesAndEntriesForDocType(AlbeVio.TelmeLorSet.VVDocumentTypeEnum.None, isBasedOnPO ? AlbeVio.TelmeLorSet.VVDocumentTypeEnum.PurchaseDeliveryNotes : AlbeVio.TelmeLorSet.VVDocumentTypeEnum.InventoryGenEntry);
 
 					// Only PO-based receipts get partner names. Plain goods receipts are returned
 					// without them.
@@ -211,7 +211,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
 						// Receipts look up suppliers, while deliveries and sales orders look up
 						// customers.
-						List<AlbeVio.TelmeLorSet.BusinessPartnersRow> cardRows = BusinessPartners_QueryByCardCodesAndType(session, cardCodes, AlbeVio.TelmeLorSet.VVCardTypesEnum.cSupplier);
+						List<AlbeVio.TelmeLorSet.BusinessPartnersRow> cardRows = BusinessPartners_QueryByCardCodesAndType(session, cardCodes, AlbeVio.TelmeLorSet.VVCardTypesEnum.Vendor);
 
 						foreach (var row in headArray)
 						{
@@ -239,7 +239,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 				try
 				{
 					// Goods issues have no partner, so no names are filled in.
-					List<AlbeVio.TelmeLorSet.MobileTransactionHeadRow> headArray = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(trans).MobileTransactionHeads_GetAllHeadsWithLinesAndEntriesForDocType(AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_Open, AlbeVio.TelmeLorSet.VVDocumentTypeEnum.BXMLT_GoodsIssue);
+					List<AlbeVio.TelmeLorSet.MobileTransactionHeadRow> headArray = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(trans).MobileTransactionHeads_GetAllHeadsWithLinesAndEntriesForDocType(AlbeVio.TelmeLorSet.VVDocumentTypeEnum.None, AlbeVio.TelmeLorSet.VVDocumentTypeEnum.InventoryGenExit);
 					trans.Commit();
 
 					return headArray;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BxBOMLib;
 using System.Data;
 using BxLibCore;
 using BxDALInterfaces;
@@ -10,7 +9,6 @@ using BxDALforSBODIAPI;
 using BxDALforADONET;
 using AlbeVio;
 using BxMobileLMSBOImplementations;
-using BxTxLogicImplementations;
 using TxBOImplementations;
 using SAPbobsCOM;
 
@@ -227,7 +225,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
                     BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(dalTx)
                         .MobileTransactions_SetHeadAndChildrenToStatus(headCodes,
-                            TelmeLorSet.VVTransactionStatusEnum._40_Pending);
+                            TelmeLorSet.VVTransactionStatusEnum.Pending);
 
                     dalTx.Commit();
 
@@ -615,7 +613,7 @@ namespace BxMobileLMSBusinessLogicTransactions
             {
                 foreach (TelmeLorSet.MobileTransactionLineRow line in head.Lines)
                 {
-                    if (line.BaseDocType != TelmeLorSet.VVDocumentTypeEnum.PURCHASE_ORDER)
+                    if (line.BaseDocType != TelmeLorSet.VVDocumentTypeEnum.PurchaseOrders)
                         continue;
 
                     if (purchaseOrderBaseEntries.Contains(line.BaseDocEntry))
@@ -679,7 +677,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
             //Change head code status to pending
             this.SetHeadAndChildrenStatus(session, headCodes,
-                TelmeLorSet.VVTransactionStatusEnum._40_Pending);
+                TelmeLorSet.VVTransactionStatusEnum.Pending);
 
             List<int> postedDocEntries =
                 this.IssueForProduction_PostFromTransactions(session,
@@ -734,7 +732,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
             //Change head code status to pending
             this.SetHeadAndChildrenStatus(session, headCodes,
-                TelmeLorSet.VVTransactionStatusEnum._40_Pending);
+                TelmeLorSet.VVTransactionStatusEnum.Pending);
 
             List<int> postedDocEntries =
                 this.ReturnComponents_PostFromTransactions(session,
@@ -791,7 +789,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
             //Change head code status to pending
             this.SetHeadAndChildrenStatus(session, headCodes,
-                TelmeLorSet.VVTransactionStatusEnum._40_Pending);
+                TelmeLorSet.VVTransactionStatusEnum.Pending);
 
             List<int> postedDocEntries =
                 this.ReceiptFromProductions_PostFromTransactions(session,
@@ -853,7 +851,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
             //Change head code status to pending
             this.SetHeadAndChildrenStatus(session, headCodes,
-                TelmeLorSet.VVTransactionStatusEnum._40_Pending);
+                TelmeLorSet.VVTransactionStatusEnum.Pending);
 
             List<int> postedDocEntries =
                 this.SalesReturns_PostFromTransactions(session,

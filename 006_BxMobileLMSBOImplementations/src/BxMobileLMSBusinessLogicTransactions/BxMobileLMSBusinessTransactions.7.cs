@@ -6,8 +6,6 @@ using BxDALInterfaces;
 using BxLibCore;
 using BxMobileLMSBOImplementations;
 using AlbeVio;
-using AlbeVio.TelmeLorSetTableAdapters;
-using AlbeVio.TelmeLorsetTableAdapters;
 using NLog;
 using SAPbobsCOM;
 using BxDALforADONET;
@@ -60,7 +58,7 @@ namespace BxMobileLMSBusinessLogicTransactions
             var transactionHeadRows = MobileTransactionHeads_QueryForHeadCodes(session, headCodes, true, true, true);
 
             // finish the transaction
-            SetHeadAndChildrenStatus(session, headCodes, TelmeLorSet.VVTransactionStatusEnum.Finished);
+            SetHeadAndChildrenStatus(session, headCodes, TelmeLorSet.VVTransactionStatusEnum.Processed);
 
             // All heads are posted in a single DI transaction, so one failing credit note rolls
             // back the whole batch. The returned list follows the order of transactionHeadRows.
@@ -209,7 +207,7 @@ namespace BxMobileLMSBusinessLogicTransactions
             var transactionHeadRows = MobileTransactionHeads_QueryForHeadCodes(session, headCodes, true, true, true);
 
             // finish the transaction
-            SetHeadAndChildrenStatus(session, headCodes, TelmeLorSet.VVTransactionStatusEnum.Finished);
+            SetHeadAndChildrenStatus(session, headCodes, TelmeLorSet.VVTransactionStatusEnum.Processed);
 
             Dictionary<string, List<Dictionary<string, object>>> allAdditionalExpenses = this.UserQueries_GetDocumentAdditionalExpensesForHeadCodes(session, transactionHeadRows, empID, null);
 
@@ -265,7 +263,7 @@ namespace BxMobileLMSBusinessLogicTransactions
             var transactionHeadRows = MobileTransactionHeads_QueryForHeadCodes(session, headCodes, true, true, true);
 
             // finish the transaction
-            SetHeadAndChildrenStatus(session, headCodes, TelmeLorSet.VVTransactionStatusEnum.Finished);
+            SetHeadAndChildrenStatus(session, headCodes, TelmeLorSet.VVTransactionStatusEnum.Processed);
 
             var allAdditionalExpenses = this.UserQueries_GetDocumentAdditionalExpensesForHeadCodes(session, transactionHeadRows, empId, null);
             return SalesOrders_PostFromTransactions(session, transactionHeadRows, empId, userFields, allAdditionalExpenses, branchId);

@@ -52,8 +52,8 @@ namespace BxMobileLMSBusinessLogicTransactions
                     // document is posted; the posting below runs outside this transaction, so a
                     // posting failure leaves the committed transactions in place.
                     transHeads = BxMobileLMSBOFactoryImpl.Me.GetPickLists(tx).GenerateTransactionsFromPickLists(mySequenceService, pickRows,
-                            null, null, int.MinValue, isReserveInvoice ? VVDocumentTypeEnum.ReserveInvoice : VVDocumentTypeEnum.Orders,
-                            VVDocumentTypeEnum.Deliveries, branchId);
+                            null, null, int.MinValue, isReserveInvoice ? VVDocumentTypeEnum.Invoices : VVDocumentTypeEnum.Orders,
+                            VVDocumentTypeEnum.DeliveryNotes, branchId);
                     // The commit alone is wrapped in the bottleneck detector so its duration is
                     // measured apart from the generation step.
                     using (new BxLibCore.BXPerformanceBottleneckDetector("Deliveries_PostForPickLists__tx.Commit()", 0))
@@ -97,7 +97,7 @@ namespace BxMobileLMSBusinessLogicTransactions
                     // Production pick lists map to IssueAndGrn as the base type and GoodsCheckIn
                     // as the target; no warehouse or bin is passed.
                     transHeads = BxMobileLMSBOFactoryImpl.Me.GetPickLists(tx).GenerateTransactionsFromPickLists(mySequenceService, pickRows,
-                                null, null, int.MinValue, VVDocumentTypeEnum.IssueAndGrn, VVDocumentTypeEnum.GoodsCheckIn, branchId);
+                                null, null, int.MinValue, VVDocumentTypeEnum.ProductionOrders, VVDocumentTypeEnum.IssueForProduction, branchId);
 
                     tx.Commit();
                 }
@@ -137,7 +137,7 @@ namespace BxMobileLMSBusinessLogicTransactions
                     // generated transactions, with transfer requests as base type and stock
                     // transfers as target.
                     transHeads = BxMobileLMSBOFactoryImpl.Me.GetPickLists(tx).GenerateTransactionsFromPickLists(mySequenceService, pickRows,
-                                warehouseCode, null, binNumber, VVDocumentTypeEnum.InventoryTransferRequest, VVDocumentTypeEnum.StockTransfer, branchId);
+                                warehouseCode, null, binNumber, VVDocumentTypeEnum.StockTransferRequest, VVDocumentTypeEnum.StockTransfer, branchId);
                     tx.Commit();
                 }
                 catch
@@ -166,13 +166,13 @@ namespace BxMobileLMSBusinessLogicTransactions
 
             // Set the statuses manually anyway, because poor updating in separated thread do not update in that separated thread!
             // so no need to wait for finish of that thread.
-            SetHeadAndChildrenStatus(session, headCodes, VVTransactionStatusEnum.InImport);
+            SetHeadAndChildrenStatus(session, headCodes, VVTransactionStatusEnum.Pending);
 
             // The DI posting runs on another thread, so the InImport status is set here first and
             // synchronously; the caller does not rely on that thread to report the status change.
             return RunDIInSeparateThread<List<int>>(session, delegate()
             {
-                using (BxISBODITransaction txs = StartSBODITransaction(session))
+                using (BxISBODITransaction txs = StartSBODITransaction(session, false))
                 {
                     try
                     {
@@ -187,7 +187,7 @@ namespace BxMobileLMSBusinessLogicTransactions
                             // again for the same head codes does not post those heads a second
                             // time; the status comes from the rows read before the InImport
                             // update.
-                            if (row.TransactionStatus == VVTransactionStatusEnum.Imported || row.TransactionStatus == VVTransactionStatusEnum.Cancelled)
+                            if (row.TransactionStatus == VVTransactionStatusEnum.Processed || row.TransactionStatus == VVTransactionStatusEnum.Canceled)
                             {
                                 continue;
                             }
@@ -703,7 +703,7 @@ namespace BxMobileLMSBusinessLogicTransactions
             // RunDIInSeparateThread.
             return RunDIInSeparateThread<Boolean>(session, delegate()
             {
-                using (BxISBODITransaction txs = this.StartSBODITransaction(session))
+                using (BxISBODITransaction txs = this.StartSBODITransaction(session, false))
                 {
                     try
                     {
@@ -729,7 +729,7 @@ namespace BxMobileLMSBusinessLogicTransactions
             // SynchronizeMobileCountingData returns without an exception.
             return this.RunDIInSeparateThread<Boolean>(session, delegate()
             {
-                using (BxISBODITransaction txs = this.StartSBODITransaction(session))
+                using (BxISBODITransaction txs = this.StartSBODITransaction(session, false))
                 {
                     try
                     {

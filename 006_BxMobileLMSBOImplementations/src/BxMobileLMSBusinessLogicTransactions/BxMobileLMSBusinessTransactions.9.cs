@@ -259,7 +259,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 			List<int> postedDocEntries = new List<int>();
 
 			List<MobileTransactionHeadRow> transactionHeadRows = MobileTransactionHeads_QueryForHeadCodes(session, headCodes, true, true, true);
-			SetHeadAndChildrenStatus(session, headCodes, VVTransactionStatusEnum.InProgress);
+			SetHeadAndChildrenStatus(session, headCodes, VVTransactionStatusEnum.Pending);
 
 			return RunDIInSeparateThread(session,delegate ()
 			{
@@ -273,8 +273,8 @@ namespace BxMobileLMSBusinessLogicTransactions
 
 							// Heads already Posted or PartiallyPosted are skipped, so a retry with
 							// the same head codes does not post them twice.
-							if (transactionHeadRow.TransactionStatus == VVTransactionStatusEnum.Posted ||
-								transactionHeadRow.TransactionStatus == VVTransactionStatusEnum.PartiallyPosted)
+							if (transactionHeadRow.TransactionStatus == VVTransactionStatusEnum.Processed ||
+								transactionHeadRow.TransactionStatus == VVTransactionStatusEnum.Processed)
 							{
 								continue;
 							}

@@ -7,7 +7,6 @@ using BxLibCore;
 
 using BxExtensionModules.BxReportModule.BxReportBOImplementations;
 using TxDataSets;
-using BxExtensionModules.BxApplicationResourcesModule;
 
 namespace BxExtensionModules.BxReportModule {
     /// <summary>

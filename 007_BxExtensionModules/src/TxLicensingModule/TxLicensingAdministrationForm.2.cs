@@ -6,6 +6,7 @@ using BxLibCore;
 using SAPbouiCOM;
 using TxDataSets;
 using TxExtensionModulesBoImpl.TxLicensingModule.TxLicensingBOImplementations;
+using TxExtensionModulesBoImpl.TxLicensingBOImplementations;
 using TxLocalization;
 using Application = SAPbouiCOM.Application;
 using Component = SAPbouiCOM.Component;
@@ -90,17 +91,17 @@ namespace BxExtensionModules.TxLicensingModule
             myTerminalsPane = myTabStrip.AddFolder(F.Terminals, UID_TerminalsTab);
             myComponentsPane = myTabStrip.AddFolder(F.Components, UID_ComponentsTab);
 
-            myNamedUsersGrid = new Grd_NamedUsersList(App, myAllocationPane, new BxLayoutConditions(1, true), "Grd1");
-            myUserLicenseSetsGrid = new Grd_LicenseSets(App, Grd_LicenseSets.LicenseSetType.User, myAllocationPane, new BxLayoutConditions(2, false, 1, true), "Grd2");
+            myNamedUsersGrid = new Grd_NamedUsersList(App, myAllocationPane, new BxLayoutConditions(1, true), "Grd1", 10);
+            myUserLicenseSetsGrid = new Grd_LicenseSets(App, Grd_LicenseSets.LicenseSetType.User, myAllocationPane, new BxLayoutConditions(2, false, 1, true), "Grd2", 10);
 
-            myEmployeesGrid = new Grd_Employees(App, myEmployeesPane, new BxLayoutConditions(1, true), "Grd3");
-            myEmployeeLicenseSetsGrid = new Grd_LicenseSets(App, Grd_LicenseSets.LicenseSetType.Employee, myEmployeesPane, new BxLayoutConditions(2, false, 1, true), "Grd4");
+            myEmployeesGrid = new Grd_Employees(App, myEmployeesPane, new BxLayoutConditions(1, true), "Grd3", 10);
+            myEmployeeLicenseSetsGrid = new Grd_LicenseSets(App, Grd_LicenseSets.LicenseSetType.Employee, myEmployeesPane, new BxLayoutConditions(2, false, 1, true), "Grd4", 10);
 
-            myTerminalsGrid = new Grd_Terminals(App, myTerminalsPane, new BxLayoutConditions(1, true), "Grd5");
-            myTerminalLicenseSetsGrid = new Grd_LicenseSets(App, Grd_LicenseSets.LicenseSetType.Terminal, myTerminalsPane, new BxLayoutConditions(2, false, 1, true), "Grd6");
+            myTerminalsGrid = new Grd_Terminals(App, myTerminalsPane, new BxLayoutConditions(1, true), "Grd5", 10);
+            myTerminalLicenseSetsGrid = new Grd_LicenseSets(App, Grd_LicenseSets.LicenseSetType.Terminal, myTerminalsPane, new BxLayoutConditions(2, false, 1, true), "Grd6", 10);
 
 
-            myLicenseSetsComponentGrid = new Grd_LicenseSetsViewer(App, myComponentsPane, new BxLayoutConditions(1, true), UID_LicenseSetsGrid);
+            myLicenseSetsComponentGrid = new Grd_LicenseSetsViewer(App, myComponentsPane, new BxLayoutConditions(1, true), UID_LicenseSetsGrid, 10);
 
             BxItemBox itemBox1 = new BxItemBox(App, myComponentsPane, new BxLayoutConditions(2, false, 1, true));
             myDescriptionEdit = itemBox1.AddLabeledEditText(F.Description, UID_DescriptionEdit);
@@ -338,6 +339,7 @@ namespace BxExtensionModules.TxLicensingModule
             try {
                 Freeze();
                 foreach (String fileName in fileNames) {
+	                LicenseSetsRow licenseSet;
 	                try {
 	                    if (IsEmpty(fileName)) {
 	                        continue;
@@ -346,7 +348,7 @@ namespace BxExtensionModules.TxLicensingModule
 	                    // Per-file validation: a file that fails import, integrity or validity
 	                    // checks is reported and skipped, and the remaining files are still
 	                    // processed.
-	                    LicenseSetsRow licenseSet = myLicensingModule.BOTransactions.LicenseSets_ImportFromFile(App.DBConnectionParams, fileName);
+	                    licenseSet = myLicensingModule.BOTransactions.LicenseSets_ImportFromFile(App.DBConnectionParams, fileName);
 	                    //check validity
 						try {
                             myLicensingModule.BOTransactions.LicenseSets_CheckIntegrity(App.DBConnectionParams, licenseSet, TxLicensingModule.theLicensingContext);

@@ -6,7 +6,6 @@ using BxDALforADONET;
 using BxDALforSBODIAPI;
 using SAPbouiCOM;
 using TxDataSets;
-using TxDataSets.TxDataSetTableAdapters;
 using TxLocalization;
 using BxLibCore;
 

@@ -89,7 +89,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
             {
                 string code = GetValueString(TxDataSet.Me.TranslationCustomization.CodeColumn, eventData.Row);
 
-                TxDataSet.TranslationCustomizationRow row = myTable.FindRow(code);
+                TxDataSet.TranslationCustomizationRow row = myTable.FindByCode(code);
                 if (row != null)
                 {
                     // Null fields are turned into empty strings so that comparing them with grid
@@ -222,7 +222,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
                 string resourceFileName = dt.GetValueString(index, TxDataSet.Me.TranslationCustomization.ResourceFileNameColumn);
                 string addOn = dt.GetValueString(index, TxDataSet.Me.TranslationCustomization.AddOnColumn);
 
-                TxDataSet.TranslationCustomizationRow row = myTable.FindRow(code);
+                TxDataSet.TranslationCustomizationRow row = myTable.FindByCode(code);
                 if (row != null)
                 {
                     if (row.Value == null) row.Value = "";

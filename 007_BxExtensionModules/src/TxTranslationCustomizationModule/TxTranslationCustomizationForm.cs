@@ -84,7 +84,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
             myCustomizedFilterItem.SetValidValues(TxDataSet.VVBoolFilter.Me, false);
 
             myCustomizedFilterItem.DataEntryItem.DisplayDesc = true;
-            myCustomizedFilterItem.ComboBox.Select(TxDataSet.VVBoolFilter.ToString(TxDataSet.VVBoolFilterEnum.All),
+            myCustomizedFilterItem.ComboBox.Select(TxDataSet.VVBoolFilter.ToString(TxDataSet.VVBoolFilterEnum.Both),
                                                    BoSearchKey.psk_Index);
             // resource file filter
             myResourceFileFilterItem = itemBox.AddLabeledComboBoxForDataColumn(TxDataSet.Me.TranslationCustomization.ResourceFileNameColumn, 0, true);
@@ -207,7 +207,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
             // The user filter starts at the current user's code.
             string defaultuser = App.DIApplication.GetCurrentUserNew().UserCodeSBO;
             myUserFilterItem.ValueAsString = defaultuser;
-            myCustomizedFilterItem.ValueAsString = TxDataSet.VVBoolFilter.ToString(TxDataSet.VVBoolFilterEnum.All);
+            myCustomizedFilterItem.ValueAsString = TxDataSet.VVBoolFilter.ToString(TxDataSet.VVBoolFilterEnum.Both);
             myLanguageFilterItem.ValueAsString = App.GetCurrentCultureString();
             myResourceFileFilterItem.ValueAsString = "";
             myDisplayOriginalItem.ValueAsBool = true;

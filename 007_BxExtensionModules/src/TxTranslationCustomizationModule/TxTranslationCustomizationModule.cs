@@ -200,9 +200,9 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
                 }
                 // The All setting adds no filter at all. True and False compare the Customized
                 // column with the matching boolean.
-                if (customizedFilter != TxDataSet.VVBoolFilterEnum.All)
+                if (customizedFilter != TxDataSet.VVBoolFilterEnum.Both)
                 {
-                    filter = filter + " AND " + BxCoreUtility.ClauseEQ(TxDataSet.Me.TranslationCustomization.CustomizedColumn, customizedFilter == TxDataSet.VVBoolFilterEnum.True);
+                    filter = filter + " AND " + BxCoreUtility.ClauseEQ(TxDataSet.Me.TranslationCustomization.CustomizedColumn, customizedFilter == TxDataSet.VVBoolFilterEnum.Yes);
                 }
                 // Rows with user code "*" apply to every user, so they are always included next to
                 // the given user's own rows.

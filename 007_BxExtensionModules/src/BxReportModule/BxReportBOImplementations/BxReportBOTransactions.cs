@@ -70,7 +70,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations {
             using(BxIDALTransaction trans = this.StartADONETReadOnlyTransaction(session)) {
                 try {
                     Data.ReportLayoutPrefRow result;
-                    BxReportLayoutPref myDAL = BxReportBOFactory.Me.GetReportLayoutPref(trans);
+                    BoReportLayoutPref myDAL = BxReportBOFactory.Me.GetReportLayoutPref(trans);
 
                     result = myDAL.GetReportLayoutPref(reportid, userID);
                     // Even read-only reads are committed, so every transaction is closed
@@ -94,7 +94,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations {
 
             using(BxIDALTransaction trans = this.StartADONETTransaction(session)) {
                 try {
-                    BxReportLayoutPref myDAL = BxReportBOFactory.Me.GetReportLayoutPref(trans);
+                    BoReportLayoutPref myDAL = BxReportBOFactory.Me.GetReportLayoutPref(trans);
 
                     // The sequence service is fetched inside the try, so a missing initialization
                     // also goes through rollback.
@@ -114,7 +114,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations {
             using(BxIDALTransaction trans = this.StartADONETReadOnlyTransaction(session)) {
                 try {
                     Data.ReportModuleRow result;
-                    BxReportModule myDAL = BxReportBOFactory.Me.GetReportModule(trans);
+                    BoReportModule myDAL = BxReportBOFactory.Me.GetReportModule(trans);
 
                     result = myDAL.GetByCode(code);
                     trans.Commit();
@@ -134,7 +134,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations {
             using(BxIDALTransaction trans = this.StartADONETReadOnlyTransaction(session)) {
                 try {
                     Data.ReportModuleDataTable result;
-                    BxReportModule myDAL = BxReportBOFactory.Me.GetReportModule(trans);
+                    BoReportModule myDAL = BxReportBOFactory.Me.GetReportModule(trans);
 
                     result = myDAL.QueryLayouts(reportID);
                     trans.Commit();
@@ -153,7 +153,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations {
 
             using(BxIDALTransaction trans = this.StartADONETTransaction(session)) {
                 try {
-                    BxReportModule myDAL = BxReportBOFactory.Me.GetReportModule(trans);
+                    BoReportModule myDAL = BxReportBOFactory.Me.GetReportModule(trans);
                     myDAL.DeleteRow(rowToDelete);
                     trans.Commit();
                 }
@@ -170,7 +170,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations {
             using(BxIDALTransaction trans = this.StartADONETTransaction(session)) {
                 try {
 
-                    BxReportModule myDAL = BxReportBOFactory.Me.GetReportModule(trans);
+                    BoReportModule myDAL = BxReportBOFactory.Me.GetReportModule(trans);
                     // Insert needs the sequence service, presumably to assign keys. Update and
                     // delete do not take it.
                     myDAL.InsertRow(rowToInsert, this.GetSequenceService());
@@ -188,7 +188,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations {
 
             using(BxIDALTransaction trans = this.StartADONETTransaction(session)) {
                 try {
-                    BxReportModule myDAL = BxReportBOFactory.Me.GetReportModule(trans);
+                    BoReportModule myDAL = BxReportBOFactory.Me.GetReportModule(trans);
 
                     myDAL.UpdateRow(rowToUpdate);
                     trans.Commit();
@@ -206,7 +206,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations {
             using(BxIDALTransaction trans = this.StartADONETReadOnlyTransaction(session)) {
                 try {
                     Data.ReportTypeRow result;
-                    BxReportType myDAL = BxReportBOFactory.Me.GetReportType(trans);
+                    BoReportType myDAL = BxReportBOFactory.Me.GetReportType(trans);
 
                     result = myDAL.GetByCode(code);
                     trans.Commit();
@@ -226,7 +226,7 @@ namespace BxExtensionModules.BxReportModule.BxReportBOImplementations {
             using(BxIDALTransaction trans = this.StartADONETTransaction(session)) {
                 try {
 
-                    BxReportType myDAL = BxReportBOFactory.Me.GetReportType(trans);
+                    BoReportType myDAL = BxReportBOFactory.Me.GetReportType(trans);
                     myDAL.InsertRow(rowToInsert, this.GetSequenceService());
                     trans.Commit();
                 }
