@@ -35,7 +35,6 @@ namespace BxServiceBroker
         }
 
         public const int TheMaxRunningTasksPerPool = 4;
-        public const int TheTaskMaxDurationSeconds = 600;
         public const int TheMaxLogEntries = 1000;
         private const string TaskProperty = "BX_TASK";
 
@@ -60,7 +59,7 @@ namespace BxServiceBroker
                 ID = Guid.NewGuid().ToString("N"),
                 Create = DateTimeOffset.Now,
                 TaskState = TaskState.Created,
-                TaskMaxDuration = TheTaskMaxDurationSeconds,
+                TaskMaxDuration = BrokerConfiguration.Me.KillTimeSeconds,
                 Company = Header(request, "BX_DATABASE"),
                 Username = Header(request, "BX_USER"),
                 AccessToken = Header(request, "BX_ACCESSTOKEN"),
