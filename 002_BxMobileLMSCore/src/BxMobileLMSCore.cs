@@ -116,6 +116,7 @@ namespace BxMobileLMSCore {
             // so the set does not keep stale entries when this runs again, for example on a
             // language reload.
             BxResourceManagerSet.Me.Remove(D.ResourceManager);
+            BxResourceManagerSet.Me.Remove(L.ResourceManager);
             BxResourceManagerSet.Me.Remove(R.ResourceManager);
             BxResourceManagerSet.Me.Remove(F.ResourceManager);
             BxResourceManagerSet.Me.Remove(TxLocalization.T.ResourceManager);
@@ -135,6 +136,7 @@ namespace BxMobileLMSCore {
             ((BxResourceManager) TxLocalization.T._resourceManager).LogTextHandler = new BxDefaultResourceManagerLogTextHandler(this);
 
             BxResourceManagerSet.Me.Add(D.ResourceManager);
+            BxResourceManagerSet.Me.Add(L.ResourceManager);
             BxResourceManagerSet.Me.Add(F.ResourceManager);
             BxResourceManagerSet.Me.Add(TxLocalization.T.ResourceManager);
             BxResourceManagerSet.Me.Add(R.ResourceManager);

@@ -775,7 +775,7 @@ namespace BxDALforADONET {
 				// we are executing under Click-Once, so since no current directory we have to determine the app directory from assembly
 				string codebase = System.Reflection.Assembly.GetExecutingAssembly().CodeBase;
 				if (codebase.StartsWith("file:///"))
-					codebase = codebase.Substring("file:///".Length);
+					codebase = new Uri(codebase).LocalPath;
 				file = Path.Combine(Path.GetDirectoryName(codebase), file);
 			}
 			try {
@@ -978,7 +978,7 @@ namespace BxDALforADONET {
 					// we are executing under Click-Once, so since no current directory we have to determine the app directory from assembly
 					string codebase = System.Reflection.Assembly.GetExecutingAssembly().CodeBase;
 					if (codebase.StartsWith("file:///"))
-						codebase = codebase.Substring("file:///".Length);
+						codebase = new Uri(codebase).LocalPath;
 					file = Path.Combine(Path.GetDirectoryName(codebase), file);
 				}
 				using (StreamReader queryFileReader = new StreamReader(file, Encoding.UTF8)) {

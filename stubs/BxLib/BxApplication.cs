@@ -197,11 +197,6 @@ namespace BxLib
             myEnded.WaitOne();
         }
 
-        public bool HasEnded
-        {
-            get { return myEnded.WaitOne(0); }
-        }
-
         public virtual void Connect(Application sboApplication)
         {
             mySBOApplication = sboApplication;
@@ -492,13 +487,6 @@ namespace BxLib
         internal void UnregisterForm(BxFormUI form)
         {
             myForms.Remove(form.UniqueID);
-        }
-
-        /// <summary>The add-on's form open under the given UID, or null.</summary>
-        public BxFormUI FindBxForm(string formUID)
-        {
-            BxFormUI form;
-            return myForms.TryGetValue(formUID, out form) ? form : null;
         }
 
         /// <summary>Set when the add-on runs under a debugger.</summary>

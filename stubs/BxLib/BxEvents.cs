@@ -23,12 +23,6 @@ namespace BxLib
             BeforeAction = pVal.BeforeAction;
         }
 
-        public BxMenuEvent(string menuUID, bool beforeAction)
-        {
-            MenuUID = menuUID;
-            BeforeAction = beforeAction;
-        }
-
         public string MenuUID { get; private set; }
         public bool BeforeAction { get; private set; }
     }
@@ -37,17 +31,13 @@ namespace BxLib
     {
         protected BxItemEvent(SAPbouiCOM.ItemEvent pVal)
         {
-            SBOEvent = pVal;
             FormUID = pVal.FormUID;
             FormTypeEx = pVal.FormTypeEx;
             ItemUID = pVal.ItemUID ?? "";
             ColUID = pVal.ColUID ?? "";
             Row = pVal.Row;
             BeforeAction = pVal.BeforeAction;
-            ActionSuccess = pVal.ActionSuccess;
-            ItemChanged = pVal.ItemChanged;
             EventType = pVal.EventType;
-            CharPressed = pVal.CharPressed;
         }
 
         public static BxItemEvent Create(SAPbouiCOM.ItemEvent pVal)
@@ -57,16 +47,12 @@ namespace BxLib
             return new BxItemEvent(pVal);
         }
 
-        public SAPbouiCOM.ItemEvent SBOEvent { get; private set; }
         public string FormUID { get; private set; }
         public string FormTypeEx { get; private set; }
         public string ItemUID { get; private set; }
         public string ColUID { get; private set; }
         public int Row { get; private set; }
         public bool BeforeAction { get; private set; }
-        public bool ActionSuccess { get; private set; }
-        public bool ItemChanged { get; private set; }
-        public int CharPressed { get; private set; }
         public BoEventTypes EventType { get; private set; }
     }
 
@@ -78,12 +64,6 @@ namespace BxLib
         internal BxChooseFromListEvent(SAPbouiCOM.ItemEvent pVal)
             : base(pVal)
         {
-        }
-
-        public System.Data.DataTable SelectedObjects
-        {
-            get { return myResult; }
-            set { myResult = value; }
         }
 
         /// <summary>The value of the column in the first picked row, or null when nothing was picked.</summary>

@@ -30,7 +30,6 @@ namespace BxLib
         private readonly SAPbouiCOM.Form mySBOForm;
         private readonly bool myIsExtendedForm;
         private readonly int myBoxStacks;
-        private readonly string myUDO;
         private int myButtonCount;
 
         public BxFormUI(BxApplication app, BxFormBorderStyle formStyle, string typeID, string caption, int width, int height, int boxStacks, string udo, object instanceParam)
@@ -38,7 +37,6 @@ namespace BxLib
         {
             myContainerForm = this;
             myBoxStacks = boxStacks < 1 ? 1 : boxStacks;
-            myUDO = udo;
 
             FormCreationParams p = (FormCreationParams)app.SBOApplication.CreateObject(BoCreatableObjectType.cot_FormCreationParams);
             p.FormType = typeID;
@@ -104,11 +102,6 @@ namespace BxLib
         public string TypeEx
         {
             get { return mySBOForm.TypeEx; }
-        }
-
-        public string UDO
-        {
-            get { return myUDO; }
         }
 
         public int BoxStacks

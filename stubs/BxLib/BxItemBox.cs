@@ -32,11 +32,6 @@ namespace BxLib
                 myLabelShare = labelShare;
         }
 
-        public IList<BxLabeledItem> LabeledItems
-        {
-            get { return myItems; }
-        }
-
         public override int Height
         {
             get

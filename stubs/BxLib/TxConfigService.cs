@@ -76,11 +76,6 @@ namespace BxLib
             get { return Name; }
         }
 
-        /// <summary>The default as stored text.</summary>
-        public string DefaultValueAsString
-        {
-            get { return TxConfigService.ToText(DefaultValue); }
-        }
     }
 
     public class TxConfigService : BxService
@@ -244,7 +239,7 @@ namespace BxLib
         #region typed access
         public string GetSettingString(TxConfigurationOptionDef def)
         {
-            return ReadStoredValue(def) ?? def.DefaultValueAsString;
+            return ReadStoredValue(def) ?? ToText(def.DefaultValue);
         }
 
         public void SetSettingString(TxConfigurationOptionDef def, string value)
@@ -258,7 +253,7 @@ namespace BxLib
             string text = GetSettingString(def);
             if (int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out i))
                 return i;
-            return int.TryParse(def.DefaultValueAsString, NumberStyles.Integer, CultureInfo.InvariantCulture, out i) ? i : 0;
+            return int.TryParse(ToText(def.DefaultValue), NumberStyles.Integer, CultureInfo.InvariantCulture, out i) ? i : 0;
         }
 
         public void SetSettingInt(TxConfigurationOptionDef def, int value)
