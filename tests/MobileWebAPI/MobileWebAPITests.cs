@@ -39,7 +39,8 @@ namespace Backend.Tests
             foreach (System.Data.DataTable table in new System.Data.DataTable[] {
                 new TxDataSet.SequenceDataTable(), new TxDataSet.AuditDataTable(), new TxDataSet.ConfigurationDataTable(),
                 new TelmeLorSet.MobileTransactionHeadDataTable(), new TelmeLorSet.MobileTransactionLineDataTable(),
-                new TelmeLorSet.MobileTransactionEntryDataTable() })
+                new TelmeLorSet.MobileTransactionEntryDataTable(), new TxDataSet.LicenseSetsDataTable(),
+                new TxDataSet.LicenseTerminalsDataTable(), new TxDataSet.LicenseableIPsDataTable(), new TxDataSet.LicensingServiceDataTable() })
                 StandInDatabase.EnsureTable(table);
             // no stock strategy runs in the background (an interval below 1 second turns a strategy off)
             foreach (string code in new[] { "BXMISFRQ", "BXMRSFRQ" })
