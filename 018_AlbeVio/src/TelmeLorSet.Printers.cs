@@ -117,7 +117,7 @@ namespace AlbeVio {
                 this.U_BXPPortColumn.ExtendedProperties.Add("BXDBNUM", "Y");
                 this.U_BXPPrnTyColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", "");
                 this.U_BXPPrnTyColumn.ExtendedProperties.Add("BXATTRID", "PrinterType");
-                this.U_BXPPrnTyColumn.ExtendedProperties.Add("BXEDITSIZE", 1);
+                this.U_BXPPrnTyColumn.ExtendedProperties.Add("BXEDITSIZE", 2);
                 this.U_BXPPrnTyColumn.ExtendedProperties.Add("BXVVCLASSOBJ", VVPrinterTypes.Me);
             }
 
@@ -296,7 +296,7 @@ namespace AlbeVio {
                 this.columnU_BXPPrnNm.MaxLength = 254;
                 this.columnU_BXPPort.Caption = "Port Number";
                 this.columnU_BXPPrnTy.Caption = "Printer Type";
-                this.columnU_BXPPrnTy.MaxLength = 1;
+                this.columnU_BXPPrnTy.MaxLength = 2;
                 this.InitClassBxx();
             }
 

@@ -96,7 +96,7 @@ namespace AlbeVio {
                 this.columnLocalPrinterName.MaxLength = 254;
                 this.columnPortNumber.Caption = "Port Number";
                 this.columnPrinterType.Caption = "Printer Type";
-                this.columnPrinterType.MaxLength = 1;
+                this.columnPrinterType.MaxLength = 2;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -445,7 +445,9 @@ namespace BxLib
         /// </summary>
         protected virtual void MenuEventHandler(BxMenuEvent pVal, BxBubbleEvent bubbleEvent)
         {
-            SAPbouiCOM.Form active = mySBOApplication.Forms.ActiveForm;
+            SAPbouiCOM.Form active;
+            try { active = mySBOApplication.Forms.ActiveForm; }
+            catch (System.Runtime.InteropServices.COMException) { return; } // no form is active
             BxFormUI form;
             if (active != null && myForms.TryGetValue(active.UniqueID, out form) && bubbleEvent.Value)
                 form.MenuEventHandler(pVal, bubbleEvent);

@@ -94,6 +94,9 @@ namespace BxLib
             myDataTable = SBOForm.DataSources.DataTables.Add("DT" + uid);
             PreInitialize(instanceParam);
             InitializeComponent();
+            // a grid whose InitializeComponent does not hand on to this one's still shows its columns
+            if (AsGrid.DataTable == null)
+                ShowColumns();
         }
 
         public BxGrid(BxApplication app, BxUIComponent parent, BxLayoutConditions layoutConditions, string uid, int rows)
@@ -154,6 +157,11 @@ namespace BxLib
 
         /// <summary>The columns are all added: the data table gets them and the grid shows it.</summary>
         public override void InitializeComponent()
+        {
+            ShowColumns();
+        }
+
+        private void ShowColumns()
         {
             foreach (BxGridColumn col in myColumns)
             {

@@ -179,3 +179,119 @@ ALTER TABLE "OHEM"
     ADD COLUMN IF NOT EXISTS "userId" integer;
 INSERT INTO "OHEM" ("empID", "firstName", "lastName", "Active", "userId")
     SELECT 1, 'Anna', 'Scan', 'Y', 1 WHERE NOT EXISTS (SELECT 1 FROM "OHEM");
+
+-- stock per warehouse, per bin, and the units of measure (read by the stock queries)
+CREATE TABLE IF NOT EXISTS "OITW" ("ItemCode" varchar(50) NOT NULL, "WhsCode" varchar(8) NOT NULL, PRIMARY KEY ("ItemCode", "WhsCode"));
+ALTER TABLE "OITW"
+    ADD COLUMN IF NOT EXISTS "OnHand" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "IsCommited" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "OnOrder" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "Counted" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "WasCounted" varchar(1) NOT NULL DEFAULT 'N';
+CREATE TABLE IF NOT EXISTS "OIBQ" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
+ALTER TABLE "OIBQ"
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "BinAbs" integer,
+    ADD COLUMN IF NOT EXISTS "OnHandQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
+    ADD COLUMN IF NOT EXISTS "Freezed" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "FreezeDoc" integer;
+CREATE TABLE IF NOT EXISTS "OUOM" ("UomEntry" integer NOT NULL, PRIMARY KEY ("UomEntry"));
+ALTER TABLE "OUOM"
+    ADD COLUMN IF NOT EXISTS "UomCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "IntSymbol" varchar(3),
+    ADD COLUMN IF NOT EXISTS "Locked" varchar(1) NOT NULL DEFAULT 'N';
+
+-- the company's administration settings (one row) and company information, read by the scanner's start-up configuration
+CREATE TABLE IF NOT EXISTS "OADM" ("CompnyName" varchar(254));
+ALTER TABLE "OADM"
+    ADD COLUMN IF NOT EXISTS "SumDec" integer,
+    ADD COLUMN IF NOT EXISTS "BackOrder" varchar(1),
+    ADD COLUMN IF NOT EXISTS "Country" varchar(254),
+    ADD COLUMN IF NOT EXISTS "DateSep" varchar(254),
+    ADD COLUMN IF NOT EXISTS "DateFormat" varchar(254),
+    ADD COLUMN IF NOT EXISTS "DecSep" varchar(254),
+    ADD COLUMN IF NOT EXISTS "CurOnRight" varchar(254),
+    ADD COLUMN IF NOT EXISTS "MltpBrnchs" varchar(1),
+    ADD COLUMN IF NOT EXISTS "PercentDec" integer,
+    ADD COLUMN IF NOT EXISTS "PriceDec" integer,
+    ADD COLUMN IF NOT EXISTS "QtyDec" integer,
+    ADD COLUMN IF NOT EXISTS "RateDec" integer,
+    ADD COLUMN IF NOT EXISTS "SysCurrncy" varchar(254),
+    ADD COLUMN IF NOT EXISTS "ThousSep" varchar(254),
+    ADD COLUMN IF NOT EXISTS "TimeFormat" varchar(254),
+    ADD COLUMN IF NOT EXISTS "MeasureDec" integer,
+    ADD COLUMN IF NOT EXISTS "BitmapPath" varchar(254);
+INSERT INTO "OADM" ("CompnyName", "SumDec", "BackOrder", "Country", "DateSep", "DateFormat", "DecSep", "CurOnRight", "MltpBrnchs",
+        "PercentDec", "PriceDec", "QtyDec", "RateDec", "SysCurrncy", "ThousSep", "TimeFormat", "MeasureDec", "BitmapPath")
+    SELECT 'Stand-in company', 2, 'Y', 'DE', '.', '1', ',', 'N', 'N', 2, 2, 2, 4, 'EUR', '.', '0', 2, '/tmp/'
+    WHERE NOT EXISTS (SELECT 1 FROM "OADM");
+CREATE TABLE IF NOT EXISTS "CINF" ("Version" integer);
+ALTER TABLE "CINF"
+    ADD COLUMN IF NOT EXISTS "LawsSet" varchar(254),
+    ADD COLUMN IF NOT EXISTS "CompnyName" varchar(254);
+
+-- business places (branches), unit of measure groups and their lines
+CREATE TABLE IF NOT EXISTS "OBPL" ("BPLId" integer NOT NULL, PRIMARY KEY ("BPLId"));
+ALTER TABLE "OBPL"
+    ADD COLUMN IF NOT EXISTS "BPLName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "Disabled" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "MainBPL" varchar(1) NOT NULL DEFAULT 'N';
+CREATE TABLE IF NOT EXISTS "OUGP" ("UgpEntry" integer NOT NULL, PRIMARY KEY ("UgpEntry"));
+ALTER TABLE "OUGP"
+    ADD COLUMN IF NOT EXISTS "BaseUom" integer,
+    ADD COLUMN IF NOT EXISTS "UgpCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UgpName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "Locked" varchar(1) NOT NULL DEFAULT 'N';
+CREATE TABLE IF NOT EXISTS "UGP1" ("UgpEntry" integer NOT NULL, "LineNum" integer NOT NULL, PRIMARY KEY ("UgpEntry", "LineNum"));
+ALTER TABLE "UGP1"
+    ADD COLUMN IF NOT EXISTS "UomEntry" integer,
+    ADD COLUMN IF NOT EXISTS "AltQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "BaseQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "IsActive" varchar(1) NOT NULL DEFAULT 'Y',
+    ADD COLUMN IF NOT EXISTS "LogInstanc" integer,
+    ADD COLUMN IF NOT EXISTS "UdfFactor" integer;
+
+-- the rest of the bin locations' and batches' columns that the master data lookups read
+CREATE TABLE IF NOT EXISTS "OBIN" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
+ALTER TABLE "OBIN"
+    ADD COLUMN IF NOT EXISTS "BinCode" varchar(228),
+    ADD COLUMN IF NOT EXISTS "Disabled" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "AltSortCod" varchar(50),
+    ADD COLUMN IF NOT EXISTS "BarCode" varchar(254),
+    ADD COLUMN IF NOT EXISTS "Deleted" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "Descr" varchar(254),
+    ADD COLUMN IF NOT EXISTS "ReceiveBin" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "SngBatch" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "SysBin" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "ItmRtrictT" integer NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS "MaxLevel" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "MinLevel" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "RtrictType" integer NOT NULL DEFAULT 1,
+    ADD COLUMN IF NOT EXISTS "SpcItmCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "SpcItmGrpC" integer,
+    ADD COLUMN IF NOT EXISTS "SL1Code" varchar(50), ADD COLUMN IF NOT EXISTS "SL1Abs" integer,
+    ADD COLUMN IF NOT EXISTS "SL2Code" varchar(50), ADD COLUMN IF NOT EXISTS "SL2Abs" integer,
+    ADD COLUMN IF NOT EXISTS "SL3Code" varchar(50), ADD COLUMN IF NOT EXISTS "SL3Abs" integer,
+    ADD COLUMN IF NOT EXISTS "SL4Code" varchar(50), ADD COLUMN IF NOT EXISTS "SL4Abs" integer,
+    ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8);
+CREATE TABLE IF NOT EXISTS "OBTN" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
+ALTER TABLE "OBTN"
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "SysNumber" integer,
+    ADD COLUMN IF NOT EXISTS "DistNumber" varchar(36),
+    ADD COLUMN IF NOT EXISTS "itemName" varchar(200),
+    ADD COLUMN IF NOT EXISTS "Status" varchar(1) NOT NULL DEFAULT '0',
+    ADD COLUMN IF NOT EXISTS "MnfSerial" varchar(36),
+    ADD COLUMN IF NOT EXISTS "LotNumber" varchar(36),
+    ADD COLUMN IF NOT EXISTS "Location" varchar(100),
+    ADD COLUMN IF NOT EXISTS "Notes" text,
+    ADD COLUMN IF NOT EXISTS "Transfered" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "Instance" integer,
+    ADD COLUMN IF NOT EXISTS "InDate" date,
+    ADD COLUMN IF NOT EXISTS "CreateDate" date,
+    ADD COLUMN IF NOT EXISTS "ExpDate" date,
+    ADD COLUMN IF NOT EXISTS "MnfDate" date,
+    ADD COLUMN IF NOT EXISTS "GrntStart" date,
+    ADD COLUMN IF NOT EXISTS "GrntExp" date;

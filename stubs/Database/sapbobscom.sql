@@ -598,3 +598,154 @@ INSERT INTO "OADP" ("AttachPath") SELECT '/tmp/ERPAttachments/' WHERE NOT EXISTS
 CREATE TABLE IF NOT EXISTS "CINF" ("Version" integer);
 ALTER TABLE "CINF" ADD COLUMN IF NOT EXISTS "Version" integer;
 INSERT INTO "CINF" ("Version") SELECT 1000270 WHERE NOT EXISTS (SELECT 1 FROM "CINF");
+
+-- the further columns of purchase and sales orders that the mobile Web API's typed document tables select
+ALTER TABLE "OPOR"
+    ADD COLUMN IF NOT EXISTS "BPLName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "CntctCode" integer,
+    ADD COLUMN IF NOT EXISTS "SlpCode" integer,
+    ADD COLUMN IF NOT EXISTS "NumAtCard" varchar(100);
+ALTER TABLE "POR1"
+    ADD COLUMN IF NOT EXISTS "NumPerMsr2" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "unitMsr2" varchar(100),
+    ADD COLUMN IF NOT EXISTS "unitMsr" varchar(100),
+    ADD COLUMN IF NOT EXISTS "UomCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomCode2" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomEntry2" integer;
+ALTER TABLE "ORDR"
+    ADD COLUMN IF NOT EXISTS "BPLName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "Confirmed" varchar(1) NOT NULL DEFAULT 'Y',
+    ADD COLUMN IF NOT EXISTS "CntctCode" integer,
+    ADD COLUMN IF NOT EXISTS "NumAtCard" varchar(100),
+    ADD COLUMN IF NOT EXISTS "ShipToCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "Address2" varchar(254),
+    ADD COLUMN IF NOT EXISTS "InvntSttus" varchar(1) NOT NULL DEFAULT 'O';
+ALTER TABLE "RDR1"
+    ADD COLUMN IF NOT EXISTS "Address" varchar(254),
+    ADD COLUMN IF NOT EXISTS "ShipDate" timestamp,
+    ADD COLUMN IF NOT EXISTS "NumPerMsr2" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "PickIdNo" integer,
+    ADD COLUMN IF NOT EXISTS "PickOty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "unitMsr2" varchar(100),
+    ADD COLUMN IF NOT EXISTS "ReleasQtty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "ShipToCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "ShipToDesc" varchar(254),
+    ADD COLUMN IF NOT EXISTS "TreeType" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "unitMsr" varchar(100),
+    ADD COLUMN IF NOT EXISTS "UomCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomCode2" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomEntry2" integer;
+-- the text lines between the lines of a sales order (read when a delivery copies the order's line structure)
+CREATE TABLE IF NOT EXISTS "RDR10" ("DocEntry" integer NOT NULL, "OrderNum" integer);
+ALTER TABLE "RDR10"
+    ADD COLUMN IF NOT EXISTS "AftLineNum" integer,
+    ADD COLUMN IF NOT EXISTS "LineText" text,
+    ADD COLUMN IF NOT EXISTS "LineType" varchar(1) NOT NULL DEFAULT 'T',
+    ADD COLUMN IF NOT EXISTS "ObjType" varchar(20);
+
+-- the further columns of pick lists, stock transfer requests, production orders and inventory countings that their reads select
+ALTER TABLE "OPKL"
+    ADD COLUMN IF NOT EXISTS "Canceled" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "Name" varchar(254),
+    ADD COLUMN IF NOT EXISTS "OwnerCode" integer,
+    ADD COLUMN IF NOT EXISTS "OwnerName" varchar(254),
+    ADD COLUMN IF NOT EXISTS "PickDate" timestamp,
+    ADD COLUMN IF NOT EXISTS "Printed" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "Remarks" text;
+ALTER TABLE "PKL1"
+    ADD COLUMN IF NOT EXISTS "BaseObject" integer,
+    ADD COLUMN IF NOT EXISTS "OrderEntry" integer,
+    ADD COLUMN IF NOT EXISTS "OrderLine" integer,
+    ADD COLUMN IF NOT EXISTS "PrevReleas" numeric(19,6);
+ALTER TABLE "OWTQ"
+    ADD COLUMN IF NOT EXISTS "BPLName" varchar(254),
+    ADD COLUMN IF NOT EXISTS "ShipToCode" varchar(254);
+ALTER TABLE "WTQ1"
+    ADD COLUMN IF NOT EXISTS "Address" varchar(254),
+    ADD COLUMN IF NOT EXISTS "NumPerMsr2" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "unitMsr2" varchar(254),
+    ADD COLUMN IF NOT EXISTS "ShipToDesc" varchar(254),
+    ADD COLUMN IF NOT EXISTS "unitMsr" varchar(254),
+    ADD COLUMN IF NOT EXISTS "UomCode" varchar(254),
+    ADD COLUMN IF NOT EXISTS "UomCode2" varchar(254),
+    ADD COLUMN IF NOT EXISTS "UomEntry2" integer;
+ALTER TABLE "OWOR"
+    ADD COLUMN IF NOT EXISTS "CardCode" varchar(254),
+    ADD COLUMN IF NOT EXISTS "CmpltQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "OcrCode" varchar(254),
+    ADD COLUMN IF NOT EXISTS "DocNum" integer,
+    ADD COLUMN IF NOT EXISTS "DueDate" timestamp,
+    ADD COLUMN IF NOT EXISTS "Uom" varchar(254),
+    ADD COLUMN IF NOT EXISTS "UomEntry" integer,
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(254),
+    ADD COLUMN IF NOT EXISTS "PostDate" timestamp,
+    ADD COLUMN IF NOT EXISTS "OriginAbs" integer,
+    ADD COLUMN IF NOT EXISTS "OriginNum" integer,
+    ADD COLUMN IF NOT EXISTS "PlannedQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "OriginType" varchar(254),
+    ADD COLUMN IF NOT EXISTS "Status" varchar(254),
+    ADD COLUMN IF NOT EXISTS "Type" varchar(254),
+    ADD COLUMN IF NOT EXISTS "RjctQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "Comments" varchar(254),
+    ADD COLUMN IF NOT EXISTS "Series" integer,
+    ADD COLUMN IF NOT EXISTS "Warehouse" varchar(254);
+ALTER TABLE "WOR1"
+    ADD COLUMN IF NOT EXISTS "BaseQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "OcrCode" varchar(254),
+    ADD COLUMN IF NOT EXISTS "IssuedQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "IssueType" varchar(254),
+    ADD COLUMN IF NOT EXISTS "UomCode" varchar(254),
+    ADD COLUMN IF NOT EXISTS "UomEntry" integer,
+    ADD COLUMN IF NOT EXISTS "wareHouse" varchar(254);
+ALTER TABLE "OINC"
+    ADD COLUMN IF NOT EXISTS "BPLId" integer,
+    ADD COLUMN IF NOT EXISTS "BPLName" varchar(254),
+    ADD COLUMN IF NOT EXISTS "CountDate" timestamp,
+    ADD COLUMN IF NOT EXISTS "Taker1Id" integer,
+    ADD COLUMN IF NOT EXISTS "Taker1Type" integer,
+    ADD COLUMN IF NOT EXISTS "Taker2Id" integer,
+    ADD COLUMN IF NOT EXISTS "Taker2Type" integer,
+    ADD COLUMN IF NOT EXISTS "Time" integer,
+    ADD COLUMN IF NOT EXISTS "DocNum" integer,
+    ADD COLUMN IF NOT EXISTS "Ref2" varchar(254),
+    ADD COLUMN IF NOT EXISTS "Remarks" varchar(254),
+    ADD COLUMN IF NOT EXISTS "Status" varchar(254);
+ALTER TABLE "INC1"
+    ADD COLUMN IF NOT EXISTS "BarCode" varchar(254),
+    ADD COLUMN IF NOT EXISTS "CountDate" timestamp,
+    ADD COLUMN IF NOT EXISTS "CountQtyT1" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "CountQtyT2" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "CountTime" integer,
+    ADD COLUMN IF NOT EXISTS "Difference" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "DiffPercen" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "IUomEntry" varchar(254),
+    ADD COLUMN IF NOT EXISTS "InWhsQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "InvUoM" varchar(1),
+    ADD COLUMN IF NOT EXISTS "ItemDesc" varchar(254),
+    ADD COLUMN IF NOT EXISTS "Remark" varchar(254),
+    ADD COLUMN IF NOT EXISTS "UgpEntry" integer;
+
+-- batch and serial quantities per bin, and batch quantities per warehouse (read with the stock of document lines)
+CREATE TABLE IF NOT EXISTS "OBBQ" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
+ALTER TABLE "OBBQ"
+    ADD COLUMN IF NOT EXISTS "SnBMDAbs" integer,
+    ADD COLUMN IF NOT EXISTS "BinAbs" integer,
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "OnHandQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8);
+CREATE TABLE IF NOT EXISTS "OSBQ" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
+ALTER TABLE "OSBQ"
+    ADD COLUMN IF NOT EXISTS "SnBMDAbs" integer,
+    ADD COLUMN IF NOT EXISTS "BinAbs" integer,
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "OnHandQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8);
+CREATE TABLE IF NOT EXISTS "OBTQ" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
+ALTER TABLE "OBTQ"
+    ADD COLUMN IF NOT EXISTS "CommitQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "CountQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "MdAbsEntry" integer,
+    ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "SysNumber" integer,
+    ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8);

@@ -104,9 +104,21 @@ namespace SAPbobsCOM
                 line["ObjType"] = objType;
                 line["OpenQty"] = DIValue.Get(line, "Quantity") ?? 0.0;
                 line["LineStatus"] = "O";
+                CopyBaseItem(target, line);
             });
             if (!draft)
                 target.ReduceBaseLines("Quantity");
+        }
+
+        /// <summary>A line given on a base document line without an item takes the item of its base line.</summary>
+        private static void CopyBaseItem(DIObject target, DIRow line)
+        {
+            DITables baseTables = DITables.OfDocument(DIValue.ToInt(DIValue.Get(line, "BaseType")));
+            int baseEntry = DIValue.ToInt(DIValue.Get(line, "BaseEntry"));
+            if (!string.IsNullOrEmpty(DIValue.ToStr(DIValue.Get(line, "ItemCode"))) || baseTables == null || baseEntry <= 0)
+                return;
+            line["ItemCode"] = target.Database.Scalar("SELECT \"ItemCode\" FROM " + DIDatabase.QuoteName(baseTables.Lines) +
+                " WHERE \"DocEntry\" = ? AND \"LineNum\" = ?", baseEntry, DIValue.ToInt(DIValue.Get(line, "BaseLine")));
         }
 
         public int Update()

@@ -84,14 +84,24 @@ namespace SAPbouiCOM
             myClient.ActivateMenu(menuUID);
         }
 
+        /// <summary>The client's form type of an object's form, where it differs from the object's number.</summary>
+        private static readonly System.Collections.Generic.Dictionary<BoFormObjectEnum, string> FormTypes = new System.Collections.Generic.Dictionary<BoFormObjectEnum, string>
+        {
+            { BoFormObjectEnum.fo_Invoice, "133" }, { BoFormObjectEnum.fo_DeliveryNotes, "140" }, { BoFormObjectEnum.fo_Order, "139" },
+            { BoFormObjectEnum.fo_GoodsReceiptPO, "143" }, { BoFormObjectEnum.fo_GoodsReturns, "182" }, { BoFormObjectEnum.fo_PurchaseOrder, "142" },
+            { BoFormObjectEnum.fo_GoodsReceipt, "721" }, { BoFormObjectEnum.fo_GoodsIssue, "720" }, { BoFormObjectEnum.fo_StockTransfers, "940" },
+            { BoFormObjectEnum.fo_PickLists, "85" }, { BoFormObjectEnum.fo_ProductionOrder, "65211" }, { BoFormObjectEnum.fo_InventoryTransferRequest, "1250000940" },
+        };
+
         /// <summary>
-        /// The ERP's own forms are not rebuilt: an empty form of the object's type opens, titled
-        /// with the key, and is loaded like any other form.
+        /// The ERP's own forms are not rebuilt: an empty form of the object's form type opens,
+        /// titled with the key, and is loaded like any other form.
         /// </summary>
         public void OpenForm(BoFormObjectEnum objectType, string objectId, string objectKey)
         {
             FormCreationParams p = new FormCreationParams();
-            p.FormType = ((int)objectType).ToString();
+            string formType;
+            p.FormType = FormTypes.TryGetValue(objectType, out formType) ? formType : ((int)objectType).ToString();
             Form form = myForms.AddEx(p);
             form.Title = objectKey;
         }

@@ -10,7 +10,7 @@ namespace Backend.Tests
     /// stand-ins: the SAPbouiCOM client, the SAPbobsCOM company on the stand-in database.
     /// </summary>
     [Collection(ErpClientStandInCollection.Name)]
-    public class AddOnTests : IDisposable
+    public partial class AddOnTests : IDisposable
     {
         private const string VersionOptionCode = "BXMLMDBV";
         private BxMobileLMSCore.BxMobileLMSCore myAddOn;
@@ -32,7 +32,7 @@ namespace Backend.Tests
         }
 
         /// <summary>Starts the add-on as the client does: connection string, then Connect.</summary>
-        private BxMobileLMSCore.BxMobileLMSCore Start()
+        internal BxMobileLMSCore.BxMobileLMSCore Start()
         {
             SboGuiApi gui = new SboGuiApi();
             gui.Connect("0030002C0030002C00530041005000420044005F0044");

@@ -46,7 +46,7 @@ namespace Backend.Tests
             foreach (string code in new[] { "BXMISFRQ", "BXMRSFRQ" })
             {
                 StandInDatabase.Execute("DELETE FROM \"@BXPCONFIG\" WHERE \"Code\" = ?", code);
-                StandInDatabase.Execute("INSERT INTO \"@BXPCONFIG\" (\"Code\", \"Name\", \"U_BXPValue\") VALUES (?, ?, '0')", code, code);
+                StandInDatabase.Execute("INSERT INTO \"@BXPCONFIG\" (\"Code\", \"Name\", \"U_BXPValue\", \"U_BXPVType\") VALUES (?, ?, '0', '3')", code, code);
             }
 
             DatabaseEntry entry = new DatabaseEntry()

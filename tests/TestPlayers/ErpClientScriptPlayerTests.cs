@@ -19,8 +19,8 @@ namespace Backend.Tests
 
     /// <summary>
     /// Scripts played by 026's TXTestScriptExecutor against the in-process ERP client stand-in.
-    /// The add-on's own forms are not used yet: each test adds, through the client's UI API, a menu
-    /// whose handler opens a form of its own, as an add-on does.
+    /// Each test adds, through the client's UI API, a menu whose handler opens a form of its own
+    /// (a field and a matrix of lines), as an add-on does; AddOnScriptTests plays the add-on's forms.
     /// </summary>
     [Collection(ErpClientStandInCollection.Name)]
     public class ErpClientScriptPlayerTests : IDisposable
@@ -88,10 +88,16 @@ namespace Backend.Tests
 
         private int Play(string commands, out XmlDocument log)
         {
-            string script = Path.Combine(myDir, "script.xml");
-            string logFile = Path.Combine(myDir, "script.log.xml");
+            return Play(myDir, commands, out log);
+        }
+
+        /// <summary>Plays the commands as a script in the given folder; returns the exit code.</summary>
+        internal static int Play(string dir, string commands, out XmlDocument log)
+        {
+            string script = Path.Combine(dir, "script.xml");
+            string logFile = Path.Combine(dir, "script.log.xml");
             File.WriteAllText(script, "<BXTestScript xmlns=\"http://tempuri.org/BXTestScript.xsd\" Name=\"t\">" + commands + "</BXTestScript>");
-            using (TXTestScriptExecutor exec = new TXTestScriptExecutor(new TXTestApplication(), new BxTestExecutorParameters(), myDir))
+            using (TXTestScriptExecutor exec = new TXTestScriptExecutor(new TXTestApplication(), new BxTestExecutorParameters(), dir))
             {
                 exec.Start(new[] { script, logFile }, false, -999, false, true);
             }
@@ -100,7 +106,7 @@ namespace Backend.Tests
             return TXTestScriptExecutor.ExitCode;
         }
 
-        private static string[] Statuses(XmlDocument log)
+        internal static string[] Statuses(XmlDocument log)
         {
             XmlNamespaceManager ns = new XmlNamespaceManager(log.NameTable);
             ns.AddNamespace("s", "http://tempuri.org/BXTestScript.xsd");
@@ -108,21 +114,6 @@ namespace Backend.Tests
             string[] result = new string[nodes.Count];
             for (int i = 0; i < nodes.Count; i++) result[i] = nodes[i].Value;
             return result;
-        }
-
-        [Fact]
-        public void ScriptOpensFormThroughMenuAndSetsField()
-        {
-            XmlDocument log;
-            int exitCode = Play(
-                "<ActivateMenu MenuID=\"" + myMenuUID + "\"/>" +
-                "<CheckForm FormType=\"" + myFormType + "\" Visible=\"true\"/>" +
-                "<SetField FormType=\"" + myFormType + "\" ItemID=\"ItemCode\" Value=\"A1000\"/>" +
-                "<CheckField FormType=\"" + myFormType + "\" ItemID=\"ItemCode\" Value=\"A1000\"/>", out log);
-
-            Assert.Equal(0, exitCode);
-            Assert.Equal(new[] { "OK", "OK", "OK", "OK" }, Statuses(log));
-            Assert.Equal("A1000", myForm.DataSources.UserDataSources.Item("UD_Code").ValueEx);
         }
 
         [Fact]

@@ -32,7 +32,7 @@ namespace BxMobileLMSBOImplementations
             where += GetBranchCondition(branchId);
 
 
-            var result = myTransaction.QueryDataTable<TelmeLorSet.ARInvoiceDataTable>(where);
+            var result = myTransaction.QueryDataTable<TelmeLorSet.ARInvoiceDataTable>(where, null);
 
             // Only the first row is returned when several share the number under the reserve and
             // branch filters.
@@ -57,7 +57,7 @@ namespace BxMobileLMSBOImplementations
 
             where += GetBranchCondition(branchId);
 
-            var result = myTransaction.QueryDataTable<TelmeLorSet.ARInvoiceDataTable>(where);
+            var result = myTransaction.QueryDataTable<TelmeLorSet.ARInvoiceDataTable>(where, null);
 
             TelmeLorSet.ARInvoiceRow resultRow = result.Count < 1 ? null : result[0];
 
@@ -89,7 +89,7 @@ namespace BxMobileLMSBOImplementations
             where += GetBranchCondition(branchId);
 
 
-            var result = myTransaction.QueryDataTable<TelmeLorSet.ARInvoiceDataTable>(where);
+            var result = myTransaction.QueryDataTable<TelmeLorSet.ARInvoiceDataTable>(where, null);
 
             if (result.Count < 1)
                 return null;

@@ -32,7 +32,7 @@ namespace BxMobileLMSBOImplementations
             // Takes the first matching row; if several employees share the number, the rest are
             // ignored.
             var emplTable = myTransaction.QueryDataTable<TelmeLorSet.EmployeesDataTable>(
-                condition);
+                condition, null);
 
             // Returns null when no employee has this number, so callers must check before use.
             return emplTable.Count >= 1 ? emplTable[0] : null;
@@ -49,7 +49,7 @@ namespace BxMobileLMSBOImplementations
             String condition = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.Employees.PINCodeColumn, pinCode);
 
             var emplTable = myTransaction.QueryDataTable<TelmeLorSet.EmployeesDataTable>(
-                condition);
+                condition, null);
 
             var employee = emplTable.Count >= 1 ? emplTable[0] : null;
 

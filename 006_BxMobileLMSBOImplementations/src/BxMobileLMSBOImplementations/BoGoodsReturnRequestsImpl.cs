@@ -23,7 +23,7 @@ namespace BxMobileLMSBOImplementations
             if (!BxCoreUtility.IsNullInt(branchId))
                 condition += GetBranchCondition(branchId);
 
-            AlbeVio.TelmeLorSet.GoodsReturnRequestDataTable result = myTransaction.QueryDataTable<AlbeVio.TelmeLorSet.GoodsReturnRequestDataTable>(condition);
+            AlbeVio.TelmeLorSet.GoodsReturnRequestDataTable result = myTransaction.QueryDataTable<AlbeVio.TelmeLorSet.GoodsReturnRequestDataTable>(condition, null);
 
             // The first request with the number, or null when there is none.
             return result.Count > 0 ? result[0] : null;
@@ -39,7 +39,7 @@ namespace BxMobileLMSBOImplementations
 
             condition += GetBranchCondition(branchId);
 
-            AlbeVio.TelmeLorSet.GoodsReturnRequestDataTable result = myTransaction.QueryDataTable<AlbeVio.TelmeLorSet.GoodsReturnRequestDataTable>(condition);
+            AlbeVio.TelmeLorSet.GoodsReturnRequestDataTable result = myTransaction.QueryDataTable<AlbeVio.TelmeLorSet.GoodsReturnRequestDataTable>(condition, null);
 
             if (result.Count < 1)
                 return null;

@@ -301,7 +301,7 @@ namespace BxMobileLMSBOImplementations
                 if (result != 0)
                 {
                     string message = ((BxSBODITransaction)myTransaction).Company.GetLastErrorDescription();
-                    if (!trHeadRow.IsNull(TelmeLorSet.Me.MobileTransactionHead.CodeColumn) && !BxCoreUtility.IsEmpty(trHeadRow.Code))
+                    if (!trHeadRow.IsNull(TelmeLorSet.Me.MobileTransactionHead.CodeColumn.ColumnName) && !BxCoreUtility.IsEmpty(trHeadRow.Code))
                         OnIssueCreationError(trHeadRow, message);
                     throw new Exception("***SBO***" + message);
                 }
@@ -309,7 +309,7 @@ namespace BxMobileLMSBOImplementations
                 // GetNewObjectKey returns the new document's DocEntry as a string, and this value
                 // is what the method returns.
                 string key = ((BxSBODITransaction)myTransaction).Company.GetNewObjectKey();
-                if (!trHeadRow.IsNull(TelmeLorSet.Me.MobileTransactionHead.CodeColumn) && !BxCoreUtility.IsEmpty(trHeadRow.Code))
+                if (!trHeadRow.IsNull(TelmeLorSet.Me.MobileTransactionHead.CodeColumn.ColumnName) && !BxCoreUtility.IsEmpty(trHeadRow.Code))
                     OnIssueCreated(trHeadRow, BxCoreUtility.IntParse(key));
 
                 docEntry = int.Parse(key);

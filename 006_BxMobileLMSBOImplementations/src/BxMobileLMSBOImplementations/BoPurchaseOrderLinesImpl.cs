@@ -43,7 +43,7 @@ namespace BxMobileLMSBOImplementations
 
                 AlbeVio.TelmeLorSet.PurchaseOrders_LinesDataTable resultPurchaseOrderLines =
                     myTransaction.QueryDataTable<
-                        AlbeVio.TelmeLorSet.PurchaseOrders_LinesDataTable>(condition);
+                        AlbeVio.TelmeLorSet.PurchaseOrders_LinesDataTable>(condition, null);
 
                 foreach (var row in resultPurchaseOrderLines)
                 {

@@ -24,7 +24,7 @@ namespace BxMobileLMSBOImplementations
             if (!BxCoreUtility.IsNullInt(branchId))
                 condition += GetBranchCondition(branchId);
 
-            AlbeVio.TelmeLorSet.PurchaseOrdersDataTable result = myTransaction.QueryDataTable<AlbeVio.TelmeLorSet.PurchaseOrdersDataTable>(condition);
+            AlbeVio.TelmeLorSet.PurchaseOrdersDataTable result = myTransaction.QueryDataTable<AlbeVio.TelmeLorSet.PurchaseOrdersDataTable>(condition, null);
 
             // If several rows match the number, only the first is returned. With no match, the
             // result is null.
@@ -41,7 +41,7 @@ namespace BxMobileLMSBOImplementations
 
             condition += GetBranchCondition(branchId);
 
-            AlbeVio.TelmeLorSet.PurchaseOrdersDataTable result = myTransaction.QueryDataTable<AlbeVio.TelmeLorSet.PurchaseOrdersDataTable>(condition);
+            AlbeVio.TelmeLorSet.PurchaseOrdersDataTable result = myTransaction.QueryDataTable<AlbeVio.TelmeLorSet.PurchaseOrdersDataTable>(condition, null);
 
             if (result.Count < 1)
                 return null;

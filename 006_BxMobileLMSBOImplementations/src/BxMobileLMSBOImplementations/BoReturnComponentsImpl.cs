@@ -191,7 +191,7 @@ namespace BxMobileLMSBOImplementations
                     // Get the document number
                     string docEntryString = ((BxSBODITransaction)myTransaction).Company.GetNewObjectKey();
                     // If code is not null, then it may need to be updated.
-                    if (!transactionHeadRow.IsNull(TelmeLorSet.Me.MobileTransactionHead.CodeColumn) &&
+                    if (!transactionHeadRow.IsNull(TelmeLorSet.Me.MobileTransactionHead.CodeColumn.ColumnName) &&
                         !transactionHeadRow.Code.IsEmpty())
                     {
                         OnReturnComponentsCreated(transactionHeadRow, docEntryString.IntParse());
@@ -202,7 +202,7 @@ namespace BxMobileLMSBOImplementations
                 {
                     string sbostrMsg = ((BxSBODITransaction)myTransaction).Company.GetLastErrorDescription();
                     // If code is not null, then it may need to be updated.
-                    if (!transactionHeadRow.IsNull(TelmeLorSet.Me.MobileTransactionHead.CodeColumn) &&
+                    if (!transactionHeadRow.IsNull(TelmeLorSet.Me.MobileTransactionHead.CodeColumn.ColumnName) &&
                         !transactionHeadRow.Code.IsEmpty())
                     {
                         OnReturnComponentsCreationError(transactionHeadRow, sbostrMsg);

@@ -39,11 +39,11 @@ namespace BxMobileLMSBOImplementations
             string where = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesOrders_LineStructure.DocEntrySBOColumn, docEntry);
             // The sort is on the raw AfterLineNum of the structure table, not on the mapped
             // AftLineNum alias.
-            string orderBy = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.DocEntrySBOColumn)
-                + ", " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.AfterLineNumSBOColumn);
+            string orderBy = BxCoreUtility.QDBTableName(TelmeLorSet.Me.SalesOrders_LineStructure) + "." + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.DocEntrySBOColumn)
+                + ", " + BxCoreUtility.QDBTableName(TelmeLorSet.Me.SalesOrders_LineStructure) + "." + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.AfterLineNumSBOColumn);
             //query
             string joinQuery = "SELECT "
-                + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.DocEntrySBOColumn) + ", "
+                + BxCoreUtility.QDBTableName(TelmeLorSet.Me.SalesOrders_LineStructure) + "." + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.DocEntrySBOColumn) + ", "
                 + "ISNULL(" + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_Lines.LineNumSBOColumn) + ", " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.AfterLineNumSBOColumn) + ") AS AftLineNum, "
                 + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.OrderNumSBOColumn) + ", "
                 + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.LineTypeSBOColumn) + ", "
@@ -80,11 +80,11 @@ namespace BxMobileLMSBOImplementations
             //clauses
             string where = BxCoreUtility.ClauseIN(TelmeLorSet.Me.SalesOrders_LineStructure.DocEntrySBOColumn, docEntries);
             // Rows are grouped by document, then ordered by the stored AfterLineNum within each.
-            string orderBy = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.DocEntrySBOColumn)
-                + ", " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.AfterLineNumSBOColumn);
+            string orderBy = BxCoreUtility.QDBTableName(TelmeLorSet.Me.SalesOrders_LineStructure) + "." + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.DocEntrySBOColumn)
+                + ", " + BxCoreUtility.QDBTableName(TelmeLorSet.Me.SalesOrders_LineStructure) + "." + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.AfterLineNumSBOColumn);
             //query
             string joinQuery = "SELECT "
-                + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.DocEntrySBOColumn) + ", "
+                + BxCoreUtility.QDBTableName(TelmeLorSet.Me.SalesOrders_LineStructure) + "." + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.DocEntrySBOColumn) + ", "
                 + "ISNULL(" + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_Lines.LineNumSBOColumn) + ", " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.AfterLineNumSBOColumn) + ") AS AftLineNum, "
                 + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.OrderNumSBOColumn) + ", "
                 + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SalesOrders_LineStructure.LineTypeSBOColumn) + ", "

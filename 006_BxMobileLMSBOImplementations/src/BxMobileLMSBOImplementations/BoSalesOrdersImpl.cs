@@ -37,7 +37,7 @@ namespace BxMobileLMSBOImplementations
         {
             string cond = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesOrders.DocNumSBOColumn, docNumber);
             cond += GetBranchCondition(branchId);
-            TelmeLorSet.SalesOrdersDataTable result = myTransaction.QueryDataTable<TelmeLorSet.SalesOrdersDataTable>(cond);
+            TelmeLorSet.SalesOrdersDataTable result = myTransaction.QueryDataTable<TelmeLorSet.SalesOrdersDataTable>(cond, null);
             return (result.Count > 0 ? result[0] : null);
         }
 
@@ -45,7 +45,7 @@ namespace BxMobileLMSBOImplementations
         {
             string cond = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesOrders.DocEntrySBOColumn, docEntry);
             cond += GetBranchCondition(branchId);
-            TelmeLorSet.SalesOrdersDataTable result = myTransaction.QueryDataTable<TelmeLorSet.SalesOrdersDataTable>(cond);
+            TelmeLorSet.SalesOrdersDataTable result = myTransaction.QueryDataTable<TelmeLorSet.SalesOrdersDataTable>(cond, null);
             TelmeLorSet.SalesOrdersRow row = result.Count > 0 ? result[0] : null;
             if (row == null && throwExceptionIfNotFound)
                 throw new Exception(L.NoSalesOrderFoundForDocEntryFormat(docEntry));
@@ -80,7 +80,7 @@ namespace BxMobileLMSBOImplementations
             List<TelmeLorSet.SalesOrdersRow> result = new List<TelmeLorSet.SalesOrdersRow>();
             string condition = BxCoreUtility.ClauseIN(TelmeLorSet.Me.SalesOrders.DocEntrySBOColumn, docEntries);
             condition += GetBranchCondition(branchId);
-            TelmeLorSet.SalesOrdersDataTable queriedOrders = myTransaction.QueryDataTable<TelmeLorSet.SalesOrdersDataTable>(condition);
+            TelmeLorSet.SalesOrdersDataTable queriedOrders = myTransaction.QueryDataTable<TelmeLorSet.SalesOrdersDataTable>(condition, null);
             if (queriedOrders.Count < 1)
                 return null;
 

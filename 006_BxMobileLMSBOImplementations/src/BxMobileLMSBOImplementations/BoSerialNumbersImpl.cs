@@ -26,7 +26,7 @@ namespace BxMobileLMSBOImplementations
             // used.
             if (!string.IsNullOrEmpty(itemCode))
                 whereClause += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SerialNumbersMasterData.ItemCodeSBOColumn, itemCode);
-            var items = myTransaction.QueryDataTable<TelmeLorSet.SerialNumbersMasterDataDataTable>(whereClause);
+            var items = myTransaction.QueryDataTable<TelmeLorSet.SerialNumbersMasterDataDataTable>(whereClause, null);
             // Returns null when nothing matches. When several rows match, the first one is taken.
             var serial = items.Count > 0 ? items[0] : null;
             return serial;
@@ -35,7 +35,7 @@ namespace BxMobileLMSBOImplementations
         public virtual TelmeLorSet.SerialNumbersMasterDataRow GetByAbsEntry(int absEntry, bool throwExceptionIfNotFound)
         {
             var whereClause = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SerialNumbersMasterData.AbsEntrySBOColumn, absEntry);
-            var items = myTransaction.QueryDataTable<TelmeLorSet.SerialNumbersMasterDataDataTable>(whereClause);
+            var items = myTransaction.QueryDataTable<TelmeLorSet.SerialNumbersMasterDataDataTable>(whereClause, null);
             var serial = items.Count > 0 ? items[0] : null;
             // A missing entry returns null unless the caller asks for an exception.
             if ((serial == null) && throwExceptionIfNotFound)
@@ -131,7 +131,7 @@ namespace BxMobileLMSBOImplementations
             if (serialAbsEntries == null || serialAbsEntries.Count < 1)
                 return result;
             var whereClause = BxCoreUtility.ClauseIN(TelmeLorSet.Me.SerialBinAccumulator.SnBMDAbsColumn, serialAbsEntries) + " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.SerialBinAccumulator.OnHandQuantitySBOColumn, 0);
-            var serialBinAccums = myTransaction.QueryDataTable<TelmeLorSet.SerialBinAccumulatorDataTable>(whereClause);
+            var serialBinAccums = myTransaction.QueryDataTable<TelmeLorSet.SerialBinAccumulatorDataTable>(whereClause, null);
             var existingBinEntries = new List<TelmeLorSet.SerialBinAccumulatorRow>();
             foreach (TelmeLorSet.SerialBinAccumulatorRow existingBinEntry in serialBinAccums)
                 existingBinEntries.Add(existingBinEntry);
@@ -262,7 +262,7 @@ namespace BxMobileLMSBOImplementations
             var mdAbsAllocSerials = GetSerialsAllocatedForMdAbsEntries(serialAbsEntries);
 
             var whereClause = BxCoreUtility.ClauseIN(TelmeLorSet.Me.SerialBinAccumulator.SnBMDAbsColumn, serialAbsEntries) + " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.SerialBinAccumulator.OnHandQuantitySBOColumn, 0);
-            var serialBinAccums = myTransaction.QueryDataTable<TelmeLorSet.SerialBinAccumulatorDataTable>(whereClause);
+            var serialBinAccums = myTransaction.QueryDataTable<TelmeLorSet.SerialBinAccumulatorDataTable>(whereClause, null);
             var existingBinEntries = new List<TelmeLorSet.SerialBinAccumulatorRow>();
             foreach (TelmeLorSet.SerialBinAccumulatorRow existingBinEntry in serialBinAccums)
                 existingBinEntries.Add(existingBinEntry);
@@ -364,7 +364,7 @@ namespace BxMobileLMSBOImplementations
             // order of the bin rows, not the order of the serials.
             whereClause2 = whereClause2 + " AND " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.SerialBinAccumulator.SerialInternalNumberSBOColumn, mdEntryIndex);
 
-            var setSBAs = myTransaction.QueryDataTable<TelmeLorSet.SerialBinAccumulatorDataTable>(whereClause2);
+            var setSBAs = myTransaction.QueryDataTable<TelmeLorSet.SerialBinAccumulatorDataTable>(whereClause2, null);
             foreach (TelmeLorSet.SerialBinAccumulatorRow item in setSBAs)
             {
                 if (result.Contains(item.SerialInternalNumberSBO))

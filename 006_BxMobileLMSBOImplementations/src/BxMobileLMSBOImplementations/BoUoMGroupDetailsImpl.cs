@@ -74,7 +74,7 @@ namespace BxMobileLMSBOImplementations {
 					<TelmeLorSet.UoMMasterDataDataTable> (
 						BxCoreUtility.ClauseIN (
 							TelmeLorSet.Me.UoMMasterData.AbsEntrySBOColumn,
-							uomAbsEntries));
+							uomAbsEntries), null);
 
 				foreach (var uomGroupDetail in uomGroupDetails) {
 
@@ -105,7 +105,7 @@ namespace BxMobileLMSBOImplementations {
 				uomGroupEntry);
 
 			var uomGroupDetails = myTransaction.QueryDataTable
-				<TelmeLorSet.UoMGroupDetailDataTable> (whereClause);
+				<TelmeLorSet.UoMGroupDetailDataTable> (whereClause, null);
 
 			if (uomGroupDetails.Count < 1) {
 
@@ -136,7 +136,7 @@ namespace BxMobileLMSBOImplementations {
 					<TelmeLorSet.UoMMasterDataDataTable> (
 					BxCoreUtility.ClauseEQ (
 						TelmeLorSet.Me.UoMMasterData.AbsEntrySBOColumn,
-						uomGroupDetailRow.BaseUoMAbsEntryTrans));
+						uomGroupDetailRow.BaseUoMAbsEntryTrans), null);
 
 				uomGroupDetailRow.BaseUoMCodeTrans = baseUoMs[0].UoMCodeSBO;
 				uomGroupDetailRow.BaseUoMNameTrans = baseUoMs[0].UoMNameSBO;
@@ -159,7 +159,7 @@ namespace BxMobileLMSBOImplementations {
 				uomAbsEntry);
 						
 			var uomGroupDetails = myTransaction.QueryDataTable
-				<TelmeLorSet.UoMGroupDetailDataTable> (whereClause);
+				<TelmeLorSet.UoMGroupDetailDataTable> (whereClause, null);
 
 			if (uomGroupDetails.Count < 1) {
 				
@@ -181,7 +181,7 @@ namespace BxMobileLMSBOImplementations {
 					<TelmeLorSet.UoMMasterDataDataTable> (
 						BxCoreUtility.ClauseEQ (
 							TelmeLorSet.Me.UoMMasterData.AbsEntrySBOColumn,
-							uomGroupDetailRow.BaseUoMAbsEntryTrans));
+							uomGroupDetailRow.BaseUoMAbsEntryTrans), null);
 
 				uomGroupDetailRow.BaseUoMCodeTrans = baseUoMs[0].UoMCodeSBO;
 				uomGroupDetailRow.BaseUoMNameTrans = baseUoMs[0].UoMNameSBO;
@@ -297,13 +297,13 @@ namespace BxMobileLMSBOImplementations {
 				   <TelmeLorSet.UoMMasterDataDataTable> (
 					   BxCoreUtility.ClauseIN (
 						   TelmeLorSet.Me.UoMMasterData.AbsEntrySBOColumn,
-						   uomEntries));
+						   uomEntries), null);
 
 			groups = myTransaction.QueryDataTable
 					 <TelmeLorSet.UoMGroupDataTable> (
 						 BxCoreUtility.ClauseIN (
 							 TelmeLorSet.Me.UoMGroup.AbsEntrySBOColumn,
-							 groupEntries));
+							 groupEntries), null);
 		}
 
 

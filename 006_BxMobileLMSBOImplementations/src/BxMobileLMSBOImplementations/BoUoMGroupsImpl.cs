@@ -28,7 +28,7 @@ namespace BxMobileLMSBOImplementations {
 				uomEntry);
 
 			var uomGroups = myTransaction.QueryDataTable
-				<TelmeLorSet.UoMGroupDataTable> (whereClause);
+				<TelmeLorSet.UoMGroupDataTable> (whereClause, null);
 
 			// Returns the first matching row, or null when no group has this entry.
 			return (uomGroups.Count >= 1) ? uomGroups[0] : null;
@@ -50,7 +50,7 @@ namespace BxMobileLMSBOImplementations {
 				uomEntries);
 
 			return myTransaction.QueryDataTable
-				<TelmeLorSet.UoMGroupDataTable> (whereClause);
+				<TelmeLorSet.UoMGroupDataTable> (whereClause, null);
 		}
 
 
@@ -73,7 +73,7 @@ namespace BxMobileLMSBOImplementations {
 				TelmeLorSet.Me.Items.ItemCodeSBOColumn, itemCodes);
 
 			var itemDataTable = myTransaction.QueryDataTable<TelmeLorSet.ItemsDataTable>(
-				itemCodesWhereClause);
+				itemCodesWhereClause, null);
 
 			foreach (var itemRow in itemDataTable) {
 				// Only the first row read for an item code is kept, so a repeated code cannot make

@@ -30,7 +30,7 @@ namespace BxMobileLMSBOImplementations {
 				uomEntry);
 
 			var uoms = myTransaction.QueryDataTable
-				<TelmeLorSet.UoMMasterDataDataTable> (whereClause);
+				<TelmeLorSet.UoMMasterDataDataTable> (whereClause, null);
 
 			return (uoms.Count > 0) ? uoms[0] : null;
 		}

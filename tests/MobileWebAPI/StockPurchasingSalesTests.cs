@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using BXMobileLMSWebAPI;
+using Xunit;
+using BinLocationStockNormal = TelmeLor.BinLocationStockNormal;
+using MobileTransactionParameters = TelmeLor.MobileTransactionParameters;
+using PostDocumentsParams = TelmeLor.PostDocumentsParams;
+using VVDocumentTypeEnum = TelmeLor.Enums.VVDocumentType.VVDocumentTypeEnum;
+
+namespace Backend.Tests
+{
+    /// <summary>
+    /// The mobile Web API tests that share one fixture: its set-up rewrites shared rows of the stand-in database, so the
+    /// collection runs alone (not beside other classes building their own fixture).
+    /// </summary>
+    [CollectionDefinition(Name, DisableParallelization = true)]
+    public class MobileWebAPICollection : ICollectionFixture<MobileWebAPIFixture>
+    {
+        public const string Name = "MobileWebAPI";
+    }
+
+    /// <summary>
+    /// Stock queries, purchasing and sales of the mobile Web API (014 -> 023 -> 006 -> DI stand-in), the controllers
+    /// wired as the module's Initialize wires them, on rows the tests insert into the stand-in company database.
+    /// </summary>
+    [Collection(MobileWebAPICollection.Name)]
+    public class StockPurchasingSalesTests
+    {
+        private readonly MobileWebAPIFixture myFixture;
+
+        public StockPurchasingSalesTests(MobileWebAPIFixture fixture)
+        {
+            myFixture = fixture;
+        }
+
+        /// <summary>An item with stock in warehouse MWA-W1 (no bins), and a business partner.</summary>
+        private static void InsertItemAndPartner(string itemCode, string cardCode, string cardType, decimal onHand)
+        {
+            StandInDatabase.Execute("DELETE FROM \"OITM\" WHERE \"ItemCode\" = ?", itemCode);
+            StandInDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\") VALUES (?, ?)", itemCode, "Item " + itemCode);
+            StandInDatabase.Execute("DELETE FROM \"OITW\" WHERE \"ItemCode\" = ?", itemCode);
+            StandInDatabase.Execute("INSERT INTO \"OITW\" (\"ItemCode\", \"WhsCode\", \"OnHand\") VALUES (?, 'MWA-W1', ?)", itemCode, onHand);
+            StandInDatabase.Execute("DELETE FROM \"OWHS\" WHERE \"WhsCode\" = 'MWA-W1'");
+            StandInDatabase.Execute("INSERT INTO \"OWHS\" (\"WhsCode\", \"WhsName\", \"BinActivat\", \"RecBinEnab\", \"Inactive\", \"DftBinEnfd\", \"RecItemsBy\", \"RecvEmpBin\") " +
+                "VALUES ('MWA-W1', 'Scanner warehouse', 'N', 'N', 'N', 'N', 0, 'N')");
+            StandInDatabase.Execute("DELETE FROM \"OCRD\" WHERE \"CardCode\" = ?", cardCode);
+            StandInDatabase.Execute("INSERT INTO \"OCRD\" (\"CardCode\", \"CardName\", \"CardType\", \"frozenFor\") VALUES (?, ?, ?, 'N')", cardCode, "Partner " + cardCode, cardType);
+        }
+
+        /// <summary>An open document (header table, line table) of one line of the item, 10 ordered and open.</summary>
+        private static void InsertOpenDocument(string head, string lines, int docEntry, string cardCode, string itemCode)
+        {
+            StandInDatabase.Execute("DELETE FROM \"" + lines + "\" WHERE \"DocEntry\" = ?", docEntry);
+            StandInDatabase.Execute("DELETE FROM \"" + head + "\" WHERE \"DocEntry\" = ?", docEntry);
+            StandInDatabase.Execute("INSERT INTO \"" + head + "\" (\"DocEntry\", \"DocNum\", \"DocDate\", \"DocDueDate\", \"CardCode\", \"DocStatus\", \"CANCELED\") " +
+                "VALUES (?, ?, ?, ?, ?, 'O', 'N')", docEntry, docEntry, DateTime.Today, DateTime.Today, cardCode);
+            StandInDatabase.Execute("INSERT INTO \"" + lines + "\" (\"DocEntry\", \"LineNum\", \"VisOrder\", \"ItemCode\", \"Quantity\", \"OpenQty\", \"LineStatus\", \"WhsCode\", \"Price\", \"NumPerMsr\") " +
+                "VALUES (?, 0, 0, ?, 10, 10, 'O', 'MWA-W1', 2, 1)", docEntry, itemCode);
+        }
+
+        /// <summary>The scanner's lines of one document, prepared as mobile transactions; returns the head code.</summary>
+        private string PrepareLine(VVDocumentTypeEnum docType, VVDocumentTypeEnum baseDocType, int baseDocEntry, string cardCode, string itemCode, decimal quantity)
+        {
+            MobileTransactionParameters line = new MobileTransactionParameters()
+            {
+                DocType = docType, BaseDocType = baseDocType, BaseDocEntry = baseDocEntry, BaseDocLine = 0, BaseDocCardCode = cardCode,
+                CardCode = cardCode, EmployeeID = 1, DocDate = DateTime.Today, PostingDate = DateTime.Today, ItemCode = itemCode,
+                Quantity = quantity, ItemsPerUnit = 1, WarehouseCode = "MWA-W1", BinInternalNumber = -1, ToBinInternalNumber = -1
+            };
+            return myFixture.Controller<BXMobileLMSMobileTransactionsController>()
+                .PrepareMobileTransactionLines(new List<MobileTransactionParameters>() { line }).Value;
+        }
+
+        [Fact]
+        public void GetBinLocationStocksNormal_BehindTheLicenceCheck_ListsTheWarehouseStockOfTheItem()
+        {
+            InsertItemAndPartner("MWA-STK1", "MWA-C1", "C", 7);
+
+            List<BinLocationStockNormal> stocks = myFixture.Controller<BXMobileLMSStocksController>()
+                .GetBinLocationStocksNormal("MWA-W1", "", "MWA-STK1", 0);
+
+            BinLocationStockNormal stock = Assert.Single(stocks);
+            Assert.Equal("MWA-STK1", stock.ItemCode);
+            Assert.Equal(7m, stock.OnHandQuantity);
+        }
+
+        [Fact]
+        public void GetBinLocationStocksNormal_ForABin_ListsTheBinStockWithoutTheWarehouseStock()
+        {
+            InsertItemAndPartner("MWA-STK2", "MWA-C1", "C", 7);
+            StandInDatabase.Execute("DELETE FROM \"OBIN\" WHERE \"AbsEntry\" = 98011");
+            StandInDatabase.Execute("INSERT INTO \"OBIN\" (\"AbsEntry\", \"BinCode\", \"Disabled\") VALUES (98011, 'MWA-W1-B1', 'N')");
+            StandInDatabase.Execute("DELETE FROM \"OIBQ\" WHERE \"AbsEntry\" = 98011");
+            StandInDatabase.Execute("INSERT INTO \"OIBQ\" (\"AbsEntry\", \"ItemCode\", \"BinAbs\", \"OnHandQty\", \"WhsCode\") VALUES (98011, 'MWA-STK2', 98011, 5, 'MWA-W1')");
+
+            List<BinLocationStockNormal> stocks = myFixture.Controller<BXMobileLMSStocksController>()
+                .GetBinLocationStocksNormal("MWA-W1", "MWA-W1-B1", "MWA-STK2", 0);
+
+            BinLocationStockNormal stock = Assert.Single(stocks);
+            Assert.Equal("MWA-W1-B1", stock.BinLocationCode);
+            Assert.Equal(5m, stock.OnHandQuantity);
+        }
+
+        [Fact]
+        public void PostGoodsReceipts_AgainstAPurchaseOrder_StoresTheReceiptOfThePreparedLines()
+        {
+            InsertItemAndPartner("MWA-PUR1", "MWA-V1", "S", 0);
+            InsertOpenDocument("OPOR", "POR1", 98001, "MWA-V1", "MWA-PUR1");
+            string headCode = PrepareLine(VVDocumentTypeEnum.PurchaseDeliveryNotes, VVDocumentTypeEnum.PurchaseOrders, 98001, "MWA-V1", "MWA-PUR1", 4);
+
+            List<int> docEntries = myFixture.Controller<BXMobileLMSGoodsReceiptPOsController>().PostGoodsReceipts(new PostDocumentsParams()
+            {
+                BaseDocumentType = VVDocumentTypeEnum.PurchaseOrders, HeadCodes = new List<string>() { headCode }, EmpID = 1
+            });
+
+            Assert.Single(docEntries);
+            Assert.Equal("MWA-V1|MWA-PUR1|4|22|98001|0", myFixture.Scalar(
+                "SELECT h.\"CardCode\" || '|' || l.\"ItemCode\" || '|' || trunc(l.\"Quantity\") || '|' || l.\"BaseType\" || '|' || l.\"BaseEntry\" || '|' || l.\"BaseLine\" " +
+                "FROM \"OPDN\" h JOIN \"PDN1\" l ON l.\"DocEntry\" = h.\"DocEntry\" WHERE h.\"DocEntry\" = ?", docEntries[0]));
+        }
+
+        [Fact]
+        public void PostGoodsReceipts_AsDraft_SavesTheStoredDraftAsTheReceipt()
+        {
+            InsertItemAndPartner("MWA-PUR2", "MWA-V1", "S", 0);
+            InsertOpenDocument("ODRF", "DRF1", 98003, "MWA-V1", "MWA-PUR2");
+            StandInDatabase.Execute("UPDATE \"ODRF\" SET \"ObjType\" = '20' WHERE \"DocEntry\" = 98003");
+            StandInDatabase.Execute("UPDATE \"DRF1\" SET \"ObjType\" = '20' WHERE \"DocEntry\" = 98003");
+
+            List<int> docEntries = myFixture.Controller<BXMobileLMSGoodsReceiptPOsController>().PostGoodsReceipts(new PostDocumentsParams()
+            {
+                HeadCodes = new List<string>() { "98003" }, EmpID = 1, IsDraft = true
+            });
+
+            Assert.Single(docEntries);
+            Assert.Equal("MWA-V1|MWA-PUR2|10", myFixture.Scalar(
+                "SELECT h.\"CardCode\" || '|' || l.\"ItemCode\" || '|' || trunc(l.\"Quantity\") " +
+                "FROM \"OPDN\" h JOIN \"PDN1\" l ON l.\"DocEntry\" = h.\"DocEntry\" WHERE h.\"DocEntry\" = ?", docEntries[0]));
+            Assert.Equal("C", myFixture.Scalar("SELECT \"DocStatus\" FROM \"ODRF\" WHERE \"DocEntry\" = 98003"));
+        }
+
+        [Fact]
+        public void PostDeliveries_AgainstASalesOrder_StoresTheDeliveryOfThePreparedLines()
+        {
+            InsertItemAndPartner("MWA-SAL1", "MWA-C2", "C", 20);
+            InsertOpenDocument("ORDR", "RDR1", 98002, "MWA-C2", "MWA-SAL1");
+            string headCode = PrepareLine(VVDocumentTypeEnum.DeliveryNotes, VVDocumentTypeEnum.Orders, 98002, "MWA-C2", "MWA-SAL1", 6);
+
+            List<int> docEntries = myFixture.Controller<BXMobileLMSDeliveriesController>().PostDeliveries(new PostDocumentsParams()
+            {
+                BaseDocumentType = VVDocumentTypeEnum.Orders, HeadCodes = new List<string>() { headCode }, EmpID = 1
+            });
+
+            Assert.Single(docEntries);
+            Assert.Equal("MWA-C2|MWA-SAL1|6|17|98002|0", myFixture.Scalar(
+                "SELECT h.\"CardCode\" || '|' || l.\"ItemCode\" || '|' || trunc(l.\"Quantity\") || '|' || l.\"BaseType\" || '|' || l.\"BaseEntry\" || '|' || l.\"BaseLine\" " +
+                "FROM \"ODLN\" h JOIN \"DLN1\" l ON l.\"DocEntry\" = h.\"DocEntry\" WHERE h.\"DocEntry\" = ?", docEntries[0]));
+        }
+    }
+}
