@@ -143,15 +143,15 @@ namespace BxLib
             {
                 md.Type = BoFieldTypes.db_Memo;
             }
-            else if (Prop(col.ExtendedProperties, "BXDBDATE") == "Y")
-            {
-                md.Type = BoFieldTypes.db_Date;
-            }
             else if (Prop(col.ExtendedProperties, "BXISTIME") == "Y" || Prop(col.ExtendedProperties, "BXSTTIME") == "Y")
             {
                 // a time is kept as the number HHMM, as the ERP keeps its time fields
                 md.Type = BoFieldTypes.db_Numeric;
                 md.Size = 4;
+            }
+            else if (Prop(col.ExtendedProperties, "BXDBDATE") == "Y")
+            {
+                md.Type = BoFieldTypes.db_Date;
             }
             else if (Prop(col.ExtendedProperties, "BXDBFLOAT") == "Y")
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using SAPbouiCOM;
 using Xunit;
 
@@ -56,6 +57,8 @@ namespace Backend.Tests
                 int before = CountForms(menus[i, 1]);
                 myClient.ActivateMenuItem(menus[i, 0]);
                 Assert.True(before + 1 == CountForms(menus[i, 1]), menus[i, 0] + " opens no " + menus[i, 1]);
+                // the client keeps a form open after the add-on exits: close it for the later tests
+                myClient.Forms.Cast<Form>().Last(f => f.TypeEx == menus[i, 1]).Close();
             }
         }
 
@@ -85,8 +88,11 @@ namespace Backend.Tests
             Start();
             int absEntry = 700000 + new Random().Next(99999);
             string code = "P" + absEntry;
+            // the picked item (the query of the pickings reads their items)
+            StandInDatabase.Execute("DELETE FROM \"OITM\" WHERE \"ItemCode\" = 'ADDON-PK1'");
+            StandInDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\") VALUES ('ADDON-PK1', 'Picked item')");
             StandInDatabase.Execute("INSERT INTO \"@BXPLMSMOBPICK\" (\"Code\", \"Name\", \"U_BXPPkLEn\", \"U_BXPPkLLn\", \"U_BXPItmCd\", \"U_BXPPkQty\", \"U_BXPIsSyn\", \"U_BXPIsFld\")"
-                + " VALUES (?, ?, ?, 0, 'MWA-STK1', 1, 'N', 'N')", code, code, absEntry);
+                + " VALUES (?, ?, ?, 0, 'ADDON-PK1', 1, 'N', 'N')", code, code, absEntry);
 
             // the client's pick list form, showing that pick list, with its Deliver button
             myClient.OpenForm(BoFormObjectEnum.fo_PickLists, null, absEntry.ToString());
@@ -98,6 +104,8 @@ namespace Backend.Tests
             deliver.ValidValues.Add("15", "Delivery");
 
             deliver.Select("15");
+            // no pending picking of this test is left for the other tests' pick list queries
+            StandInDatabase.Execute("DELETE FROM \"@BXPLMSMOBPICK\" WHERE \"Code\" = ?", code);
 
             Assert.Equal("", deliver.Value);
             form.Close();

@@ -86,9 +86,13 @@ namespace Backend.Tests
             return c;
         }
 
-        /// <summary>Creates the table of a typed DataTable if it is missing, as the add-on's database setup does.</summary>
+        /// <summary>
+        /// Creates the table of a typed DataTable if it is missing and adds the user fields (U_ columns) it lacks,
+        /// each recorded in CUFD, as the add-on's database setup does (so that the setup later finds them in place).
+        /// </summary>
         public static void EnsureTable(DataTable dt)
         {
+            string table = BxCoreUtility.DBTableName(dt);
             StringBuilder cols = new StringBuilder();
             foreach (DataColumn dc in BxCoreUtility.DBColumns(dt))
             {
@@ -96,7 +100,17 @@ namespace Backend.Tests
                 cols.Append('"').Append(BxCoreUtility.DBColumnName(dc)).Append("\" ").Append(SqlType(dc));
             }
             if (dt is BxIUserTable) cols.Append(", PRIMARY KEY (\"Code\")");
-            Execute("CREATE TABLE IF NOT EXISTS \"" + BxCoreUtility.DBTableName(dt) + "\" (" + cols + ")");
+            Execute("CREATE TABLE IF NOT EXISTS \"" + table + "\" (" + cols + ")");
+            foreach (DataColumn dc in BxCoreUtility.DBColumns(dt))
+            {
+                string name = BxCoreUtility.DBColumnName(dc);
+                if (!name.StartsWith("U_", StringComparison.Ordinal) || "Y".Equals(dc.ExtendedProperties["SBOFIELD"]))
+                    continue;
+                Execute("ALTER TABLE \"" + table + "\" ADD COLUMN IF NOT EXISTS \"" + name + "\" " + SqlType(dc));
+                Execute("INSERT INTO \"CUFD\" (\"TableID\", \"FieldID\", \"AliasID\", \"Descr\") SELECT ?, COALESCE(MAX(\"FieldID\"), -1) + 1, ?, ? " +
+                    "FROM \"CUFD\" WHERE \"TableID\" = ? HAVING COUNT(CASE WHEN \"AliasID\" = ? THEN 1 END) = 0",
+                    table, name.Substring(2), Convert.ToString(dc.ExtendedProperties["BXATTRID"] ?? name.Substring(2)), table, name.Substring(2));
+            }
         }
 
         private static string SqlType(DataColumn dc)

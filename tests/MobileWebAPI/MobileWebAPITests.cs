@@ -35,12 +35,17 @@ namespace Backend.Tests
         {
             Dictionary<string, string> db = StandInDatabase.Settings;
             Company = db["COMPANY_DB"];
-            // the add-on's own tables that the module's start and these jobs use, as its database setup creates them
+            // the add-on's own tables, and its user fields on the ERP's tables, that the module's start and these jobs use,
+            // as its database setup creates them
             foreach (System.Data.DataTable table in new System.Data.DataTable[] {
                 new TxDataSet.SequenceDataTable(), new TxDataSet.AuditDataTable(), new TxDataSet.ConfigurationDataTable(),
                 new TelmeLorSet.MobileTransactionHeadDataTable(), new TelmeLorSet.MobileTransactionLineDataTable(),
                 new TelmeLorSet.MobileTransactionEntryDataTable(), new TxDataSet.LicenseSetsDataTable(),
-                new TxDataSet.LicenseTerminalsDataTable(), new TxDataSet.LicenseableIPsDataTable(), new TxDataSet.LicensingServiceDataTable() })
+                new TxDataSet.LicenseTerminalsDataTable(), new TxDataSet.LicenseableIPsDataTable(), new TxDataSet.LicensingServiceDataTable(),
+                new TxDataSet.UserLicenseDataTable(), new TelmeLorSet.MobilePickingDataDataTable(),
+                new TelmeLorSet.MobileAttachmentLineDataTable(), new TelmeLorSet.PickListsDataTable(), new TelmeLorSet.PickLists_LinesDataTable(),
+                new TelmeLorSet.GoodsIssueDataTable(), new TelmeLorSet.GoodsReceiptPODataTable(), new TelmeLorSet.DeliveryNoteDataTable(),
+                new TelmeLorSet.InventoryTransferDataTable(), new TxDataSet.FeedbackConfigurationDataTable() })
                 StandInDatabase.EnsureTable(table);
             // no stock strategy runs in the background (an interval below 1 second turns a strategy off)
             foreach (string code in new[] { "BXMISFRQ", "BXMRSFRQ" })
