@@ -91,7 +91,9 @@ namespace Backend.Tests
                 string column = "\"" + BxCoreUtility.DBColumnName(dc) + "\"";
                 if (!column.StartsWith("\"U_")) continue;
                 StandInDatabase.Execute("ALTER TABLE \"OHEM\" ADD COLUMN IF NOT EXISTS " + column + " varchar(" + dc.MaxLength + ")");
-                if (!dc.AllowDBNull) StandInDatabase.Execute("ALTER TABLE \"OHEM\" ALTER COLUMN " + column + " SET DEFAULT 'N'");
+                if (dc.AllowDBNull) continue;
+                StandInDatabase.Execute("ALTER TABLE \"OHEM\" ALTER COLUMN " + column + " SET DEFAULT 'N'");
+                StandInDatabase.Execute("UPDATE \"OHEM\" SET " + column + " = 'N' WHERE " + column + " IS NULL");
             }
             StandInDatabase.EnsureTable(new TelmeLorSet.UserPreferencesDataTable());
             StandInDatabase.Execute("DELETE FROM \"OHEM\" WHERE \"empID\" = ?", empID);
