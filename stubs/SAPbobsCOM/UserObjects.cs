@@ -87,7 +87,7 @@ namespace SAPbobsCOM
         public BoFieldTypes Type { get; set; }
         public int Size { get; set; }
 
-        /// <summary>Adds the column "U_Name" to the table, typed by Type (and Size for text).</summary>
+        /// <summary>Adds the column "U_Name" to the table, typed by Type (and Size for text; a number of size 4 or less is a short).</summary>
         public int Add()
         {
             return myCompany.Call(() =>
@@ -103,7 +103,7 @@ namespace SAPbobsCOM
                 switch (Type)
                 {
                     case BoFieldTypes.db_Memo: sqlType = "text"; break;
-                    case BoFieldTypes.db_Numeric: sqlType = "integer"; break;
+                    case BoFieldTypes.db_Numeric: sqlType = Size > 0 && Size <= 4 ? "smallint" : "integer"; break;
                     case BoFieldTypes.db_Date: sqlType = "timestamp"; break;
                     case BoFieldTypes.db_Float: sqlType = "numeric(19,6)"; break;
                     default: sqlType = "varchar(" + (Size > 0 ? Size : 10) + ")"; break;
