@@ -1081,7 +1081,12 @@ namespace TxTestSuiteLib
                     // for file-based tests.
                     if (lastTest != null && !IsEmpty(lastTest.Filename)) {
                         string logFileName = GetTestLogFilenameWithPath(lastTest);
-                        if (File.Exists(logFileName)) Process.Start(logFileName);
+                        if (File.Exists(logFileName)) {
+                            // Mono opens no file that is not a program itself (Win32Exception); the
+                            // run's result is logged already, so that is only reported.
+                            try { Process.Start(logFileName); }
+                            catch (System.ComponentModel.Win32Exception e) { LogStatus(null, TxTestMessageTypeEnum.Message, logFileName + " can't be opened: " + e.Message); }
+                        }
                         else LogStatus(null, TxTestMessageTypeEnum.Message, logFileName + " doesn't exist.");
                     }
                 }

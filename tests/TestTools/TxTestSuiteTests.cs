@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using BXMobileTester;
 using TxTestSuiteLib;
 using TxTestSuiteScript;
 using Xunit;
@@ -54,6 +55,49 @@ namespace Backend.Tests
             Assert.Contains("Failing:FailedTest", log);
             Assert.DoesNotContain(log, line => line.StartsWith("NotReached:"));
             Assert.Equal(":FinishedAllFail", log.Last());
+        }
+
+        [Fact]
+        public void MobileTestPlaysItsFieldsOnTheMobileClient()
+        {
+            File.WriteAllText(Path.Combine(myDirectory, "mobile.xml"), "<BXTestScript xmlns=\"http://tempuri.org/BXTestScript.xsd\">" +
+                "<SetField ItemID=\"txtItem\" Value=\"A42\" /><CheckField ItemID=\"txtItem\" Value=\"A42\" /><CheckField ItemID=\"txtItem\" Value=\"B7\" /></BXTestScript>");
+            string series = Write("mobile.series.xml",
+                "<TestSuite><TestGroup Name=\"Group\">" +
+                "<Test Name=\"Mobile\" Platform=\"Android\" MobileApplicationId=\"APP\" DeviceId=\"DEV1\" Filename=\"mobile.xml\" />" +
+                "</TestGroup></TestSuite>");
+
+            // The mobile client (transponder and observer of 001 on the tester's port 55588, reserved
+            // as CI reserves it) answers for the company the ERP client is connected to.
+            SAPbouiCOM.SboGuiApi gui = new SAPbouiCOM.SboGuiApi();
+            gui.Connect("mobile test");
+            SAPbouiCOM.Company company = gui.GetApplication().Company;
+            MobileClientDescriptor descriptor = new MobileClientDescriptor { PlatformType = MobilePlatformType.Android, ApplicationId = "APP", Server = company.ServerName, Database = company.DatabaseName, DeviceId = "DEV1" };
+            List<BaseCommandRequest> received = new List<BaseCommandRequest>();
+            Dictionary<string, object> fields = new Dictionary<string, object>();
+            List<string> log = new List<string>();
+            using (new MobileTransponder(descriptor))
+            using (new MobileObserver(request =>
+            {
+                received.Add(request);
+                SetFieldCommandRequest set = request as SetFieldCommandRequest;
+                if (set != null) fields[set.ItemID] = set.Value;
+                GetFieldCommandRequest get = request as GetFieldCommandRequest;
+                return get != null ? new ValueCommandResponse(fields[get.ItemID], true, null) : new BaseCommandResponse(true, null);
+            }))
+            using (TxTestSuite suite = new TxTestSuite())
+            {
+                suite.Load(series);
+                suite.LogStatusHandler = (test, type, message) => log.Add((test == null ? "" : test.Name) + ":" + type);
+                suite.Run(AllTests(suite));
+            }
+
+            SetFieldCommandRequest setField = Assert.IsType<SetFieldCommandRequest>(received[0]);
+            Assert.Equal("txtItem", setField.ItemID);
+            Assert.Equal("A42", setField.Value);
+            // the first check (of the value set) passes, the second (of another value) fails the test
+            Assert.Equal(new[] { typeof(SetFieldCommandRequest), typeof(GetFieldCommandRequest), typeof(GetFieldCommandRequest) }, received.Select(r => r.GetType()));
+            Assert.Contains("Mobile:FailedTest", log);
         }
 
         [Fact]
