@@ -91,19 +91,42 @@ namespace SAPbouiCOM
             { BoFormObjectEnum.fo_GoodsReceiptPO, "143" }, { BoFormObjectEnum.fo_GoodsReturns, "182" }, { BoFormObjectEnum.fo_PurchaseOrder, "142" },
             { BoFormObjectEnum.fo_GoodsReceipt, "721" }, { BoFormObjectEnum.fo_GoodsIssue, "720" }, { BoFormObjectEnum.fo_StockTransfers, "940" },
             { BoFormObjectEnum.fo_PickLists, "85" }, { BoFormObjectEnum.fo_ProductionOrder, "65211" }, { BoFormObjectEnum.fo_InventoryTransferRequest, "1250000940" },
+            { BoFormObjectEnum.fo_Items, "150" }, { (BoFormObjectEnum)171, "60100" }, { (BoFormObjectEnum)1470000065, "1474000001" },
         };
 
         /// <summary>
-        /// The ERP's own forms are not rebuilt: an empty form of the object's form type opens,
-        /// titled with the key, and is loaded like any other form.
+        /// The client's own items of its forms that add-ons hook, only those the add-ons look up or
+        /// place theirs beside: employee (60100) previous employment and time sheet buttons; pick
+        /// list (85) OK button, key field, Deliver combo, Pick All and Clear All buttons; inventory
+        /// counting (1474000001) OK button and document number field.
+        /// </summary>
+        private static readonly System.Collections.Generic.Dictionary<string, object[]> SystemItems = new System.Collections.Generic.Dictionary<string, object[]>
+        {
+            { "60100", new object[] { "61", BoFormItemTypes.it_BUTTON, "234000250", BoFormItemTypes.it_BUTTON } },
+            { "85", new object[] { "3", BoFormItemTypes.it_BUTTON, "6", BoFormItemTypes.it_EDIT, "56", BoFormItemTypes.it_COMBO_BOX,
+                "57", BoFormItemTypes.it_BUTTON, "58", BoFormItemTypes.it_BUTTON } },
+            { "1474000001", new object[] { "1470000001", BoFormItemTypes.it_BUTTON, "1470000016", BoFormItemTypes.it_EDIT } },
+        };
+
+        /// <summary>
+        /// The ERP's own forms are not rebuilt: a form of the object's form type opens with the
+        /// client's items in SystemItems, titled with the key, is loaded like any other form and
+        /// shown.
         /// </summary>
         public void OpenForm(BoFormObjectEnum objectType, string objectId, string objectKey)
         {
             FormCreationParams p = new FormCreationParams();
             string formType;
             p.FormType = FormTypes.TryGetValue(objectType, out formType) ? formType : ((int)objectType).ToString();
-            Form form = myForms.AddEx(p);
+            Form form = myForms.AddEx(p, f =>
+            {
+                object[] items;
+                if (SystemItems.TryGetValue(f.TypeEx, out items))
+                    for (int i = 0; i < items.Length; i += 2)
+                        f.Items.Add((string)items[i], (BoFormItemTypes)items[i + 1]);
+            });
             form.Title = objectKey;
+            form.Visible = true;
         }
 
         /// <summary>

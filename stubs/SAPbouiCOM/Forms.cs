@@ -74,6 +74,12 @@ namespace SAPbouiCOM
         /// </summary>
         public Form AddEx(FormCreationParams creationPackage)
         {
+            return AddEx(creationPackage, null);
+        }
+
+        /// <summary>A form whose items the client builds before it reports the form as loaded.</summary>
+        internal Form AddEx(FormCreationParams creationPackage, Action<Form> build)
+        {
             Form form;
             lock (myClient.Sync)
             {
@@ -87,6 +93,8 @@ namespace SAPbouiCOM
                 form = new Form(myClient, uid, type, count, creationPackage.BorderStyle, creationPackage.ObjectType);
                 myClient.OpenForms.Add(form);
             }
+            if (build != null)
+                build(form);
             myClient.RaiseItemEvent(ItemEvent.Create(form, BoEventTypes.et_FORM_LOAD, null, null, 0, false, true, false));
             return form;
         }

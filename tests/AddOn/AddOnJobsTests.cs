@@ -100,7 +100,7 @@ namespace Backend.Tests
             DBDataSource pickList = form.DataSources.DBDataSources.Add("OPKL");
             pickList.InsertRecord(0);
             pickList.SetValue("AbsEntry", 0, absEntry.ToString());
-            ComboBox deliver = (ComboBox)form.Items.Add("56", BoFormItemTypes.it_COMBO_BOX).Specific;
+            ComboBox deliver = (ComboBox)form.Items.Item("56").Specific;
             deliver.ValidValues.Add("15", "Delivery");
 
             deliver.Select("15");

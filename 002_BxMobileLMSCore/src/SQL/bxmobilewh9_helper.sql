@@ -1,0 +1,5 @@
+-- Run by the menu "Run Helper SQL for Strategies" (006 CreateHelperForStrategies), the same file on
+-- SQL Server and on HANA. The strategies' queries need no database object that nothing else
+-- creates: the strategy run (RunRefillStrategyQueryIfExists) reads the ERP's tables and the
+-- add-on's own, and the strategy user queries it names (options BXMISUQN and BXMRSUQN) are the
+-- company's own. So there is nothing to create.
