@@ -440,6 +440,55 @@ namespace BxLib
             mySBOForm.ActiveItem = gridUID;
         }
 
+        /// <summary>
+        /// The form's fields built so far (edit texts, combo boxes, check boxes) can be edited or
+        /// not; the client stand-in keeps no setting per form mode, so it holds in every mode.
+        /// </summary>
+        public void SetAllItemsEditable(BoAutoFormMode modes, bool editable)
+        {
+            foreach (SAPbouiCOM.Item item in mySBOForm.Items)
+            {
+                if (item.Type == BoFormItemTypes.it_EDIT || item.Type == BoFormItemTypes.it_EXTEDIT
+                    || item.Type == BoFormItemTypes.it_COMBO_BOX || item.Type == BoFormItemTypes.it_CHECK_BOX)
+                    item.Enabled = editable;
+            }
+        }
+
+        private readonly System.Collections.Generic.Dictionary<string, System.Data.DataColumn> myDataColumnMappings = new System.Collections.Generic.Dictionary<string, System.Data.DataColumn>();
+
+        /// <summary>Maps each field of the form to the table's column its user data source is named after.</summary>
+        public void CalculateDataColumnMappings(System.Data.DataTable table)
+        {
+            myDataColumnMappings.Clear();
+            foreach (UserDataSource uds in mySBOForm.DataSources.UserDataSources)
+            {
+                foreach (System.Data.DataColumn dc in table.Columns)
+                    if (BxCoreUtility.GetNormalizedColumnName(dc) == uds.UID)
+                        myDataColumnMappings[uds.UID] = dc;
+            }
+        }
+
+        /// <summary>The mapped fields show the row's values (a date as yyyyMMdd, a flag as Y/N, an empty value as "").</summary>
+        public void LoadFromDataRow(System.Data.DataRow row)
+        {
+            foreach (System.Collections.Generic.KeyValuePair<string, System.Data.DataColumn> mapping in myDataColumnMappings)
+            {
+                if (!row.Table.Columns.Contains(mapping.Value.ColumnName))
+                    continue;
+                object v = row[mapping.Value.ColumnName];
+                string text;
+                if (v is DateTime)
+                    text = BxLabeledItem.FormatDate((DateTime)v);
+                else if (v is bool)
+                    text = (bool)v ? BxLabeledItem.CHECKED : BxLabeledItem.UNCHECKED;
+                else if (v is Enum)
+                    text = Convert.ToInt32(v).ToString(CultureInfo.InvariantCulture);
+                else
+                    text = Convert.ToString(v, CultureInfo.InvariantCulture);
+                SetUDSStringValue(mapping.Key, text);
+            }
+        }
+
         /// <summary>Empties every field of the form.</summary>
         public void EmptyAllBxPPSUserDataSources()
         {

@@ -121,6 +121,15 @@ namespace BxLib
 
         public bool Editable { get; set; }
 
+        /// <summary>The grid's columns can be edited (each as it is set) or none can.</summary>
+        public void SetEditable(bool editable)
+        {
+            Editable = editable;
+            if (AsGrid.DataTable != null)
+                foreach (BxGridColumn col in myColumns)
+                    col.Apply();
+        }
+
         /// <summary>False makes the whole grid read only.</summary>
         public bool Enabled
         {
@@ -163,14 +172,6 @@ namespace BxLib
 
         private void ShowColumns()
         {
-            foreach (BxGridColumn col in myColumns)
-            {
-                bool present = false;
-                foreach (SAPbouiCOM.DataColumn dc in myDataTable.Columns)
-                    if (dc.Name == col.UniqueID) present = true;
-                if (!present)
-                    myDataTable.Columns.Add(col.UniqueID, col.FieldType, col.Size);
-            }
             AsGrid.DataTable = myDataTable;
             foreach (BxGridColumn col in myColumns)
                 col.Apply();
@@ -211,6 +212,12 @@ namespace BxLib
         {
             BxGridColumn col = new BxGridColumn(this, uid, caption, type, fieldType, size, linkedObject);
             myColumns.Add(col);
+            // the grid's data table has the column from here on, rows or none
+            bool present = false;
+            foreach (SAPbouiCOM.DataColumn dc in myDataTable.Columns)
+                if (dc.Name == uid) present = true;
+            if (!present)
+                myDataTable.Columns.Add(uid, fieldType, size);
             return col;
         }
 

@@ -121,6 +121,11 @@ namespace BxLib
             return item;
         }
 
+        public BxLabeledItem AddLabeledComboBoxForDataColumn(DataColumn col)
+        {
+            return AddLabeledComboBoxForDataColumn(col, false);
+        }
+
         public BxLabeledItem AddLabeledComboBoxForDataColumn(DataColumn col, bool withEmptyValue)
         {
             return AddLabeledComboBoxForDataColumn(col, default(BxItemStyle), withEmptyValue);
@@ -130,10 +135,10 @@ namespace BxLib
         {
             BxLabeledItem item = Add(new BxLabeledItem(this, BxResourceManagerSet.Me.GetDataColumnCaption(col, false), BxCoreUtility.GetNormalizedColumnName(col), null, BoFormItemTypes.it_COMBO_BOX, BxDataType.ShortText, 254, BxLinkedObject.None, 1));
             BxValidValues vv = col.ExtendedProperties["BXVVCLASSOBJ"] as BxValidValues;
-            if (withEmptyValue)
-                item.DataEntryAsComboBox.ValidValues.Add("", "");
             if (vv != null)
                 item.SetValidValues(vv);
+            if (withEmptyValue)
+                item.DataEntryAsComboBox.ValidValues.Add("", "");
             return item;
         }
         #endregion

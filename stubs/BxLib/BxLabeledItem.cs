@@ -255,12 +255,14 @@ namespace BxLib
             SetValidValues(validValues);
         }
 
-        /// <summary>Fills the combo box with the valid values (value and description).</summary>
+        /// <summary>The combo box's values are the valid values (value and description), replacing those it had.</summary>
         public void SetValidValues(BxValidValues validValues)
         {
             ComboBox combo = DataEntryAsComboBox;
             if (combo == null || validValues == null)
                 return;
+            while (combo.ValidValues.Count > 0)
+                combo.ValidValues.Remove(0, BoSearchKey.psk_Index);
             foreach (System.Collections.Generic.KeyValuePair<string, string> vv in validValues)
                 combo.ValidValues.Add(vv.Key, vv.Value);
             myDataEntry.DisplayDesc = true;

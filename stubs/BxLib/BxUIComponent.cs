@@ -58,6 +58,16 @@ namespace BxLib
             get { return myContainerForm; }
         }
 
+        /// <summary>
+        /// The form again, under its type's name: in a form or its parts, BxFormUI.CancelButtonID
+        /// (an instance member read on the type's name) is the cancel button of this form, which
+        /// a form may name itself.
+        /// </summary>
+        public BxFormUI BxFormUI
+        {
+            get { return myContainerForm; }
+        }
+
         public BxUIComponent Parent
         {
             get { return myParent; }

@@ -69,8 +69,8 @@ namespace BxExtensionModules.BxReportModule
         }
 
         /// <summary>
-        /// Only the document's own report type is offered, so selCode has no effect on the
-        /// selection.
+        /// Only the report type given (selCode) is offered and selected; the layout admin dialog,
+        /// given none, offers none.
         /// </summary>
         private void FillReportSelector(string selCode)
         {
@@ -78,8 +78,11 @@ namespace BxExtensionModules.BxReportModule
             while (myReportSelector.DataEntryAsComboBox.ValidValues.Count > 0)
                 myReportSelector.DataEntryAsComboBox.ValidValues.Remove(0, BoSearchKey.psk_Index);
 
-            myReportSelector.ComboBox.ValidValues.Add(myParameters.ReportDocument.ReportType, myParameters.ReportDocument.ReportType);
-            myReportSelector.ComboBox.Select(myParameters.ReportDocument.ReportType, BoSearchKey.psk_ByValue);
+            if (selCode != null)
+            {
+                myReportSelector.ComboBox.ValidValues.Add(selCode, selCode);
+                myReportSelector.ComboBox.Select(selCode, BoSearchKey.psk_ByValue);
+            }
 
         }
 
@@ -93,7 +96,7 @@ namespace BxExtensionModules.BxReportModule
             BxItemBox currentBox = new BxItemBox(App, this, new BxLayoutConditions(1, false, 1, false));
 
             myReportSelector = currentBox.AddLabeledComboBox(F.Report, "RPTSX");
-            FillReportSelector(myParameters.ReportDocument.ReportType);
+            FillReportSelector(CurrentReportTypeShown);
             if (!myPermissionSelect) myReportSelector.Enable = false;
 
             BxItemBox secondLineBox = new BxItemBox(App, this, new BxLayoutConditions(1, false, 1, true));
@@ -107,7 +110,7 @@ namespace BxExtensionModules.BxReportModule
 
 
             myGrid = new BxReportFormGrid(ReportModule, this, new BxLayoutConditions(2, true, 5, false), UID_GRID, 10);
-            if (myParameters.ReportDocument.ReportType != null)
+            if (CurrentReportTypeShown != null)
                 myPreviewCheckbox = currentBox.AddLabeledCheckbox(F.PreviewBeforePrint, UDS_PreviewCheckBox, UDS_PreviewCheckBox);
 
             if (myPermissionEdit)
@@ -122,7 +125,7 @@ namespace BxExtensionModules.BxReportModule
             if (myPermissionSelect)
                 AddButton(F.SetDefault, UID_SetDefaultButton);
 
-            if (myParameters.ReportDocument.ReportType != null)
+            if (CurrentReportTypeShown != null)
                 AddButton(F.Print, UID_PrintButton);
 
             AddCancelButton();
@@ -172,7 +175,7 @@ namespace BxExtensionModules.BxReportModule
             if (layout == null)
                 App.ShowErrorText(F.PleaseSelectALayout);
             else
-                ReportModule.EditReportLayout(myParameters.ReportDocument.ReportType, ReportModule.GetLayoutFullFilename(layout.File, false));
+                ReportModule.EditReportLayout(CurrentReportTypeShown, ReportModule.GetLayoutFullFilename(layout.File, false));
         }
 
         private void OnDeleteButtonPressed()
@@ -259,7 +262,7 @@ namespace BxExtensionModules.BxReportModule
 
             // The document is notified only after the close has happened, not in the cancellable
             // before-phase.
-            if (!eventData.BeforeAction)
+            if (!eventData.BeforeAction && myParameters.ReportDocument != null)
             {
                 myParameters.ReportDocument.AfterFormClose();
             }
@@ -318,9 +321,9 @@ namespace BxExtensionModules.BxReportModule
 
         /// <summary>
         /// Falls back to the document's report type until the user picks another one in the report
-        /// selector.
+        /// selector; the layout admin dialog has no document, only the type it was given.
         /// </summary>
-        private string CurrentReportTypeShown { get { return myParameters.CurrentReportType == null ? myParameters.ReportDocument.ReportType : myParameters.CurrentReportType; } }
+        private string CurrentReportTypeShown { get { return myParameters.CurrentReportType == null && myParameters.ReportDocument != null ? myParameters.ReportDocument.ReportType : myParameters.CurrentReportType; } }
 
         void RefreshData(string selectCode)
         {

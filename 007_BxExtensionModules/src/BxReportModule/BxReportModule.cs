@@ -530,7 +530,7 @@ namespace BxExtensionModules.BxReportModule
     					
             reportDocument.ReportLanguage = language;
             rm.GenerateReport(reportDocument.ReportType, rm.GetLayoutFullFilename(layoutFile, false),
-                language, reportDocument.GetData(), null, isPreview, numCopies, outFile, show);
+                language, reportDocument.GetData(), null, isPreview, numCopies, outFile, show, printerName);
     				
             rm.App.StopProgressBar();
         }

@@ -85,7 +85,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
 
             myCustomizedFilterItem.DataEntryItem.DisplayDesc = true;
             myCustomizedFilterItem.ComboBox.Select(TxDataSet.VVBoolFilter.ToString(TxDataSet.VVBoolFilterEnum.Both),
-                                                   BoSearchKey.psk_Index);
+                                                   BoSearchKey.psk_ByValue);
             // resource file filter
             myResourceFileFilterItem = itemBox.AddLabeledComboBoxForDataColumn(TxDataSet.Me.TranslationCustomization.ResourceFileNameColumn, 0, true);
 

@@ -1,0 +1,221 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using SAPbouiCOM;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>
+    /// The modules of 007 driven from their own entries with the add-on started, and the add-on's IT journal.
+    /// </summary>
+    [Collection(ErpClientStandInCollection.Name)]
+    public class ExtensionModulesTests : IDisposable
+    {
+        private readonly AddOnTests myStart = new AddOnTests();
+        private readonly BxMobileLMSCore.BxMobileLMSCore myAddOn;
+        private readonly Application myClient;
+        private readonly string myId = new Random().Next(1000000, 9999999).ToString();
+
+        public ExtensionModulesTests()
+        {
+            myAddOn = myStart.StartAddOn(out myClient);
+        }
+
+        public void Dispose()
+        {
+            myStart.Dispose();
+        }
+
+        private Form LastForm(string type)
+        {
+            Form last = null;
+            foreach (Form f in myClient.Forms)
+                if (f.TypeEx == type) last = f;
+            return last;
+        }
+
+        private static string Uds(Form form, string uid)
+        {
+            return form.DataSources.UserDataSources.Item(uid).ValueEx;
+        }
+
+        /// <summary>What the stand-ins write to the trace (the report engine's jobs, the status bar) while the action runs.</summary>
+        private static string Traced(Action action)
+        {
+            StringWriter log = new StringWriter();
+            TextWriterTraceListener listener = new TextWriterTraceListener(log);
+            Trace.Listeners.Add(listener);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Trace.Listeners.Remove(listener);
+            }
+            return log.ToString();
+        }
+
+        [Fact]
+        public void AuditLogViewer_LoadsTheAuditRowsOfItsAddOn()
+        {
+            string addOnName = "AUD" + myId;
+            foreach (string[] row in new[] { new[] { "A" + myId, addOnName }, new[] { "B" + myId, addOnName }, new[] { "C" + myId, "OTHER" } })
+                StandInDatabase.Execute("INSERT INTO \"@BXPAUDIT\" (\"Code\", \"Name\", \"U_BXPAONam\", \"U_BXPDate\", \"U_BXPTime\", \"U_BXPMsg\", \"U_BXPMsgTy\", \"U_BXPRowTy\") VALUES (?, ?, ?, ?, 1200, 'Posted', 'I', 'T')",
+                    row[0], row[0], row[1], DateTime.Today);
+            try
+            {
+                BxExtensionModules.TxAuditLogModule.TxAuditLogViewerForm viewer = new BxExtensionModules.TxAuditLogModule.TxAuditLogViewerForm(myAddOn, addOnName);
+                Form form = myClient.Forms.Item(viewer.UniqueID);
+
+                form.Items.Item("BXPLOAD").Click();
+
+                DataTable rows = ((Grid)form.Items.Item("TXALGG").Specific).DataTable;
+                Assert.Equal(2, rows.Rows.Count);
+                Assert.Equal(addOnName, rows.GetValue("U_BXPAONam", 0));
+                Assert.Equal(addOnName, rows.GetValue("U_BXPAONam", 1));
+                form.Close();
+            }
+            finally
+            {
+                StandInDatabase.Execute("DELETE FROM \"@BXPAUDIT\" WHERE \"Code\" IN (?, ?, ?)", "A" + myId, "B" + myId, "C" + myId);
+            }
+        }
+
+        [Fact]
+        public void ITJournal_ReloadOnAnEmptyJournalShowsAnEmptyGrid()
+        {
+            BxMobileLMSCore.BxMobileLMSForms.Frm_ITJournal journal = myAddOn.ServiceManager.UIFactory.NewFrm_ITJournal();
+            Form form = myClient.Forms.Item(journal.UniqueID);
+            // a batch that no journal line has
+            form.DataSources.UserDataSources.Item(BxMobileLMSCore.BxMobileLMSForms.Frm_ITJournal.UID_Filter_BatchNum).ValueEx = "NONE" + myId;
+
+            form.Items.Item(BxMobileLMSCore.BxMobileLMSForms.Frm_ITJournal.UID_BTRELOAD).Click();
+
+            Grid grid = (Grid)form.Items.Item(BxMobileLMSCore.BxMobileLMSForms.Frm_ITJournal.UID_GRDJOURNAL).Specific;
+            Assert.Equal(0, grid.Rows.Count);
+            // the journal's columns, read only as the reload set them
+            Assert.False(grid.Columns.Item("MessageID").Editable);
+            form.Close();
+        }
+
+        /// <summary>A label of the add-on's report module; its data are the report's parameters alone.</summary>
+        private class Label : BxExtensionModules.BxReportModule.BxReportDocument
+        {
+            private readonly BxMobileLMSCore.BxMobileLMSCore myApp;
+
+            public Label(BxMobileLMSCore.BxMobileLMSCore app) : base(app) { myApp = app; }
+            protected override BxExtensionModules.BxReportModule.BxReportModule ReportModule { get { return myApp.ReportModule; } }
+            public override string ReportType { get { return "LABEL"; } }
+            public override System.Data.DataSet GetData() { return null; }
+        }
+
+        private void StoreLayout(string code, string reportType, string file, string printer)
+        {
+            StandInDatabase.Execute("INSERT INTO \"@BXPRPTMOD\" (\"Code\", \"Name\", \"U_BXPRptCd\", \"U_BXPFile\", \"U_BXPPrtNm\") VALUES (?, ?, ?, ?, ?)",
+                code, "Layout " + code, reportType, file, printer);
+        }
+
+        [Fact]
+        public void LabelPrintedWithALayout_ReachesTheLayoutsPrinter()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "label" + myId + ".rpt");
+            File.WriteAllText(file, "layout");
+            StoreLayout("P" + myId, "LABEL", file, "Zebra " + myId);
+            try
+            {
+                string printed = Traced(() => new Label(myAddOn).PrintWithLayout("P" + myId, "ln_English", 1, false));
+
+                Assert.Contains("print to \"Zebra " + myId + "\"", printed);
+            }
+            finally
+            {
+                StandInDatabase.Execute("DELETE FROM \"@BXPRPTMOD\" WHERE \"Code\" = ?", "P" + myId);
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void LayoutAdminDialog_OpensListingTheStoredLayouts()
+        {
+            // the dialog is given no report type: it lists the layouts of none
+            StoreLayout("A" + myId, null, "a.rpt", "");
+            StoreLayout("B" + myId, null, "b.rpt", "");
+            try
+            {
+                BxMobileLMSCore.BxMobileLMSReports.BxMobileLMSReportManager.ShowLayoutAdminDialog(myAddOn);
+
+                Form form = LastForm("BXRPTF");
+                DataTable layouts = ((Grid)form.Items.Item("FGRDBX").Specific).DataTable;
+                System.Collections.Generic.List<string> codes = new System.Collections.Generic.List<string>();
+                for (int i = 0; i < layouts.Rows.Count; i++)
+                    codes.Add(Convert.ToString(layouts.GetValue("Code", i)));
+                Assert.Contains("A" + myId, codes);
+                Assert.Contains("B" + myId, codes);
+                form.Close();
+            }
+            finally
+            {
+                StandInDatabase.Execute("DELETE FROM \"@BXPRPTMOD\" WHERE \"Code\" IN (?, ?)", "A" + myId, "B" + myId);
+            }
+        }
+
+        [Fact]
+        public void TranslationCustomization_SavesAnEditedTranslation()
+        {
+            string key = "TestKey" + myId;
+            StandInDatabase.Execute("INSERT INTO \"@BXPTRCUST\" (\"Code\", \"Name\", \"U_BXPAddOn\", \"U_BXPKey\", \"U_BXPValue\", \"U_BXPLang\", \"U_BXPUser\", \"U_BXPResNm\", \"U_BXPCust\")"
+                + " VALUES (?, ?, ?, ?, 'Original', 'en-US', '*', 'F', 'N')", "9" + myId, "9" + myId, myAddOn.ShortAddonNameNonTranslated, key);
+            try
+            {
+                BxExtensionModules.TxTranslationCustomizationModule.TxTranslationCustomizationForm customization =
+                    new BxExtensionModules.TxTranslationCustomizationModule.TxTranslationCustomizationForm(myAddOn, myAddOn.TranslationCustomizationModule);
+                Form form = myClient.Forms.Item(customization.UniqueID);
+                form.DataSources.UserDataSources.Item("U_BXPKey").ValueEx = key;
+                form.DataSources.UserDataSources.Item("U_BXPLang").ValueEx = "en-US";
+                form.Items.Item("BXPFIND").Click();
+                DataTable rows = ((Grid)form.Items.Item("BXPGRID").Specific).DataTable;
+                Assert.Equal(1, rows.Rows.Count);
+
+                rows.SetValue("U_BXPValue", 0, "Edited " + myId);
+                form.Mode = BoFormMode.fm_UPDATE_MODE;
+                form.Items.Item("1").Click();
+
+                Assert.Equal("Edited " + myId, myAddOn.TranslationCustomizationModule.CustomizedTranslationGet("F", key, "*", "en-US"));
+                // the client stand-in closes the form when its OK follows the save's return to OK mode
+                if (LastForm(BxExtensionModules.TxTranslationCustomizationModule.TxTranslationCustomizationForm.FORM_TYPE_CODE) != null)
+                    form.Close();
+            }
+            finally
+            {
+                StandInDatabase.Execute("DELETE FROM \"@BXPTRCUST\" WHERE \"U_BXPKey\" = ?", key);
+            }
+        }
+
+        [Fact]
+        public void SyncAdmin_ShowsTheQueuesCounts()
+        {
+            new BxExtensionModules.TxSyncAdminModule.TxSyncAdminModule().OpenAdministrationForm(myAddOn);
+            Form form = LastForm(BxExtensionModules.TxSyncAdminModule.TxSyncAdministrationForm.FORM_TYPE_CODE);
+            int open = int.Parse(Uds(form, "BXPSYNC1")), failed = int.Parse(Uds(form, "BXPSYNC2")), done = int.Parse(Uds(form, "BXPSYNC3"));
+            // two open rows, one of them failed, and one done
+            foreach (string[] row in new[] { new[] { "Q1" + myId, "N", null }, new[] { "Q2" + myId, "N", "Timeout" }, new[] { "Q3" + myId, "Y", null } })
+                StandInDatabase.Execute("INSERT INTO \"@BXPSYNCQ\" (\"Code\", \"Name\", \"U_BXPPrcsd\", \"U_BXPErrMs\", \"U_BXPMDate\", \"U_BXPMTime\") VALUES (?, ?, ?, ?, ?, 1015)",
+                    row[0], row[0], row[1], row[2], DateTime.Today);
+            try
+            {
+                form.Items.Item("BXPREFR").Click();
+
+                Assert.Equal(open + 2, int.Parse(Uds(form, "BXPSYNC1")));
+                Assert.Equal(failed + 1, int.Parse(Uds(form, "BXPSYNC2")));
+                Assert.Equal(done + 1, int.Parse(Uds(form, "BXPSYNC3")));
+                form.Close();
+            }
+            finally
+            {
+                StandInDatabase.Execute("DELETE FROM \"@BXPSYNCQ\" WHERE \"Code\" IN (?, ?, ?)", "Q1" + myId, "Q2" + myId, "Q3" + myId);
+            }
+        }
+    }
+}
