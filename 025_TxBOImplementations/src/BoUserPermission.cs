@@ -33,7 +33,7 @@ namespace TxBOImplementations
             // returned.
             string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.UserPermission.UserLinkSBOColumn, userKey) + " AND " +
                             BxCoreUtility.ClauseEQ(TxDataSet.Me.UserPermission.PermissionIDSBOColumn, permissionID);
-            TxDataSet.UserPermissionDataTable userPermTable = myTransaction.QueryDataTable<TxDataSet.UserPermissionDataTable>(filter);
+            TxDataSet.UserPermissionDataTable userPermTable = myTransaction.QueryDataTable<TxDataSet.UserPermissionDataTable>(filter, null);
 
             return (userPermTable.Count < 1) ? null : userPermTable[0];
         }

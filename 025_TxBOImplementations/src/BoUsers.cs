@@ -28,7 +28,7 @@ namespace TxBOImplementations
             // Filters on the primary key, so at most one row is expected; the first row is
             // returned.
             string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.Users.InternalKeySBOColumn, internalKey);
-            TxDataSet.UsersDataTable usersTable = myTransaction.QueryDataTable<TxDataSet.UsersDataTable>(filter);
+            TxDataSet.UsersDataTable usersTable = myTransaction.QueryDataTable<TxDataSet.UsersDataTable>(filter, null);
 
             return (usersTable.Count < 1) ? null : usersTable[0];
         }
@@ -42,7 +42,7 @@ namespace TxBOImplementations
         {
             // If several rows match the user code, only the first row returned is used.
             string filter = BxCoreUtility.ClauseEQ(TxDataSet.Me.Users.UserCodeSBOColumn, userCode);
-            TxDataSet.UsersDataTable usersTable = myTransaction.QueryDataTable<TxDataSet.UsersDataTable>(filter);
+            TxDataSet.UsersDataTable usersTable = myTransaction.QueryDataTable<TxDataSet.UsersDataTable>(filter, null);
 
             return (usersTable.Count < 1) ? null : usersTable[0];
         }

@@ -400,13 +400,16 @@ namespace BxLibCore
             return name.StartsWith("U_", StringComparison.Ordinal) ? name.Substring(2) : name;
         }
 
-        /// <summary>The column padded with leading zeros to its maximum length, so that numeric codes sort as numbers.</summary>
+        /// <summary>
+        /// The column (named with its table, as the clauses name it, so that it holds in joins) padded with leading zeros
+        /// to its maximum length, so that numeric codes sort as numbers.
+        /// </summary>
         public static string QDBColumnNameWithLeadingZeros(DataColumn dc)
         {
             int len = GetDataColumnMaxLength(dc);
             if (len <= 0) len = 50;
-            if (DBTYPE_HANA) return "LPAD(" + QDBColumnName(dc) + ", " + len.ToString(CultureInfo.InvariantCulture) + ", '0')";
-            return "RIGHT(REPLICATE('0', " + len.ToString(CultureInfo.InvariantCulture) + ") + " + QDBColumnName(dc) + ", "
+            if (DBTYPE_HANA) return "LPAD(" + QTableColumnName(dc) + ", " + len.ToString(CultureInfo.InvariantCulture) + ", '0')";
+            return "RIGHT(REPLICATE('0', " + len.ToString(CultureInfo.InvariantCulture) + ") + " + QTableColumnName(dc) + ", "
                    + len.ToString(CultureInfo.InvariantCulture) + ")";
         }
 
@@ -483,9 +486,14 @@ namespace BxLibCore
             return "'" + d.ToString(DBTYPE_HANA ? "yyyy-MM-dd HH:mm:ss.fff" : "yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "'";
         }
 
-        /// <summary>A value as the SQL literal of a column: numbers unquoted in numeric columns.</summary>
+        /// <summary>
+        /// A value as the SQL literal of a column: a number given as text unquoted in a numeric column; an int as a text
+        /// literal, which the databases take for a number column as for a text column such as the ERP's ObjType (text in
+        /// the database, an int in the typed DataSets).
+        /// </summary>
         private static string ToSQLString(DataColumn dc, object val)
         {
+            if (val is int && !IsNullInt((int)val)) return StringToSQLString(ToSQLString(val));
             string s = val as string;
             if (s != null && IsNumericDBColumn(dc))
             {

@@ -27,7 +27,7 @@ namespace BxMobileLMSBOImplementations
       string query = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.DeliveryNote.DocNumSBOColumn, docNumber);
       query += GetBranchCondition(branchId);
 
-      TelmeLorSet.DeliveryNoteDataTable table = myTransaction.QueryDataTable<TelmeLorSet.DeliveryNoteDataTable>(query);
+      TelmeLorSet.DeliveryNoteDataTable table = myTransaction.QueryDataTable<TelmeLorSet.DeliveryNoteDataTable>(query, null);
 
       TelmeLorSet.DeliveryNoteRow ret = table.Count > 0 ? table[0] : null;
 
@@ -60,7 +60,7 @@ namespace BxMobileLMSBOImplementations
 
       string query = BxCoreUtility.ClauseIN(TelmeLorSet.Me.DeliveryPackages.DocEntrySBOColumn, docEntries);
 
-      return myTransaction.QueryDataTable<TelmeLorSet.DeliveryPackagesDataTable>(query);
+      return myTransaction.QueryDataTable<TelmeLorSet.DeliveryPackagesDataTable>(query, null);
     }
 
     public virtual TelmeLorSet.ItemsInPackageDataTable ItemsInPackages_Get(int docEntry, List<int> packageNums)
@@ -74,7 +74,7 @@ namespace BxMobileLMSBOImplementations
         (packageNums == null || packageNums.Count <= 0 ? "" :
           " AND " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.ItemsInPackage.PackageNumSBOColumn, packageNums));
 
-      return myTransaction.QueryDataTable<TelmeLorSet.ItemsInPackageDataTable>(query);
+      return myTransaction.QueryDataTable<TelmeLorSet.ItemsInPackageDataTable>(query, null);
     }
 
     public virtual TelmeLorSet.ItemsInPackageDataTable ItemsInPackages_QueryForDocEntries(List<int> docEntries)
@@ -84,7 +84,7 @@ namespace BxMobileLMSBOImplementations
 
       string query = BxCoreUtility.ClauseIN(TelmeLorSet.Me.ItemsInPackage.DocEntrySBOColumn, docEntries);
 
-      return myTransaction.QueryDataTable<TelmeLorSet.ItemsInPackageDataTable>(query);
+      return myTransaction.QueryDataTable<TelmeLorSet.ItemsInPackageDataTable>(query, null);
     }
 
     public virtual void DeliveryPackages_Clear(int empId, int deliveryDocEntry, int packageNumber)

@@ -49,7 +49,7 @@ namespace BxMobileLMSBOImplementations
                 var filterEmployees = TelmeLorSet.Me.Employees.FirstNameSBOColumn.ClauseLIKE("%" + inventoryCounter + "%");
                 filterEmployees +=" OR " + TelmeLorSet.Me.Employees.MiddleNameSBOColumn.ClauseLIKE("%" + inventoryCounter + "%");
                 filterEmployees += " OR " + TelmeLorSet.Me.Employees.LastNameSBOColumn.ClauseLIKE("%" + inventoryCounter + "%");
-                var dtEmployees = myTransaction.QueryDataTable<TelmeLorSet.EmployeesDataTable>(filterEmployees);
+                var dtEmployees = myTransaction.QueryDataTable<TelmeLorSet.EmployeesDataTable>(filterEmployees, null);
                 var employees = new List<int>();
                 foreach (var emp in dtEmployees)
                 {
@@ -57,7 +57,7 @@ namespace BxMobileLMSBOImplementations
                 }
 
                 var filterUsers = TelmeLorSet.Me.Users.UserNameSBOColumn.ClauseLIKE("%" + inventoryCounter + "%");
-                var dtUsers = myTransaction.QueryDataTable<TelmeLorSet.UsersDataTable>(filterUsers);
+                var dtUsers = myTransaction.QueryDataTable<TelmeLorSet.UsersDataTable>(filterUsers, null);
                 var users = new List<int>();
                 foreach (var uss in dtUsers)
                 {
@@ -194,11 +194,11 @@ namespace BxMobileLMSBOImplementations
             // of querying.
             var allEmpRows = allEmployees.Count < 1 ?
                 new TelmeLorSet.EmployeesDataTable() :
-                myTransaction.QueryDataTable<TelmeLorSet.EmployeesDataTable>(TelmeLorSet.Me.Employees.empIDColumn.ClauseIN(allEmployees));
+                myTransaction.QueryDataTable<TelmeLorSet.EmployeesDataTable>(TelmeLorSet.Me.Employees.empIDColumn.ClauseIN(allEmployees), null);
 
             var allUserRows = allUsers.Count < 1 ?
                 new TelmeLorSet.UsersDataTable() :
-                myTransaction.QueryDataTable<TelmeLorSet.UsersDataTable>(TelmeLorSet.Me.Users.USERIDColumn.ClauseIN(allUsers));
+                myTransaction.QueryDataTable<TelmeLorSet.UsersDataTable>(TelmeLorSet.Me.Users.USERIDColumn.ClauseIN(allUsers), null);
 
             foreach (var row in dt)
             {
@@ -220,11 +220,11 @@ namespace BxMobileLMSBOImplementations
             var linesCondition = TelmeLorSet.Me.InventoryCountingLines.DocEntrySBOColumn.ClauseEQ(docEntry);
             var lines =
                 myTransaction
-                    .QueryDataTable<TelmeLorSet.InventoryCountingLinesDataTable>(linesCondition);
+                    .QueryDataTable<TelmeLorSet.InventoryCountingLinesDataTable>(linesCondition, null);
 
             var countingCondition = TelmeLorSet.Me.MobileInventoryCounting.DocEntryColumn.ClauseEQ(docEntry);
             var counting =
-                myTransaction.QueryDataTable<TelmeLorSet.MobileInventoryCountingDataTable>(countingCondition);
+                myTransaction.QueryDataTable<TelmeLorSet.MobileInventoryCountingDataTable>(countingCondition, null);
 
             var countingCollection = new List<TelmeLorSet.MobileInventoryCountingRow>();
             foreach (var cnt in counting)

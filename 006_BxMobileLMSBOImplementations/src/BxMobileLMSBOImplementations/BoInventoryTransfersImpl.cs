@@ -66,7 +66,7 @@ namespace BxMobileLMSBOImplementations
             var codeColumn = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.MobileTransactionHead.CodeColumn);
             // DISTINCT is needed because the joins yield one row per line/entry combination, so a
             // head would repeat once for each matching pair.
-            string query = "SELECT DISTINCT " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.MobileTransactionHead.CodeColumn) +
+            string query = "SELECT DISTINCT " + BxCoreUtility.QDBTableName(TelmeLorSet.Me.MobileTransactionHead) + "." + codeColumn +
                             " FROM " + BxCoreUtility.QDBTableName(TelmeLorSet.Me.MobileTransactionHead) +
                             " INNER JOIN " + BxCoreUtility.QDBTableName(TelmeLorSet.Me.MobileTransactionLine) + " ON " +
                             BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.CodeColumn, TelmeLorSet.Me.MobileTransactionLine.HeadCodeColumn) +

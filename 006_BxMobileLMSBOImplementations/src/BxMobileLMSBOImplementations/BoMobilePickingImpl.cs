@@ -237,7 +237,7 @@ public class BoMobilePickingImpl {
 			+ " AND " + (isSerial ? BxCoreUtility.ClauseIsNotNull(TelmeLorSet.Me.MobilePickingData.SerialNumberColumn) + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobilePickingData.SerialNumberColumn, string.Empty)
 				: BxCoreUtility.ClauseIsNull(TelmeLorSet.Me.MobilePickingData.SerialNumberColumn));
 		TelmeLorSet.MobilePickingDataDataTable mobilePickingTable
-			= myTransaction.QueryDataTable<TelmeLorSet.MobilePickingDataDataTable>(clause);
+			= myTransaction.QueryDataTable<TelmeLorSet.MobilePickingDataDataTable>(clause, null);
 
 		// Returns false both when nothing matches and when the matching records are already
 		// synchronized or failed.
@@ -262,7 +262,7 @@ public class BoMobilePickingImpl {
 		              + " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobilePickingData.SerialNumberColumn, serial)
 		              + " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobilePickingData.IsFailedColumn, "N");
 		TelmeLorSet.MobilePickingDataDataTable mobilePickingTable 
-			= myTransaction.QueryDataTable<TelmeLorSet.MobilePickingDataDataTable>(clause);
+			= myTransaction.QueryDataTable<TelmeLorSet.MobilePickingDataDataTable>(clause, null);
 
 		if (mobilePickingTable == null || mobilePickingTable.Count < 1) 
 			return false;
@@ -281,7 +281,7 @@ public class BoMobilePickingImpl {
 		clause = BxCoreUtility.ClauseIN(TelmeLorSet.Me.PickLists.AbsoluteEntrySBOColumn, pickListAbsEntries)
 			   + " AND " + BxCoreUtility.ClauseNE(TelmeLorSet.Me.PickLists.StatusSBOColumn, TelmeLorSet.VVPickStatus.ToString(TelmeLorSet.VVPickStatusEnum.Closed));
 		TelmeLorSet.PickListsDataTable pickListTable 
-			= myTransaction.QueryDataTable<TelmeLorSet.PickListsDataTable>(clause);
+			= myTransaction.QueryDataTable<TelmeLorSet.PickListsDataTable>(clause, null);
 
 		return (pickListTable != null && pickListTable.Count > 0);
 	}

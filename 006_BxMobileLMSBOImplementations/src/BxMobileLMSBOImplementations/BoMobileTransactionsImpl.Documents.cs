@@ -28,6 +28,8 @@ namespace BxMobileLMSBOImplementations
                 case VVDocumentTypeEnum.PurchaseDeliveryNotes: return Me.GoodsReceiptPO;
                 case VVDocumentTypeEnum.PurchaseInvoices: return Me.PurchaseInvoice;
                 case VVDocumentTypeEnum.PurchaseReturns: return Me.GoodsReturnPO;
+                case VVDocumentTypeEnum.ReceiptFromProduction:
+                case VVDocumentTypeEnum.ReturnFromProduction:
                 case VVDocumentTypeEnum.InventoryGenEntry: return Me.GoodsReceipt;
                 case VVDocumentTypeEnum.InventoryGenExit: return Me.GoodsIssue;
                 case VVDocumentTypeEnum.StockTransfer: return Me.InventoryTransfer;

@@ -456,8 +456,9 @@ namespace BxMobileLMSBOImplementations
                                     TelmeLorSet.VVPickStatus.ToString(TelmeLorSet.VVPickStatusEnum.PartiallyPicked))
                 : string.Empty);
 
-            string pkl1Column = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.PickLists_SerialBatchBinDetails.AbsoluteEntrySBOColumn);
-            string query = "SELECT " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.PickLists_SerialBatchBinDetails.AbsoluteEntrySBOColumn) +
+            string pkl1Column = BxCoreUtility.QDBTableName(TelmeLorSet.Me.PickLists_SerialBatchBinDetails) + "." +
+                BxCoreUtility.QDBColumnName(TelmeLorSet.Me.PickLists_SerialBatchBinDetails.AbsoluteEntrySBOColumn);
+            string query = "SELECT " + pkl1Column +
                 ", COUNT(*) AS PKL2Count" +
                 " FROM " + BxCoreUtility.QDBTableName(TelmeLorSet.Me.PickLists_SerialBatchBinDetails) +
                 (onlyOpen

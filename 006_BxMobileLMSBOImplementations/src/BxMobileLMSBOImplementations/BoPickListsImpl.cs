@@ -132,7 +132,7 @@ namespace BxMobileLMSBOImplementations {
 			// batch or bin detail. DISTINCT reduces the result to one row per absolute entry, so
 			// the page size counts pick lists rather than joined rows.
 			String queryStr =
-				"SELECT DISTINCT " + QDB.QDBColumnName( BxO.Me.PickLists.AbsoluteEntrySBOColumn ) + " " +
+				"SELECT DISTINCT " + QDB.QDBTableName( BxO.Me.PickLists ) + "." + tempOrderClause + " " +
 				"FROM " + QDB.QDBTableName( BxO.Me.PickLists ) + " " +
 				"JOIN " + QDB.QDBTableName( BxO.Me.PickLists_Lines ) + " ON " + QDB.ClauseEQ(
 					BxO.Me.PickLists_Lines.AbsoluteEntrySBOColumn,

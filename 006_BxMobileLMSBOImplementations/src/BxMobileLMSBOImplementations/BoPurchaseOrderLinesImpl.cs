@@ -166,7 +166,7 @@ namespace BxMobileLMSBOImplementations
                     itemCodes.Add(row.ItemCodeSBO);
 
             var items = myTransaction.QueryDataTable<AlbeVio.TelmeLorSet.ItemsDataTable>(
-                BxCoreUtility.ClauseIN(AlbeVio.TelmeLorSet.Me.Items.ItemCodeColumn, itemCodes));
+                BxCoreUtility.ClauseIN(AlbeVio.TelmeLorSet.Me.Items.ItemCodeColumn, itemCodes), null);
 
             foreach (var row in purchaseOrderLines)
             {

@@ -190,7 +190,7 @@ namespace BxMobileLMSBOImplementations
             string query = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesReturnRequest.DocNumSBOColumn, docNumber);
             query += GetBranchCondition(branchId);
 
-            TelmeLorSet.SalesReturnRequestDataTable table = myTransaction.QueryDataTable<TelmeLorSet.SalesReturnRequestDataTable>(query);
+            TelmeLorSet.SalesReturnRequestDataTable table = myTransaction.QueryDataTable<TelmeLorSet.SalesReturnRequestDataTable>(query, null);
 
             return table.Count > 0 ? table[0] : null;
         }
