@@ -168,41 +168,29 @@ namespace BxLib
                 md.Size = editSize > 0 && editSize <= 254 ? editSize : 254;
             }
 
+            if (!col.AllowDBNull)
+            {
+                md.Mandatory = BoYesNoEnum.tYES;
+                md.DefaultValue = DefaultValue(col, md.Type);
+            }
+
             if (md.Add() != 0)
                 throw new Exception("User field " + dbTableName + "." + col.ColumnName + ": " + company.GetLastErrorDescription());
-
-            if (!col.AllowDBNull)
-                FillDefault(dbTableName, col, md.Type);
         }
 
         /// <summary>
-        /// A field the DataSet requires (AllowDBNull false) is mandatory: the ERP gives the rows
-        /// the table already has its default. The stand-in's UserFieldsMD takes no default, so
-        /// the setup writes it: the column's default, else N for a flag, 0 for a number, "" for a text.
+        /// The default of a field the DataSet requires (AllowDBNull false), which the ERP gives every row of the
+        /// table: the column's default, else N for a flag, 0 for a number, "" for a text; none for a date.
         /// </summary>
-        private void FillDefault(string dbTableName, DataColumn col, BoFieldTypes type)
+        private static string DefaultValue(DataColumn col, BoFieldTypes type)
         {
-            object value = col.DefaultValue;
-            if (value == null || value == DBNull.Value)
-            {
-                if (Prop(col.ExtendedProperties, "BXISBOOL") == "Y")
-                    value = "N";
-                else if (type == BoFieldTypes.db_Numeric || type == BoFieldTypes.db_Float)
-                    value = 0;
-                else if (type == BoFieldTypes.db_Date)
-                    return;
-                else
-                    value = "";
-            }
-            using (BxADONETTransaction tx = new BxADONETTransaction(myApp.DBConnectionParams, false))
-            {
-                tx.AuditDisable();
-                string column = BxCoreUtility.QuoteIdentifier(col.ColumnName);
-                BxSqlCommand cmd = new BxSqlCommand("UPDATE " + BxCoreUtility.QuoteIdentifier(dbTableName) + " SET " + column + " = @value WHERE " + column + " IS NULL", tx);
-                cmd.Parameters.Add("@value", value, ParameterDirection.Input);
-                cmd.ExecuteNonQuery();
-                tx.Commit();
-            }
+            if (col.DefaultValue != null && col.DefaultValue != DBNull.Value)
+                return Convert.ToString(col.DefaultValue, System.Globalization.CultureInfo.InvariantCulture);
+            if (Prop(col.ExtendedProperties, "BXISBOOL") == "Y")
+                return "N";
+            if (type == BoFieldTypes.db_Numeric || type == BoFieldTypes.db_Float)
+                return "0";
+            return type == BoFieldTypes.db_Date ? null : "";
         }
     }
 }

@@ -149,7 +149,8 @@ ALTER TABLE "OSRN"
     ADD COLUMN IF NOT EXISTS "ExpDate" date,
     ADD COLUMN IF NOT EXISTS "MnfDate" date,
     ADD COLUMN IF NOT EXISTS "GrntStart" date,
-    ADD COLUMN IF NOT EXISTS "GrntExp" date;
+    ADD COLUMN IF NOT EXISTS "GrntExp" date,
+    ADD COLUMN IF NOT EXISTS "ObjType" varchar(20) NOT NULL DEFAULT '10000045';
 CREATE TABLE IF NOT EXISTS "OSRQ" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
 ALTER TABLE "OSRQ"
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
@@ -294,4 +295,62 @@ ALTER TABLE "OBTN"
     ADD COLUMN IF NOT EXISTS "ExpDate" date,
     ADD COLUMN IF NOT EXISTS "MnfDate" date,
     ADD COLUMN IF NOT EXISTS "GrntStart" date,
-    ADD COLUMN IF NOT EXISTS "GrntExp" date;
+    ADD COLUMN IF NOT EXISTS "GrntExp" date,
+    ADD COLUMN IF NOT EXISTS "ObjType" varchar(20) NOT NULL DEFAULT '10000044';
+
+-- the inventory transactions log and its serial and batch lines (read with the allocated and delivered stock of document lines)
+CREATE TABLE IF NOT EXISTS "OITL" ("LogEntry" integer NOT NULL, PRIMARY KEY ("LogEntry"));
+ALTER TABLE "OITL"
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "ManagedBy" integer NOT NULL,
+    ADD COLUMN IF NOT EXISTS "LocCode" varchar(8),
+    ADD COLUMN IF NOT EXISTS "ApplyEntry" integer,
+    ADD COLUMN IF NOT EXISTS "ApplyLine" integer,
+    ADD COLUMN IF NOT EXISTS "ApplyType" integer,
+    ADD COLUMN IF NOT EXISTS "AppDocNum" integer,
+    ADD COLUMN IF NOT EXISTS "Instance" integer,
+    ADD COLUMN IF NOT EXISTS "CardCode" varchar(15),
+    ADD COLUMN IF NOT EXISTS "StockEff" integer;
+CREATE TABLE IF NOT EXISTS "ITL1" ("LogEntry" integer NOT NULL, "ItemCode" varchar(50) NOT NULL, "SysNumber" integer NOT NULL,
+    PRIMARY KEY ("LogEntry", "ItemCode", "SysNumber"));
+ALTER TABLE "ITL1"
+    ADD COLUMN IF NOT EXISTS "MdAbsEntry" integer,
+    ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "AllocQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "PickedQty" numeric(19,6);
+
+-- batch numbers in documents (read with the batches of a sales order)
+CREATE TABLE IF NOT EXISTS "IBT1" ("ItemCode" varchar(50) NOT NULL, "BatchNum" varchar(36) NOT NULL, "WhsCode" varchar(8) NOT NULL,
+    "BaseType" integer NOT NULL, "BaseEntry" integer NOT NULL, "BaseLinNum" integer NOT NULL,
+    PRIMARY KEY ("ItemCode", "BatchNum", "WhsCode", "BaseType", "BaseEntry", "BaseLinNum"));
+ALTER TABLE "IBT1"
+    ADD COLUMN IF NOT EXISTS "BaseNum" integer,
+    ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "Direction" integer;
+
+-- the serial, batch and bin allocations of draft lines
+CREATE TABLE IF NOT EXISTS "DRF16" ("AbsEntry" integer NOT NULL, "LineNum" integer NOT NULL, "ObjAbs" integer NOT NULL, "ObjId" integer NOT NULL,
+    PRIMARY KEY ("AbsEntry", "LineNum", "ObjAbs", "ObjId"));
+ALTER TABLE "DRF16" ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6);
+CREATE TABLE IF NOT EXISTS "DRF19" ("DocEntry" integer NOT NULL, "LineNum" integer NOT NULL, "BinAbs" integer NOT NULL, "BinActTyp" integer NOT NULL,
+    PRIMARY KEY ("DocEntry", "LineNum", "BinAbs", "BinActTyp"));
+
+-- the serial, batch and bin allocations of pick list lines
+CREATE TABLE IF NOT EXISTS "PKL2" ("AbsEntry" integer NOT NULL, "PickEntry" integer NOT NULL, "Pkl2LinNum" integer NOT NULL,
+    PRIMARY KEY ("AbsEntry", "PickEntry", "Pkl2LinNum"));
+ALTER TABLE "PKL2"
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "ManagedBy" integer NOT NULL,
+    ADD COLUMN IF NOT EXISTS "SnBEntry" integer,
+    ADD COLUMN IF NOT EXISTS "BinAbs" integer,
+    ADD COLUMN IF NOT EXISTS "RelQtty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "PickQtty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "AllowNeg" varchar(1) NOT NULL DEFAULT 'N';
+
+-- numbering series of the document objects, with the default series of stock transfers (read by the add-on's stock strategies)
+CREATE TABLE IF NOT EXISTS "NNM1" ("Series" integer NOT NULL, PRIMARY KEY ("Series"));
+ALTER TABLE "NNM1"
+    ADD COLUMN IF NOT EXISTS "ObjectCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "SeriesName" varchar(8);
+INSERT INTO "NNM1" ("Series", "ObjectCode", "SeriesName")
+    SELECT 1, '67', 'Primary' WHERE NOT EXISTS (SELECT 1 FROM "NNM1" WHERE "ObjectCode" = '67');

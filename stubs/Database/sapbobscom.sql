@@ -197,6 +197,38 @@ ALTER TABLE "RRR1"
     ADD COLUMN IF NOT EXISTS "UomEntry" integer,
     ADD COLUMN IF NOT EXISTS "NumPerMsr" numeric(19,6);
 
+-- goods return requests
+CREATE TABLE IF NOT EXISTS "OPRR" ("DocEntry" integer NOT NULL, PRIMARY KEY ("DocEntry"));
+ALTER TABLE "OPRR"
+    ADD COLUMN IF NOT EXISTS "DocNum" integer,
+    ADD COLUMN IF NOT EXISTS "DocDate" timestamp,
+    ADD COLUMN IF NOT EXISTS "DocDueDate" timestamp,
+    ADD COLUMN IF NOT EXISTS "CardCode" varchar(15),
+    ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "Comments" varchar(254),
+    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
+    ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
+    ADD COLUMN IF NOT EXISTS "BPLId" integer;
+CREATE TABLE IF NOT EXISTS "PRR1" ("DocEntry" integer NOT NULL, "LineNum" integer NOT NULL, PRIMARY KEY ("DocEntry", "LineNum"));
+ALTER TABLE "PRR1"
+    ADD COLUMN IF NOT EXISTS "VisOrder" integer,
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "OpenQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
+    ADD COLUMN IF NOT EXISTS "Price" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "Currency" varchar(3),
+    ADD COLUMN IF NOT EXISTS "AcctCode" varchar(15),
+    ADD COLUMN IF NOT EXISTS "OcrCode" varchar(8),
+    ADD COLUMN IF NOT EXISTS "SlpCode" integer,
+    ADD COLUMN IF NOT EXISTS "BaseType" integer,
+    ADD COLUMN IF NOT EXISTS "BaseEntry" integer,
+    ADD COLUMN IF NOT EXISTS "BaseLine" integer,
+    ADD COLUMN IF NOT EXISTS "UomEntry" integer,
+    ADD COLUMN IF NOT EXISTS "NumPerMsr" numeric(19,6);
+
 -- purchase orders
 CREATE TABLE IF NOT EXISTS "OPOR" ("DocEntry" integer NOT NULL, PRIMARY KEY ("DocEntry"));
 ALTER TABLE "OPOR"
@@ -594,6 +626,11 @@ ALTER TABLE "ATC1"
 CREATE TABLE IF NOT EXISTS "OADP" ("AttachPath" varchar(254));
 INSERT INTO "OADP" ("AttachPath") SELECT '/tmp/ERPAttachments/' WHERE NOT EXISTS (SELECT 1 FROM "OADP");
 
+-- report layouts, whose templates the company service saves to a file
+CREATE TABLE IF NOT EXISTS "RDOC" ("DocCode" varchar(8) NOT NULL, PRIMARY KEY ("DocCode"));
+ALTER TABLE "RDOC"
+    ADD COLUMN IF NOT EXISTS "Template" bytea;
+
 -- the version of the company database that the DI company reports (10.0 SP2411, as the code's version list names it)
 CREATE TABLE IF NOT EXISTS "CINF" ("Version" integer);
 ALTER TABLE "CINF" ADD COLUMN IF NOT EXISTS "Version" integer;
@@ -643,6 +680,88 @@ ALTER TABLE "RDR10"
     ADD COLUMN IF NOT EXISTS "LineType" varchar(1) NOT NULL DEFAULT 'T',
     ADD COLUMN IF NOT EXISTS "ObjType" varchar(20);
 
+-- the further columns of invoices, deliveries, return requests and drafts that their typed tables select
+ALTER TABLE "OINV"
+    ADD COLUMN IF NOT EXISTS "BPLName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "ShipToCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "Address2" varchar(254),
+    ADD COLUMN IF NOT EXISTS "InvntSttus" varchar(1) NOT NULL DEFAULT 'O',
+    ADD COLUMN IF NOT EXISTS "isIns" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "UpdInvnt" varchar(1) NOT NULL DEFAULT 'I';
+ALTER TABLE "INV1"
+    ADD COLUMN IF NOT EXISTS "Address" varchar(254),
+    ADD COLUMN IF NOT EXISTS "ShipToDesc" varchar(254),
+    ADD COLUMN IF NOT EXISTS "TreeType" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "InvntSttus" varchar(1) NOT NULL DEFAULT 'O',
+    ADD COLUMN IF NOT EXISTS "unitMsr" varchar(100),
+    ADD COLUMN IF NOT EXISTS "UomCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomCode2" varchar(20);
+ALTER TABLE "OPCH"
+    ADD COLUMN IF NOT EXISTS "BPLName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "CntctCode" integer,
+    ADD COLUMN IF NOT EXISTS "SlpCode" integer,
+    ADD COLUMN IF NOT EXISTS "NumAtCard" varchar(100),
+    ADD COLUMN IF NOT EXISTS "InvntSttus" varchar(1) NOT NULL DEFAULT 'O',
+    ADD COLUMN IF NOT EXISTS "isIns" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "UpdInvnt" varchar(1) NOT NULL DEFAULT 'I';
+ALTER TABLE "PCH1"
+    ADD COLUMN IF NOT EXISTS "NumPerMsr2" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "unitMsr2" varchar(100),
+    ADD COLUMN IF NOT EXISTS "unitMsr" varchar(100),
+    ADD COLUMN IF NOT EXISTS "UomCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomCode2" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomEntry2" integer;
+ALTER TABLE "ODLN"
+    ADD COLUMN IF NOT EXISTS "BPLName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "JrnlMemo" varchar(50);
+ALTER TABLE "DLN1"
+    ADD COLUMN IF NOT EXISTS "TreeType" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "DelivrdQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "NumPerMsr2" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "PickIdNo" integer,
+    ADD COLUMN IF NOT EXISTS "unitMsr2" varchar(100),
+    ADD COLUMN IF NOT EXISTS "unitMsr" varchar(100),
+    ADD COLUMN IF NOT EXISTS "UomCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomCode2" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomEntry2" integer;
+ALTER TABLE "ORRR"
+    ADD COLUMN IF NOT EXISTS "BPLName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "JrnlMemo" varchar(50);
+ALTER TABLE "RRR1"
+    ADD COLUMN IF NOT EXISTS "TreeType" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "DelivrdQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "NumPerMsr2" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "PickIdNo" integer,
+    ADD COLUMN IF NOT EXISTS "unitMsr2" varchar(100),
+    ADD COLUMN IF NOT EXISTS "unitMsr" varchar(100),
+    ADD COLUMN IF NOT EXISTS "UomCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomCode2" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomEntry2" integer;
+ALTER TABLE "OPRR"
+    ADD COLUMN IF NOT EXISTS "BPLName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "CntctCode" integer,
+    ADD COLUMN IF NOT EXISTS "SlpCode" integer,
+    ADD COLUMN IF NOT EXISTS "NumAtCard" varchar(100);
+ALTER TABLE "PRR1"
+    ADD COLUMN IF NOT EXISTS "NumPerMsr2" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "unitMsr2" varchar(100),
+    ADD COLUMN IF NOT EXISTS "unitMsr" varchar(100),
+    ADD COLUMN IF NOT EXISTS "UomCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomCode2" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomEntry2" integer;
+ALTER TABLE "ODRF"
+    ADD COLUMN IF NOT EXISTS "BPLName" varchar(100),
+    ADD COLUMN IF NOT EXISTS "CntctCode" integer,
+    ADD COLUMN IF NOT EXISTS "SlpCode" integer,
+    ADD COLUMN IF NOT EXISTS "NumAtCard" varchar(100);
+ALTER TABLE "DRF1"
+    ADD COLUMN IF NOT EXISTS "NumPerMsr2" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "unitMsr2" varchar(100),
+    ADD COLUMN IF NOT EXISTS "unitMsr" varchar(100),
+    ADD COLUMN IF NOT EXISTS "UomCode" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomCode2" varchar(20),
+    ADD COLUMN IF NOT EXISTS "UomEntry2" integer;
+
 -- the further columns of pick lists, stock transfer requests, production orders and inventory countings that their reads select
 ALTER TABLE "OPKL"
     ADD COLUMN IF NOT EXISTS "Canceled" varchar(1) NOT NULL DEFAULT 'N',
@@ -691,6 +810,7 @@ ALTER TABLE "OWOR"
     ADD COLUMN IF NOT EXISTS "Warehouse" varchar(254);
 ALTER TABLE "WOR1"
     ADD COLUMN IF NOT EXISTS "BaseQty" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "ItemType" integer NOT NULL DEFAULT 4,
     ADD COLUMN IF NOT EXISTS "OcrCode" varchar(254),
     ADD COLUMN IF NOT EXISTS "IssuedQty" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "IssueType" varchar(254),

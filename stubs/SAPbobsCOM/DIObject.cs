@@ -39,6 +39,7 @@ namespace SAPbobsCOM
             { (int)BoObjectTypes.oInventoryGenEntry, Document("OIGN", "IGN1") },
             { (int)BoObjectTypes.oInventoryGenExit, Document("OIGE", "IGE1") },
             { (int)BoObjectTypes.oReturnRequest, Document("ORRR", "RRR1") },
+            { (int)BoObjectTypes.oGoodsReturnRequest, Document("OPRR", "PRR1") },
             { (int)BoObjectTypes.oStockTransfer, Document("OWTR", "WTR1") },
             { (int)BoObjectTypes.oInventoryTransferRequest, Document("OWTQ", "WTQ1") },
             { (int)BoObjectTypes.oProductionOrders, Document("OWOR", "WOR1") },

@@ -20,6 +20,7 @@ namespace SAPbobsCOM
         oProductionOrders = 202,
         oInventoryTransferRequest = 1250000001,
         oReturnRequest = 234000031,
+        oGoodsReturnRequest = 234000032,
 
         oBusinessPartners = 1000001,
         oItems,

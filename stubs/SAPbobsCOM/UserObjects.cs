@@ -1,6 +1,8 @@
 // Plain stand-in of the ERP DI API: user-defined tables, fields and keys (created as real tables
 // "@NAME", columns "U_NAME" recorded in CUFD, and indexes of the stand-in database), user queries
-// (OUQR) and query categories (OQCN).
+// (OUQR) and query categories (OQCN). A mandatory field's default is the column's default, so the
+// rows of the table, and those added later, carry it; a field of a document's header is a field of
+// every document's header, as the ERP keeps one set of fields for its documents.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -19,6 +21,10 @@ namespace SAPbobsCOM
     internal static class DIUserObjects
     {
         internal const int AlreadyExists = -2035;
+
+        /// <summary>The headers of the documents (and of their drafts), which share their user fields.</summary>
+        internal static readonly string[] DocumentHeaders =
+            { "ORDR", "ODLN", "OINV", "ORIN", "ORDN", "ORRR", "OPRR", "OPOR", "OPDN", "OPCH", "ORPD", "OIGN", "OIGE", "ODRF" };
 
         /// <summary>The table a user field or key is for: the table itself, else the user table "@name".</summary>
         internal static string Table(DIDatabase db, string name)
@@ -86,8 +92,14 @@ namespace SAPbobsCOM
         public string Description { get; set; }
         public BoFieldTypes Type { get; set; }
         public int Size { get; set; }
+        public BoYesNoEnum Mandatory { get; set; }
+        public string DefaultValue { get; set; }
 
-        /// <summary>Adds the column "U_Name" to the table, typed by Type (and Size for text; a number of size 4 or less is a short).</summary>
+        /// <summary>
+        /// Adds the column "U_Name" to the table (to every document header for a document's header), typed by
+        /// Type (and Size for text; a number of size 4 or less is a short); a mandatory field's default value is
+        /// the column's default.
+        /// </summary>
         public int Add()
         {
             return myCompany.Call(() =>
@@ -108,8 +120,15 @@ namespace SAPbobsCOM
                     case BoFieldTypes.db_Float: sqlType = "numeric(19,6)"; break;
                     default: sqlType = "varchar(" + (Size > 0 ? Size : 10) + ")"; break;
                 }
-                db.Execute("ALTER TABLE " + DIDatabase.QuoteName(table) + " ADD COLUMN " + DIDatabase.QuoteName(column) + " " + sqlType);
-                db.ForgetColumns(table);
+                if (Mandatory == BoYesNoEnum.tYES && DefaultValue != null)
+                    sqlType += " DEFAULT '" + DefaultValue.Replace("'", "''") + "'";
+                foreach (string t in DIUserObjects.DocumentHeaders.Contains(table) ? DIUserObjects.DocumentHeaders : new[] { table })
+                {
+                    if (!db.TableExists(t) || db.Columns(t).ContainsKey(column))
+                        continue;
+                    db.Execute("ALTER TABLE " + DIDatabase.QuoteName(t) + " ADD COLUMN " + DIDatabase.QuoteName(column) + " " + sqlType);
+                    db.ForgetColumns(t);
+                }
                 // The field is recorded in the catalog of user fields under the next number of its table.
                 if (db.TableExists("CUFD"))
                     db.Execute("INSERT INTO \"CUFD\" (\"TableID\", \"FieldID\", \"AliasID\", \"Descr\") " +

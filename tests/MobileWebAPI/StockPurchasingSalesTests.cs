@@ -34,7 +34,7 @@ namespace Backend.Tests
         }
 
         /// <summary>An item with stock in warehouse MWA-W1 (no bins), and a business partner.</summary>
-        private static void InsertItemAndPartner(string itemCode, string cardCode, string cardType, decimal onHand)
+        internal static void InsertItemAndPartner(string itemCode, string cardCode, string cardType, decimal onHand)
         {
             StandInDatabase.Execute("DELETE FROM \"OITM\" WHERE \"ItemCode\" = ?", itemCode);
             StandInDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\") VALUES (?, ?)", itemCode, "Item " + itemCode);
@@ -48,7 +48,7 @@ namespace Backend.Tests
         }
 
         /// <summary>An open document (header table, line table) of one line of the item, 10 ordered and open.</summary>
-        private static void InsertOpenDocument(string head, string lines, int docEntry, string cardCode, string itemCode)
+        internal static void InsertOpenDocument(string head, string lines, int docEntry, string cardCode, string itemCode)
         {
             StandInDatabase.Execute("DELETE FROM \"" + lines + "\" WHERE \"DocEntry\" = ?", docEntry);
             StandInDatabase.Execute("DELETE FROM \"" + head + "\" WHERE \"DocEntry\" = ?", docEntry);
@@ -59,7 +59,7 @@ namespace Backend.Tests
         }
 
         /// <summary>The scanner's lines of one document, prepared as mobile transactions; returns the head code.</summary>
-        private string PrepareLine(VVDocumentTypeEnum docType, VVDocumentTypeEnum baseDocType, int baseDocEntry, string cardCode, string itemCode, decimal quantity)
+        internal static string PrepareLine(MobileWebAPIFixture fixture, VVDocumentTypeEnum docType, VVDocumentTypeEnum baseDocType, int baseDocEntry, string cardCode, string itemCode, decimal quantity)
         {
             MobileTransactionParameters line = new MobileTransactionParameters()
             {
@@ -67,7 +67,7 @@ namespace Backend.Tests
                 CardCode = cardCode, EmployeeID = 1, DocDate = DateTime.Today, PostingDate = DateTime.Today, ItemCode = itemCode,
                 Quantity = quantity, ItemsPerUnit = 1, WarehouseCode = "MWA-W1", BinInternalNumber = -1, ToBinInternalNumber = -1
             };
-            return myFixture.Controller<BXMobileLMSMobileTransactionsController>()
+            return fixture.Controller<BXMobileLMSMobileTransactionsController>()
                 .PrepareMobileTransactionLines(new List<MobileTransactionParameters>() { line }).Value;
         }
 
@@ -106,7 +106,7 @@ namespace Backend.Tests
         {
             InsertItemAndPartner("MWA-PUR1", "MWA-V1", "S", 0);
             InsertOpenDocument("OPOR", "POR1", 98001, "MWA-V1", "MWA-PUR1");
-            string headCode = PrepareLine(VVDocumentTypeEnum.PurchaseDeliveryNotes, VVDocumentTypeEnum.PurchaseOrders, 98001, "MWA-V1", "MWA-PUR1", 4);
+            string headCode = PrepareLine(myFixture, VVDocumentTypeEnum.PurchaseDeliveryNotes, VVDocumentTypeEnum.PurchaseOrders, 98001, "MWA-V1", "MWA-PUR1", 4);
 
             List<int> docEntries = myFixture.Controller<BXMobileLMSGoodsReceiptPOsController>().PostGoodsReceipts(new PostDocumentsParams()
             {
@@ -144,7 +144,7 @@ namespace Backend.Tests
         {
             InsertItemAndPartner("MWA-SAL1", "MWA-C2", "C", 20);
             InsertOpenDocument("ORDR", "RDR1", 98002, "MWA-C2", "MWA-SAL1");
-            string headCode = PrepareLine(VVDocumentTypeEnum.DeliveryNotes, VVDocumentTypeEnum.Orders, 98002, "MWA-C2", "MWA-SAL1", 6);
+            string headCode = PrepareLine(myFixture, VVDocumentTypeEnum.DeliveryNotes, VVDocumentTypeEnum.Orders, 98002, "MWA-C2", "MWA-SAL1", 6);
 
             List<int> docEntries = myFixture.Controller<BXMobileLMSDeliveriesController>().PostDeliveries(new PostDocumentsParams()
             {
