@@ -1,10 +1,12 @@
 // Stand-in for BxSBODITransaction of the outside library BxDALforSBODIAPI: a transaction on the
 // ERP's DI API (the SAPbobsCOM stand-in's Company) for posting business objects, together with an
 // ADO.NET transaction (BxDALforADONET) on the same company database for the SQL reads and writes
-// of the business objects. Commit and rollback end both.
+// of the business objects; as on the ERP, the DI transaction runs in that one, so the SQL sees what
+// the DI calls wrote. Commit and rollback end both.
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Odbc;
 using System.Data.SqlClient;
 using BxDALforADONET;
 using BxDALInterfaces;
@@ -72,7 +74,7 @@ namespace BxDALforSBODIAPI
 
         /// <summary>
         /// Connects the company when it is not connected, opens the SQL transaction and, unless
-        /// read-only, starts a DI transaction.
+        /// read-only, starts a DI transaction in it.
         /// </summary>
         public virtual void Start(BxDBConnectionParams dbConnectionParams, bool readOnly)
         {
@@ -90,7 +92,7 @@ namespace BxDALforSBODIAPI
             try
             {
                 if (!readOnly)
-                    myCompany.StartTransaction();
+                    myCompany.StartTransaction(mySQLTransaction.Transaction as OdbcTransaction);
             }
             catch
             {
@@ -140,9 +142,9 @@ namespace BxDALforSBODIAPI
             if (!InTransaction)
                 throw new Exception("Not in Transaction");
 
+            mySQLTransaction.Commit();
             if (myCompany.InTransaction)
                 myCompany.EndTransaction(BoWfTransOpt.wf_Commit);
-            mySQLTransaction.Commit();
             EndSQLTransaction();
         }
 
@@ -150,16 +152,16 @@ namespace BxDALforSBODIAPI
         {
             try
             {
-                if (myCompany.Connected && myCompany.InTransaction)
-                    myCompany.EndTransaction(BoWfTransOpt.wf_RollBack);
-            }
-            finally
-            {
                 if (mySQLTransaction != null)
                 {
                     mySQLTransaction.Rollback();
                     EndSQLTransaction();
                 }
+            }
+            finally
+            {
+                if (myCompany.Connected && myCompany.InTransaction)
+                    myCompany.EndTransaction(BoWfTransOpt.wf_RollBack);
                 myRollBackOnly = false;
             }
         }

@@ -2,7 +2,11 @@
 // reached through ODBC under the driver name HDBODBC, the company database name being the schema),
 // hands out the business objects and services, and keeps the last key and the last error.
 using System;
+using System.Data.Odbc;
 using System.Globalization;
+
+// BxSBODITransaction (stubs/BxDALforSBODIAPI) runs a DI transaction in its SQL transaction.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("BxDALforSBODIAPI")]
 
 namespace SAPbobsCOM
 {
@@ -136,9 +140,18 @@ namespace SAPbobsCOM
 
         public void StartTransaction()
         {
+            StartTransaction(null);
+        }
+
+        /// <summary>
+        /// Starts the transaction in the given open transaction of another connection to the company
+        /// database (as on the ERP, where an add-on's SQL and its DI calls share one), or in a new one.
+        /// </summary>
+        internal void StartTransaction(OdbcTransaction sqlTransaction)
+        {
             if (Database.InTransaction)
                 throw new System.Runtime.InteropServices.COMException("A transaction is already open");
-            Database.Begin();
+            Database.Begin(sqlTransaction);
         }
 
         public void EndTransaction(BoWfTransOpt endType)

@@ -257,7 +257,7 @@ namespace SAPbobsCOM
         internal DIException(int code, string message) : base(message) { Code = code; }
     }
 
-    /// <summary>The company's database: the ODBC connection, its transaction and the catalog.</summary>
+    /// <summary>The company's database: the ODBC connection, its transaction (or one joined on another connection) and the catalog.</summary>
     internal sealed class DIDatabase : IDisposable
     {
         private readonly OdbcConnection myConnection;
@@ -276,10 +276,10 @@ namespace SAPbobsCOM
 
         internal bool InTransaction { get { return myTransaction != null; } }
 
-        internal void Begin()
+        internal void Begin(OdbcTransaction joined = null)
         {
             if (myTransaction == null)
-                myTransaction = myConnection.BeginTransaction();
+                myTransaction = joined ?? myConnection.BeginTransaction();
             // Tables and columns that other connections added since are seen from here on.
             myColumns.Clear();
         }
@@ -290,6 +290,8 @@ namespace SAPbobsCOM
                 return;
             try
             {
+                // a joined transaction that its connection's owner has ended is only let go
+                if (myTransaction.Connection == null) return;
                 if (commit) myTransaction.Commit(); else myTransaction.Rollback();
             }
             finally
@@ -343,7 +345,7 @@ namespace SAPbobsCOM
 
         private OdbcCommand Command(string sql, object[] args)
         {
-            OdbcCommand command = new OdbcCommand(sql, myConnection, myTransaction);
+            OdbcCommand command = new OdbcCommand(sql, myTransaction != null ? myTransaction.Connection : myConnection, myTransaction);
             foreach (object arg in args)
                 command.Parameters.Add(new OdbcParameter { Value = arg ?? DBNull.Value });
             return command;

@@ -120,6 +120,22 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void GetDocNumbers_AfterPostGoodsReceipts_ReturnsTheNumberOfTheReceipt()
+        {
+            InsertItemAndPartner("MWA-PUR3", "MWA-V1", "S", 0);
+            InsertOpenDocument("OPOR", "POR1", 98004, "MWA-V1", "MWA-PUR3");
+            string headCode = PrepareLine(myFixture, VVDocumentTypeEnum.PurchaseDeliveryNotes, VVDocumentTypeEnum.PurchaseOrders, 98004, "MWA-V1", "MWA-PUR3", 3);
+            List<int> docEntries = myFixture.Controller<BXMobileLMSGoodsReceiptPOsController>().PostGoodsReceipts(new PostDocumentsParams()
+            {
+                BaseDocumentType = VVDocumentTypeEnum.PurchaseOrders, HeadCodes = new List<string>() { headCode }, EmpID = 1
+            });
+
+            List<int> docNumbers = myFixture.Controller<BXMobileLMSMobileTransactionsController>().GetDocNumbers(new List<string>() { headCode });
+
+            Assert.Equal(Convert.ToInt32(myFixture.Scalar("SELECT \"DocNum\" FROM \"OPDN\" WHERE \"DocEntry\" = ?", Assert.Single(docEntries))), Assert.Single(docNumbers));
+        }
+
+        [Fact]
         public void PostGoodsReceipts_AsDraft_SavesTheStoredDraftAsTheReceipt()
         {
             InsertItemAndPartner("MWA-PUR2", "MWA-V1", "S", 0);
