@@ -6,6 +6,13 @@
 CREATE OR REPLACE VIEW dummy AS SELECT 'X'::varchar(1) AS "DUMMY";
 CREATE OR REPLACE FUNCTION ifnull(anycompatible, anycompatible) RETURNS anycompatible
     LANGUAGE sql IMMUTABLE AS 'SELECT COALESCE($1, $2)';
+-- a number compared with a text, as HANA and SQL Server compare them (the log's ManagedBy with the serials' and batches' ObjType)
+CREATE OR REPLACE FUNCTION int_eq_varchar(integer, varchar) RETURNS boolean
+    LANGUAGE sql IMMUTABLE AS 'SELECT $1::varchar = $2';
+DO $$ BEGIN
+    CREATE OPERATOR = (LEFTARG = integer, RIGHTARG = varchar, FUNCTION = int_eq_varchar);
+EXCEPTION WHEN duplicate_function THEN NULL;
+END $$;
 
 -- time zone of the company (read when a transaction starts)
 CREATE TABLE IF NOT EXISTS "OTIZ" (
@@ -318,6 +325,23 @@ ALTER TABLE "ITL1"
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "AllocQty" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "PickedQty" numeric(19,6);
+
+-- the inventory postings of document lines and their bin allocations (read with the allocated stock of a line in bins)
+CREATE TABLE IF NOT EXISTS "OILM" ("MessageID" integer NOT NULL, PRIMARY KEY ("MessageID"));
+ALTER TABLE "OILM"
+    ADD COLUMN IF NOT EXISTS "TransType" integer,
+    ADD COLUMN IF NOT EXISTS "DocEntry" integer,
+    ADD COLUMN IF NOT EXISTS "DocLineNum" integer,
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "LocCode" varchar(8),
+    ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6);
+CREATE TABLE IF NOT EXISTS "OBTL" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
+ALTER TABLE "OBTL"
+    ADD COLUMN IF NOT EXISTS "MessageID" integer,
+    ADD COLUMN IF NOT EXISTS "BinAbs" integer,
+    ADD COLUMN IF NOT EXISTS "SnBMDAbs" integer,
+    ADD COLUMN IF NOT EXISTS "ITLEntry" integer,
+    ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6);
 
 -- batch numbers in documents (read with the batches of a sales order)
 CREATE TABLE IF NOT EXISTS "IBT1" ("ItemCode" varchar(50) NOT NULL, "BatchNum" varchar(36) NOT NULL, "WhsCode" varchar(8) NOT NULL,

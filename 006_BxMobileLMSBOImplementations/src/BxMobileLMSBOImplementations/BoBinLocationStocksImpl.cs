@@ -1528,19 +1528,19 @@ namespace BxMobileLMSBOImplementations
 
 			if (docType != TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.SalesReturnRequest))
 				query = "SELECT [OILM].DocEntry, [OILM].DocLineNum, [OILM].Quantity AS TotalQuantity, [OILM].LocCode, [OILM].ItemCode, " +
-					TelmeLorSet.Me.BinLocations.AbsEntryColumn.QDBColumnName() + " AS BinAbsEntry, " +
+					TelmeLorSet.Me.BinLocations.QDBTableName() + "." + TelmeLorSet.Me.BinLocations.AbsEntryColumn.QDBColumnName() + " AS BinAbsEntry, " +
 					TelmeLorSet.Me.BinLocations.BinCodeColumn.QDBColumnName() + ", " +
 					"[OBTL].Quantity, [OBTL].SnBMDAbs, " +
-					TelmeLorSet.Me.BatchNumbersMasterData.DistNumberColumn.QDBColumnName() + " AS BatDistNumber, " +
-					TelmeLorSet.Me.SerialNumbersMasterData.DistNumberColumn.QDBColumnName() + " AS SerDistNumber, " +
+					TelmeLorSet.Me.BatchNumbersMasterData.QDBTableName() + "." + TelmeLorSet.Me.BatchNumbersMasterData.DistNumberColumn.QDBColumnName() + " AS BatDistNumber, " +
+					TelmeLorSet.Me.SerialNumbersMasterData.QDBTableName() + "." + TelmeLorSet.Me.SerialNumbersMasterData.DistNumberColumn.QDBColumnName() + " AS SerDistNumber, " +
 					TelmeLorSet.Me.InventoryTransactionsLog.ManagedByColumn.QDBColumnName() +
 					" FROM [OILM] JOIN [OBTL] ON [OBTL].MessageID = [OILM].MessageID " +
 					"LEFT OUTER JOIN " + TelmeLorSet.Me.BinLocations.QDBTableName() +
-					" ON " + TelmeLorSet.Me.BinLocations.AbsEntryColumn.QDBColumnName() + " = [OBTL].BinAbs " +
+					" ON " + TelmeLorSet.Me.BinLocations.QDBTableName() + "." + TelmeLorSet.Me.BinLocations.AbsEntryColumn.QDBColumnName() + " = [OBTL].BinAbs " +
 					"LEFT OUTER JOIN " + TelmeLorSet.Me.BatchNumbersMasterData.QDBTableName() +
-					" ON " + TelmeLorSet.Me.BatchNumbersMasterData.AbsEntrySBOColumn.QDBColumnName() + " = [OBTL].SnBMDAbs " +
+					" ON " + TelmeLorSet.Me.BatchNumbersMasterData.QDBTableName() + "." + TelmeLorSet.Me.BatchNumbersMasterData.AbsEntrySBOColumn.QDBColumnName() + " = [OBTL].SnBMDAbs " +
 					"LEFT OUTER JOIN " + TelmeLorSet.Me.SerialNumbersMasterData.QDBTableName() +
-					" ON " + TelmeLorSet.Me.SerialNumbersMasterData.AbsEntrySBOColumn.QDBColumnName() + " = [OBTL].SnBMDAbs " +
+					" ON " + TelmeLorSet.Me.SerialNumbersMasterData.QDBTableName() + "." + TelmeLorSet.Me.SerialNumbersMasterData.AbsEntrySBOColumn.QDBColumnName() + " = [OBTL].SnBMDAbs " +
 					"LEFT OUTER JOIN " + TelmeLorSet.Me.InventoryTransactionsLog.QDBTableName() +
 					" ON " + TelmeLorSet.Me.InventoryTransactionsLog.LogEntrySBOColumn.QDBColumnName() + " = [OBTL].ITLEntry" +
 					" WHERE [OILM].TransType = " + docType.ToString() +
@@ -1623,8 +1623,8 @@ namespace BxMobileLMSBOImplementations
 					TelmeLorSet.Me.InventoryTransactionsLog.LocCodeSBOColumn.QDBColumnName() + ", " +
 					TelmeLorSet.Me.InventoryTransactionsLog.ManagedByColumn.QDBColumnName() + ", " +
 					TelmeLorSet.Me.SerialBatchDetailsInTransaction.MdAbsEntrySBOColumn.QDBColumnName() + " AS SnBMDAbs, " +
-					TelmeLorSet.Me.BatchNumbersMasterData.DistNumberColumn.QDBColumnName() + " AS BatDistNumber, " +
-					TelmeLorSet.Me.SerialNumbersMasterData.DistNumberColumn.QDBColumnName() + " AS SerDistNumber, " +
+					TelmeLorSet.Me.BatchNumbersMasterData.QDBTableName() + "." + TelmeLorSet.Me.BatchNumbersMasterData.DistNumberColumn.QDBColumnName() + " AS BatDistNumber, " +
+					TelmeLorSet.Me.SerialNumbersMasterData.QDBTableName() + "." + TelmeLorSet.Me.SerialNumbersMasterData.DistNumberColumn.QDBColumnName() + " AS SerDistNumber, " +
 					"(CASE WHEN " + BxCoreUtility.ClauseEQ(isPicking ? TelmeLorSet.Me.SerialBatchDetailsInTransaction.PickedQtySBOColumn :
 					TelmeLorSet.Me.SerialBatchDetailsInTransaction.QuantitySBOColumn, 0) + " THEN " +
 					TelmeLorSet.Me.SerialBatchDetailsInTransaction.AllocQtySBOColumn.QDBColumnName() + " ELSE " +

@@ -415,7 +415,7 @@ namespace BxMobileLMSBOImplementations
         public virtual void OnGoodsReturnCreated(List<TelmeLorSet.MobileTransactionHeadRow> transactionHeadRows, int docEntry)
         {
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactions_SetHeadAndChildrenToStatus(transactionHeadRows, TelmeLorSet.VVTransactionStatusEnum.Processed);
-            BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetDocumentToHeadsAndLines(transactionHeadRows, docEntry, TelmeLorSet.VVDocumentTypeEnum.Returns, false);
+            BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetDocumentToHeadsAndLines(transactionHeadRows, docEntry, TelmeLorSet.VVDocumentTypeEnum.PurchaseReturns, false);
             BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).SetErrorToHeads(transactionHeadRows, null);
             // check if all updated well
             List<string> codes = new List<string>();

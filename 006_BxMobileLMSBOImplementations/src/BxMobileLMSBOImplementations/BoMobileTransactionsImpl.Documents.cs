@@ -24,6 +24,8 @@ namespace BxMobileLMSBOImplementations
                 case VVDocumentTypeEnum.Orders: return Me.SalesOrders;
                 case VVDocumentTypeEnum.Invoices: return Me.ARInvoice;
                 case VVDocumentTypeEnum.DeliveryNotes: return Me.DeliveryNote;
+                case VVDocumentTypeEnum.Returns: return Me.Returns;
+                case VVDocumentTypeEnum.CreditNotes: return Me.ARCreditMemo;
                 case VVDocumentTypeEnum.PurchaseOrders: return Me.PurchaseOrders;
                 case VVDocumentTypeEnum.PurchaseDeliveryNotes: return Me.GoodsReceiptPO;
                 case VVDocumentTypeEnum.PurchaseInvoices: return Me.PurchaseInvoice;

@@ -329,7 +329,7 @@ namespace BxMobileLMSBOImplementations
 
           // Follow-up bookkeeping runs only for heads that have a Code, because the status and
           // error updates are keyed by it.
-          if (!transactionHeadRow.IsNull(AlbeVio.TelmeLorSet.Me.MobileTransactionHead.CodeColumn) &&
+          if (!transactionHeadRow.IsNull(AlbeVio.TelmeLorSet.Me.MobileTransactionHead.CodeColumn.ColumnName) &&
             !BxLibCore.BxCoreUtility.IsEmpty(transactionHeadRow.Code)) this.OnReturnCreated(transactionHeadRow, BxCoreUtility.IntParse(sValue));
 
           lastReturnDocEntry = int.Parse(sValue);
@@ -339,7 +339,7 @@ namespace BxMobileLMSBOImplementations
           // The error is first stored on the head and then raised. The ***SBO*** prefix marks the
           // message as coming from the DI API.
           string sError = ((ICompany)((BxSBODITransaction)myTransaction).Company).GetLastErrorDescription();
-          if (!transactionHeadRow.IsNull(AlbeVio.TelmeLorSet.Me.MobileTransactionHead.CodeColumn) &&
+          if (!transactionHeadRow.IsNull(AlbeVio.TelmeLorSet.Me.MobileTransactionHead.CodeColumn.ColumnName) &&
             !BxLibCore.BxCoreUtility.IsEmpty(transactionHeadRow.Code)) this.OnReturnCreationError(transactionHeadRow, sError);
           throw new Exception("***SBO***" + sError);
         }
