@@ -67,6 +67,17 @@ ALTER TABLE "DLN1"
     ADD COLUMN IF NOT EXISTS "BaseLine" integer,
     ADD COLUMN IF NOT EXISTS "UomEntry" integer,
     ADD COLUMN IF NOT EXISTS "NumPerMsr" numeric(19,6);
+-- the packages of a delivery and the items in each package
+CREATE TABLE IF NOT EXISTS "DLN7" ("DocEntry" integer NOT NULL, "PackageNum" integer NOT NULL, PRIMARY KEY ("DocEntry", "PackageNum"));
+ALTER TABLE "DLN7"
+    ADD COLUMN IF NOT EXISTS "PackageTyp" varchar(254);
+CREATE TABLE IF NOT EXISTS "DLN8" ("DocEntry" integer NOT NULL, "PackageNum" integer NOT NULL);
+ALTER TABLE "DLN8"
+    ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
+    ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "UomEntry" integer,
+    ADD COLUMN IF NOT EXISTS "NumPerMsr" numeric(19,6),
+    ADD COLUMN IF NOT EXISTS "unitMsr" varchar(100);
 
 -- A/R invoices
 CREATE TABLE IF NOT EXISTS "OINV" ("DocEntry" integer NOT NULL, PRIMARY KEY ("DocEntry"));

@@ -15,6 +15,8 @@ namespace SAPbobsCOM
         internal readonly string Key;
         internal readonly string LineKey;
         internal readonly string Number;
+        /// <summary>The tables of a document's packages and of the items in them (documents that have packages).</summary>
+        internal string Packages, PackageItems;
 
         internal DITables(string header, string lines, string key, string lineKey, string number)
         {
@@ -28,7 +30,7 @@ namespace SAPbobsCOM
         private static readonly Dictionary<int, DITables> theDocuments = new Dictionary<int, DITables>
         {
             { (int)BoObjectTypes.oOrders, Document("ORDR", "RDR1") },
-            { (int)BoObjectTypes.oDeliveryNotes, Document("ODLN", "DLN1") },
+            { (int)BoObjectTypes.oDeliveryNotes, Document("ODLN", "DLN1", "DLN7", "DLN8") },
             { (int)BoObjectTypes.oInvoices, Document("OINV", "INV1") },
             { (int)BoObjectTypes.oCreditNotes, Document("ORIN", "RIN1") },
             { (int)BoObjectTypes.oReturns, Document("ORDN", "RDN1") },
@@ -47,9 +49,9 @@ namespace SAPbobsCOM
 
         internal static readonly DITables Drafts = Document("ODRF", "DRF1");
 
-        private static DITables Document(string header, string lines)
+        private static DITables Document(string header, string lines, string packages = null, string packageItems = null)
         {
-            return new DITables(header, lines, "DocEntry", "LineNum", "DocNum");
+            return new DITables(header, lines, "DocEntry", "LineNum", "DocNum") { Packages = packages, PackageItems = packageItems };
         }
 
         /// <summary>The tables of a document type, by its object type number; null if unknown.</summary>
@@ -111,6 +113,7 @@ namespace SAPbobsCOM
                     ? new List<DIRow>()
                     : Database.Select(Tables.Lines, Tables.LineKey, new[] { Tables.Key }, new[] { key });
                 Fill(Lines.List, lines);
+                LoadPackages(key);
                 Loaded = true;
                 Company.SetError(0, "");
                 return true;
@@ -131,6 +134,37 @@ namespace SAPbobsCOM
                 list.Rows.Add(row);
             }
             list.Index = 0;
+        }
+
+        /// <summary>Reads the object's packages, each with the items in it.</summary>
+        private void LoadPackages(object key)
+        {
+            if (Tables.Packages == null)
+                return;
+            DIList packages = Header.Child("Packages", false);
+            Fill(packages, Database.Select(Tables.Packages, "PackageNum", new[] { Tables.Key }, new[] { key }));
+            foreach (DIRow package in packages.Rows)
+                Fill(package.Child("Items", false), Database.Select(Tables.PackageItems, null, new[] { Tables.Key, "PackageNum" }, new[] { key, package["PackageNum"] }));
+        }
+
+        /// <summary>Stores the object's packages that hold values, each with its items, in place of those it had.</summary>
+        private void StorePackages(object key)
+        {
+            if (Tables.Packages == null)
+                return;
+            foreach (string table in new[] { Tables.PackageItems, Tables.Packages })
+                Database.Execute("DELETE FROM " + DIDatabase.QuoteName(table) + " WHERE " + DIDatabase.QuoteName(Tables.Key) + " = ?", key);
+            foreach (DIRow package in Header.Child("Packages").Rows.Where(r => r.Count > 0))
+            {
+                package[Tables.Key] = key;
+                Database.Insert(Tables.Packages, package);
+                foreach (DIRow item in package.Child("Items").Rows.Where(r => r.Count > 0))
+                {
+                    item[Tables.Key] = key;
+                    item["PackageNum"] = package["PackageNum"];
+                    Database.Insert(Tables.PackageItems, item);
+                }
+            }
         }
 
         /// <summary>
@@ -161,6 +195,7 @@ namespace SAPbobsCOM
                     lineNum++;
                 }
             }
+            StorePackages(key);
             Company.SetNewObject(key);
             return key;
         }
@@ -172,6 +207,7 @@ namespace SAPbobsCOM
                 throw new DIException(-1, "The object has not been read (GetByKey) before the update");
             DIRow header = Header;
             Database.Update(Tables.Header, header, Tables.Key);
+            StorePackages(header[Tables.Key]);
             if (Tables.Lines == null)
                 return;
             int next = FilledLines.Select(l => l.ContainsKey(Tables.LineKey) ? DIValue.ToInt(l[Tables.LineKey]) + 1 : 0)

@@ -1,7 +1,8 @@
 // Plain stand-in of the ERP DI API: marketing and inventory documents (and their drafts). Add
 // stores the header and lines in the document type's own tables (e.g. ORDR/RDR1, ODLN/DLN1,
 // OPDN/PDN1, OIGN/IGN1, OIGE/IGE1; drafts in ODRF/DRF1 with the target type in ObjType) and
-// lowers the open quantity of the base lines it copies from.
+// lowers the open quantity of the base lines it copies from. A delivery's packages and their
+// items are stored in DLN7/DLN8 on Add and Update and read back by GetByKey.
 using System;
 
 namespace SAPbobsCOM
@@ -218,7 +219,7 @@ namespace SAPbobsCOM
         public int BaseType { get { return myRows.GetInt("BaseType"); } set { myRows.Set("BaseType", value); } }
         public int BaseEntry { get { return myRows.GetInt("BaseEntry"); } set { myRows.Set("BaseEntry", value); } }
         public int BaseLine { get { return myRows.GetInt("BaseLine"); } set { myRows.Set("BaseLine", value); } }
-        public int UoMEntry { get { return myRows.GetInt("UomEntry"); } set { myRows.Set("UomEntry", value); } }
+        public int UoMEntry { get { return myRows.GetInt("UoMEntry"); } set { myRows.Set("UoMEntry", value); } }
         public double UnitsOfMeasurment { get { return myRows.Get("NumPerMsr") == null ? 1.0 : myRows.GetDouble("NumPerMsr"); } set { myRows.Set("NumPerMsr", value); } }
 
         public BoStatus LineStatus
@@ -367,7 +368,7 @@ namespace SAPbobsCOM
 
         public void Delete() { myRows.RemoveCurrent(); }
 
-        public int Number { get { return myRows.GetInt("Number"); } set { myRows.Set("Number", value); } }
+        public int Number { get { return myRows.GetInt("PackageNum"); } set { myRows.Set("PackageNum", value); } }
 
         public DocumentPackageItems Items { get { return new DocumentPackageItems(myRows.Child("Items")); } }
     }
@@ -390,7 +391,7 @@ namespace SAPbobsCOM
         public string ItemCode { get { return myRows.GetString("ItemCode"); } set { myRows.Set("ItemCode", value); } }
         public double Quantity { get { return myRows.GetDouble("Quantity"); } set { myRows.Set("Quantity", value); } }
         public int UoMEntry { get { return myRows.GetInt("UoMEntry"); } set { myRows.Set("UoMEntry", value); } }
-        public double UnitsOfMeasurement { get { return myRows.GetDouble("UnitsOfMeasurement"); } set { myRows.Set("UnitsOfMeasurement", value); } }
+        public double UnitsOfMeasurement { get { return myRows.GetDouble("NumPerMsr"); } set { myRows.Set("NumPerMsr", value); } }
     }
 
     public class Document_SpecialLines

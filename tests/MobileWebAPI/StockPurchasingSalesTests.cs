@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using BXMobileLMSWebAPI;
 using Xunit;
 using BinLocationStockNormal = TelmeLor.BinLocationStockNormal;
+using DeliveryPackage = TelmeLor.DeliveryPackage;
+using ItemInPackage = TelmeLor.ItemInPackage;
 using MobileTransactionParameters = TelmeLor.MobileTransactionParameters;
 using PostDocumentsParams = TelmeLor.PostDocumentsParams;
 using VVDocumentTypeEnum = TelmeLor.Enums.VVDocumentType.VVDocumentTypeEnum;
@@ -171,6 +173,30 @@ namespace Backend.Tests
             Assert.Equal("MWA-C2|MWA-SAL1|6|17|98002|0", myFixture.Scalar(
                 "SELECT h.\"CardCode\" || '|' || l.\"ItemCode\" || '|' || trunc(l.\"Quantity\") || '|' || l.\"BaseType\" || '|' || l.\"BaseEntry\" || '|' || l.\"BaseLine\" " +
                 "FROM \"ODLN\" h JOIN \"DLN1\" l ON l.\"DocEntry\" = h.\"DocEntry\" WHERE h.\"DocEntry\" = ?", docEntries[0]));
+        }
+
+        [Fact]
+        public void PostDeliveries_Packing_StoresThePackageThatGetDeliveryPackagesReadsAndClearDeliveryPackageRemoves()
+        {
+            InsertItemAndPartner("MWA-PCK1", "MWA-C2", "C", 20);
+            InsertOpenDocument("ODLN", "DLN1", 98005, "MWA-C2", "MWA-PCK1");
+            StandInDatabase.Execute("DELETE FROM \"DLN8\" WHERE \"DocEntry\" = 98005");
+            StandInDatabase.Execute("DELETE FROM \"DLN7\" WHERE \"DocEntry\" = 98005");
+            BXMobileLMSDeliveriesController controller = myFixture.Controller<BXMobileLMSDeliveriesController>();
+
+            controller.PostDeliveries(new PostDocumentsParams()
+            {
+                IsDeliveryPackingPost = true, DeliveryDocEntry = 98005, PackageNumber = 1,
+                ItemsInPackages = new Dictionary<string, Dictionary<int, decimal>>() { { "MWA-PCK1", new Dictionary<int, decimal>() { { -1, 4 } } } }
+            });
+
+            DeliveryPackage package = Assert.Single(controller.GetDeliveryPackages("98005", 0));
+            Assert.Equal(1, package.PackageNum);
+            ItemInPackage item = Assert.Single(package.ItemsInPackage);
+            Assert.Equal("MWA-PCK1", item.ItemCode);
+            Assert.Equal(4m, item.QuantityInPackage);
+            Assert.True(controller.ClearDeliveryPackage(1, 98005, 1));
+            Assert.Empty(controller.GetDeliveryPackages("98005", 0));
         }
     }
 }
