@@ -7,6 +7,7 @@ using DeliveryPackage = TelmeLor.DeliveryPackage;
 using ItemInPackage = TelmeLor.ItemInPackage;
 using MobileTransactionParameters = TelmeLor.MobileTransactionParameters;
 using PostDocumentsParams = TelmeLor.PostDocumentsParams;
+using SalesOrderLine = TelmeLor.SalesOrderLine;
 using VVDocumentTypeEnum = TelmeLor.Enums.VVDocumentType.VVDocumentTypeEnum;
 
 namespace Backend.Tests
@@ -173,6 +174,47 @@ namespace Backend.Tests
             Assert.Equal("MWA-C2|MWA-SAL1|6|17|98002|0", myFixture.Scalar(
                 "SELECT h.\"CardCode\" || '|' || l.\"ItemCode\" || '|' || trunc(l.\"Quantity\") || '|' || l.\"BaseType\" || '|' || l.\"BaseEntry\" || '|' || l.\"BaseLine\" " +
                 "FROM \"ODLN\" h JOIN \"DLN1\" l ON l.\"DocEntry\" = h.\"DocEntry\" WHERE h.\"DocEntry\" = ?", docEntries[0]));
+        }
+
+        [Fact]
+        public void PostSalesReturn_OfADelivery_StoresTheReturnAndLinksTheProcessedHeadToIt()
+        {
+            InsertItemAndPartner("MWA-RET1", "MWA-C2", "C", 0);
+            InsertOpenDocument("ODLN", "DLN1", 98006, "MWA-C2", "MWA-RET1");
+            // the add-on's user fields on the sales returns, as its database setup adds them
+            StandInDatabase.EnsureTable(new AlbeVio.TelmeLorSet.ReturnsDataTable());
+            string headCode = PrepareLine(myFixture, VVDocumentTypeEnum.Returns, VVDocumentTypeEnum.DeliveryNotes, 98006, "MWA-C2", "MWA-RET1", 2);
+
+            List<int> docEntries = myFixture.Controller<BXMobileLMSSalesReturnsController>().PostSalesReturn(new PostDocumentsParams()
+            {
+                HeadCodes = new List<string>() { headCode }, EmpID = 1
+            });
+
+            // the return of the delivery's line, and the prepared head processed (60) and linked to it
+            Assert.Equal("MWA-C2|MWA-RET1|2|15|98006|0|60", myFixture.Scalar(
+                "SELECT h.\"CardCode\" || '|' || l.\"ItemCode\" || '|' || trunc(l.\"Quantity\") || '|' || l.\"BaseType\" || '|' || l.\"BaseEntry\" || '|' || l.\"BaseLine\" || '|' || m.\"U_BXPTrxSt\" " +
+                "FROM \"ORDN\" h JOIN \"RDN1\" l ON l.\"DocEntry\" = h.\"DocEntry\" JOIN \"@BXPLMSMOBTHD\" m ON m.\"U_BXPDocEn\" = h.\"DocEntry\" " +
+                "WHERE h.\"DocEntry\" = ? AND m.\"Code\" = ?", Assert.Single(docEntries), headCode));
+        }
+
+        [Fact]
+        public void GetSalesOrderLines_OfABatchItemWithAnAllocation_SplitsTheLineByTheAllocatedBatch()
+        {
+            InsertItemAndPartner("MWA-BAT1", "MWA-C2", "C", 20);
+            StandInDatabase.Execute("UPDATE \"OITM\" SET \"ManBtchNum\" = 'Y' WHERE \"ItemCode\" = 'MWA-BAT1'");
+            InsertOpenDocument("ORDR", "RDR1", 98007, "MWA-C2", "MWA-BAT1");
+            // batch B-7 allocated to the order's line: 4 of its 10
+            StandInDatabase.Execute("DELETE FROM \"OBTN\" WHERE \"AbsEntry\" = 98007");
+            StandInDatabase.Execute("INSERT INTO \"OBTN\" (\"AbsEntry\", \"ItemCode\", \"SysNumber\", \"DistNumber\") VALUES (98007, 'MWA-BAT1', 1, 'B-7')");
+            StandInDatabase.Execute("DELETE FROM \"ITL1\" WHERE \"LogEntry\" = 98007");
+            StandInDatabase.Execute("DELETE FROM \"OITL\" WHERE \"LogEntry\" = 98007");
+            StandInDatabase.Execute("INSERT INTO \"OITL\" (\"LogEntry\", \"ItemCode\", \"ManagedBy\", \"LocCode\", \"ApplyEntry\", \"ApplyLine\", \"ApplyType\") " +
+                "VALUES (98007, 'MWA-BAT1', 10000044, 'MWA-W1', 98007, 0, 17)");
+            StandInDatabase.Execute("INSERT INTO \"ITL1\" (\"LogEntry\", \"ItemCode\", \"SysNumber\", \"MdAbsEntry\", \"Quantity\", \"AllocQty\") VALUES (98007, 'MWA-BAT1', 1, 98007, 0, 4)");
+
+            List<SalesOrderLine> lines = myFixture.Controller<BXMobileLMSSalesOrdersController>().GetSalesOrderLines(98007, false, false, false, 0, 1, null);
+
+            Assert.Equal(new[] { "B-7|4", "|6" }, lines.ConvertAll(l => l.DistNumber + "|" + l.RemainingOpenQuantity.ToString("0")));
         }
 
         [Fact]
