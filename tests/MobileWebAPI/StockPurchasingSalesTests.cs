@@ -120,22 +120,9 @@ namespace Backend.Tests
             Assert.Equal("MWA-V1|MWA-PUR1|4|22|98001|0", myFixture.Scalar(
                 "SELECT h.\"CardCode\" || '|' || l.\"ItemCode\" || '|' || trunc(l.\"Quantity\") || '|' || l.\"BaseType\" || '|' || l.\"BaseEntry\" || '|' || l.\"BaseLine\" " +
                 "FROM \"OPDN\" h JOIN \"PDN1\" l ON l.\"DocEntry\" = h.\"DocEntry\" WHERE h.\"DocEntry\" = ?", docEntries[0]));
-        }
-
-        [Fact]
-        public void GetDocNumbers_AfterPostGoodsReceipts_ReturnsTheNumberOfTheReceipt()
-        {
-            InsertItemAndPartner("MWA-PUR3", "MWA-V1", "S", 0);
-            InsertOpenDocument("OPOR", "POR1", 98004, "MWA-V1", "MWA-PUR3");
-            string headCode = PrepareLine(myFixture, VVDocumentTypeEnum.PurchaseDeliveryNotes, VVDocumentTypeEnum.PurchaseOrders, 98004, "MWA-V1", "MWA-PUR3", 3);
-            List<int> docEntries = myFixture.Controller<BXMobileLMSGoodsReceiptPOsController>().PostGoodsReceipts(new PostDocumentsParams()
-            {
-                BaseDocumentType = VVDocumentTypeEnum.PurchaseOrders, HeadCodes = new List<string>() { headCode }, EmpID = 1
-            });
-
-            List<int> docNumbers = myFixture.Controller<BXMobileLMSMobileTransactionsController>().GetDocNumbers(new List<string>() { headCode });
-
-            Assert.Equal(Convert.ToInt32(myFixture.Scalar("SELECT \"DocNum\" FROM \"OPDN\" WHERE \"DocEntry\" = ?", Assert.Single(docEntries))), Assert.Single(docNumbers));
+            // the head knows the number of the receipt it was posted to
+            Assert.Equal(Convert.ToInt32(myFixture.Scalar("SELECT \"DocNum\" FROM \"OPDN\" WHERE \"DocEntry\" = ?", docEntries[0])),
+                Assert.Single(myFixture.Controller<BXMobileLMSMobileTransactionsController>().GetDocNumbers(new List<string>() { headCode })));
         }
 
         [Fact]

@@ -34,7 +34,7 @@ namespace Backend.Tests
         }
 
         /// <summary>An item with stock in warehouse 01 (no bins).</summary>
-        private static void InsertItem(string itemCode, decimal onHand)
+        internal static void InsertItem(string itemCode, decimal onHand)
         {
             StandInDatabase.Execute("DELETE FROM \"OITM\" WHERE \"ItemCode\" = ?", itemCode);
             StandInDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\") VALUES (?, ?)", itemCode, "Item " + itemCode);

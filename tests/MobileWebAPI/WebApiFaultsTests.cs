@@ -29,27 +29,16 @@ namespace Backend.Tests
             myFixture = fixture;
         }
 
-        /// <summary>An item with stock in warehouse MWF-W1 (no bins).</summary>
-        private static void InsertItem(string itemCode, decimal onHand)
-        {
-            StandInDatabase.Execute("DELETE FROM \"OITM\" WHERE \"ItemCode\" = ?", itemCode);
-            StandInDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\") VALUES (?, ?)", itemCode, "Item " + itemCode);
-            StandInDatabase.Execute("DELETE FROM \"OITW\" WHERE \"ItemCode\" = ?", itemCode);
-            StandInDatabase.Execute("INSERT INTO \"OITW\" (\"ItemCode\", \"WhsCode\", \"OnHand\") VALUES (?, 'MWF-W1', ?)", itemCode, onHand);
-            StandInDatabase.Execute("DELETE FROM \"OWHS\" WHERE \"WhsCode\" = 'MWF-W1'");
-            StandInDatabase.Execute("INSERT INTO \"OWHS\" (\"WhsCode\", \"WhsName\", \"BinActivat\") VALUES ('MWF-W1', 'Faults warehouse', 'N')");
-        }
-
         [Fact]
         public void GetPurchaseOrderLines_ListsTheOpenLineWithItsItemName()
         {
-            InsertItem("MWF-PO1", 0);
+            TransfersPickingProductionInventoryTests.InsertItem("MWF-PO1", 0);
             StandInDatabase.Execute("DELETE FROM \"POR1\" WHERE \"DocEntry\" = 92001");
             StandInDatabase.Execute("DELETE FROM \"OPOR\" WHERE \"DocEntry\" = 92001");
             StandInDatabase.Execute("INSERT INTO \"OPOR\" (\"DocEntry\", \"DocNum\", \"DocDate\", \"DocDueDate\", \"CardCode\", \"DocStatus\", \"CANCELED\") " +
                 "VALUES (92001, 92001, ?, ?, 'MWF-V1', 'O', 'N')", DateTime.Today, DateTime.Today);
             StandInDatabase.Execute("INSERT INTO \"POR1\" (\"DocEntry\", \"LineNum\", \"VisOrder\", \"ItemCode\", \"Quantity\", \"OpenQty\", \"LineStatus\", \"WhsCode\", \"Price\", \"NumPerMsr\") " +
-                "VALUES (92001, 0, 0, 'MWF-PO1', 10, 7, 'O', 'MWF-W1', 2, 1)");
+                "VALUES (92001, 0, 0, 'MWF-PO1', 10, 7, 'O', '01', 2, 1)");
 
             List<PurchaseOrderLine> lines = myFixture.Controller<BXMobileLMSPurchaseOrdersController>().GetPurchaseOrderLines(92001);
 
@@ -93,10 +82,10 @@ namespace Backend.Tests
             MobileTransactionParameters line = new MobileTransactionParameters()
             {
                 DocType = VVDocumentTypeEnum.StockTransfer, BaseDocType = VVDocumentTypeEnum.None, EmployeeID = 92, DocDate = DateTime.Today,
-                PostingDate = DateTime.Today, ItemCode = "MWF-ST1", Quantity = 2, ItemsPerUnit = 1, WarehouseCode = "MWF-W1",
+                PostingDate = DateTime.Today, ItemCode = "MWF-ST1", Quantity = 2, ItemsPerUnit = 1, WarehouseCode = "01",
                 ToWarehouseCode = "MWF-W2", BinInternalNumber = -1, ToBinInternalNumber = -1
             };
-            InsertItem("MWF-ST1", 5);
+            TransfersPickingProductionInventoryTests.InsertItem("MWF-ST1", 5);
             string headCode = myFixture.Controller<BXMobileLMSMobileTransactionsController>()
                 .PrepareMobileTransactionLines(new List<MobileTransactionParameters>() { line }).Value;
 
@@ -108,18 +97,18 @@ namespace Backend.Tests
         [Fact]
         public void GetOpenDocumentDrafts_ListsTheOpenTransferDraftBetweenTheWarehouses()
         {
-            InsertItem("MWF-DR1", 5);
+            TransfersPickingProductionInventoryTests.InsertItem("MWF-DR1", 5);
             // the add-on's user fields on the drafts, as its database setup adds them
             StandInDatabase.EnsureTable(new TelmeLorSet.DocumentDraftDataTable());
             StandInDatabase.Execute("DELETE FROM \"DRF1\" WHERE \"DocEntry\" = 92004");
             StandInDatabase.Execute("DELETE FROM \"ODRF\" WHERE \"DocEntry\" = 92004");
             StandInDatabase.Execute("INSERT INTO \"ODRF\" (\"DocEntry\", \"ObjType\", \"DocNum\", \"DocDate\", \"DocDueDate\", \"DocStatus\", \"CANCELED\", \"Filler\", \"ToWhsCode\", \"U_BXPTType\") " +
-                "VALUES (92004, '67', 92004, ?, ?, 'O', 'N', 'MWF-W1', 'MWF-W2', 'N')", DateTime.Today, DateTime.Today);
+                "VALUES (92004, '67', 92004, ?, ?, 'O', 'N', '01', 'MWF-W2', 'N')", DateTime.Today, DateTime.Today);
             StandInDatabase.Execute("INSERT INTO \"DRF1\" (\"DocEntry\", \"LineNum\", \"ObjType\", \"VisOrder\", \"ItemCode\", \"Quantity\", \"OpenQty\", \"LineStatus\", \"WhsCode\", \"FromWhsCod\", \"NumPerMsr\") " +
-                "VALUES (92004, 0, '67', 0, 'MWF-DR1', 4, 4, 'O', 'MWF-W2', 'MWF-W1', 1)");
+                "VALUES (92004, 0, '67', 0, 'MWF-DR1', 4, 4, 'O', 'MWF-W2', '01', 1)");
 
             TelmeLor.PagingResult result = myFixture.Controller<BXMobileLMSDocumentDraftsController>().GetOpenDocumentDrafts(
-                int.MinValue, "MWF-W1", "MWF-W2", 0, 67, VVInventoryTransferTypeEnum.None, 0, 0);
+                int.MinValue, "01", "MWF-W2", 0, 67, VVInventoryTransferTypeEnum.None, 0, 0);
 
             DocumentDraft draft = Assert.Single(result.Drafts);
             Assert.Equal(92004, draft.DocEntry);
@@ -128,18 +117,18 @@ namespace Backend.Tests
         [Fact]
         public void PostReceiptFromProduction_ReceivesThePreparedProductForTheProductionOrder()
         {
-            InsertItem("MWF-PRD1", 0);
+            TransfersPickingProductionInventoryTests.InsertItem("MWF-PRD1", 0);
             // the add-on's user fields on the goods receipts, as its database setup adds them
             StandInDatabase.EnsureTable(new TelmeLorSet.GoodsReceiptDataTable());
             StandInDatabase.Execute("DELETE FROM \"WOR1\" WHERE \"DocEntry\" = 92005");
             StandInDatabase.Execute("DELETE FROM \"OWOR\" WHERE \"DocEntry\" = 92005");
             StandInDatabase.Execute("INSERT INTO \"OWOR\" (\"DocEntry\", \"DocNum\", \"ItemCode\", \"PlannedQty\", \"CmpltQty\", \"RjctQty\", \"Status\", \"Type\", \"Warehouse\", \"PostDate\", \"DueDate\") " +
-                "VALUES (92005, 92005, 'MWF-PRD1', 2, 0, 0, 'R', 'S', 'MWF-W1', ?, ?)", DateTime.Today, DateTime.Today);
+                "VALUES (92005, 92005, 'MWF-PRD1', 2, 0, 0, 'R', 'S', '01', ?, ?)", DateTime.Today, DateTime.Today);
             MobileTransactionParameters line = new MobileTransactionParameters()
             {
                 DocType = VVDocumentTypeEnum.InventoryGenEntry, BaseDocType = VVDocumentTypeEnum.ProductionOrders, BaseDocEntry = 92005,
                 BaseDocLine = -1, EmployeeID = 1, DocDate = DateTime.Today, PostingDate = DateTime.Today, ItemCode = "MWF-PRD1",
-                Quantity = 2, ItemsPerUnit = 1, WarehouseCode = "MWF-W1", BinInternalNumber = -1, ToBinInternalNumber = -1
+                Quantity = 2, ItemsPerUnit = 1, WarehouseCode = "01", BinInternalNumber = -1, ToBinInternalNumber = -1
             };
             string headCode = myFixture.Controller<BXMobileLMSMobileTransactionsController>()
                 .PrepareMobileTransactionLines(new List<MobileTransactionParameters>() { line }).Value;
