@@ -177,13 +177,15 @@ namespace SAPbouiCOM
         }
 
         /// <summary>
-        /// A click on the cell of this column in the given row, as the user makes it.
+        /// A click on the cell of this column in the given row, as the user makes it: the click event,
+        /// then for a single click the press event, both with the column and row.
         /// </summary>
         public void Click(int rowIndex, bool doubleClick = false, int modifiers = 0)
         {
             Form form = myGrid.Form;
             form.CheckOpen();
-            form.Client.RaiseAround(form, doubleClick ? BoEventTypes.et_DOUBLE_CLICK : BoEventTypes.et_CLICK, myGrid.Item.UniqueID, UniqueID, rowIndex, false, null);
+            if (form.Client.RaiseAround(form, doubleClick ? BoEventTypes.et_DOUBLE_CLICK : BoEventTypes.et_CLICK, myGrid.Item.UniqueID, UniqueID, rowIndex, false, null) && !doubleClick)
+                form.Client.RaiseAround(form, BoEventTypes.et_ITEM_PRESSED, myGrid.Item.UniqueID, UniqueID, rowIndex, false, null);
         }
     }
 

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using SAPbouiCOM;
 using Xunit;
 
@@ -98,6 +100,55 @@ namespace Backend.Tests
             // the journal's columns, read only as the reload set them
             Assert.False(grid.Columns.Item("MessageID").Editable);
             form.Close();
+        }
+
+        [Fact]
+        public void ITJournal_ListsThePostingsAndAClickOnABatchItemsRowShowsItsBatches()
+        {
+            int n = int.Parse(myId) * 10;
+            string batchItem = "ITJB" + myId, item = "ITJN" + myId;
+            StandInDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ManBtchNum\") VALUES (?, 'Y'), (?, 'N')", batchItem, item);
+            // a goods receipt PO of 10 of the batch item (batches A 4, B 6) and a delivery of 4 of the other item
+            StandInDatabase.Execute("INSERT INTO \"OINM\" (\"TransNum\", \"DocDate\", \"TransType\", \"CreatedBy\", \"DocLineNum\", \"ItemCode\", \"Warehouse\", \"InQty\", \"OutQty\")"
+                + " VALUES (?, ?, 20, ?, 0, ?, 'W1', 10, 0), (?, ?, 15, ?, 0, ?, 'W1', 0, 4)", n, DateTime.Today, n, batchItem, n + 1, DateTime.Today, n + 1, item);
+            StandInDatabase.Execute("INSERT INTO \"OITL\" (\"LogEntry\", \"ItemCode\", \"ManagedBy\", \"LocCode\", \"ApplyEntry\", \"ApplyLine\", \"ApplyType\", \"StockEff\")"
+                + " VALUES (?, ?, 10000044, 'W1', ?, 0, 20, 1)", n, batchItem, n);
+            StandInDatabase.Execute("INSERT INTO \"OBTN\" (\"AbsEntry\", \"ItemCode\", \"SysNumber\", \"DistNumber\") VALUES (?, ?, 1, ?), (?, ?, 2, ?)",
+                n, batchItem, "A" + myId, n + 1, batchItem, "B" + myId);
+            StandInDatabase.Execute("INSERT INTO \"ITL1\" (\"LogEntry\", \"ItemCode\", \"SysNumber\", \"MdAbsEntry\", \"Quantity\") VALUES (?, ?, 1, ?, 4), (?, ?, 2, ?, 6)",
+                n, batchItem, n, n, batchItem, n + 1);
+            try
+            {
+                Form form = myClient.Forms.Item(myAddOn.ServiceManager.UIFactory.NewFrm_ITJournal().UniqueID);
+                Grid journal = (Grid)form.Items.Item(BxMobileLMSCore.BxMobileLMSForms.Frm_ITJournal.UID_GRDJOURNAL).Specific;
+
+                // no doc type chosen
+                form.Items.Item(BxMobileLMSCore.BxMobileLMSForms.Frm_ITJournal.UID_BTRELOAD).Click();
+
+                List<int> ids = new List<int>();
+                for (int i = 0; i < journal.Rows.Count; i++)
+                    ids.Add(Convert.ToInt32(journal.DataTable.GetValue("MessageID", i)));
+                Assert.Contains(n + 1, ids);
+                journal.Columns.Item("MessageID").Click(ids.IndexOf(n));
+                DataTable batches = ((Grid)form.Items.Item(BxMobileLMSCore.BxMobileLMSForms.Frm_ITJournal.UID_GRDSERBAT).Specific).DataTable;
+                Assert.Equal(2, batches.Rows.Count);
+                Assert.Equal(new[] { "A" + myId + " 4", "B" + myId + " 6" }, new[] { 0, 1 }.Select(i => batches.GetValue("BatchNum", i) + " "
+                    + Convert.ToDecimal(batches.GetValue("Quantity", i)).ToString("0")).OrderBy(s => s));
+
+                form.DataSources.UserDataSources.Item(BxMobileLMSCore.BxMobileLMSForms.Frm_ITJournal.UID_Filter_BatchNum).ValueEx = "B" + myId;
+                form.Items.Item(BxMobileLMSCore.BxMobileLMSForms.Frm_ITJournal.UID_BTRELOAD).Click();
+                Assert.Equal(1, journal.Rows.Count);
+                Assert.Equal(n, Convert.ToInt32(journal.DataTable.GetValue("MessageID", 0)));
+                form.Close();
+            }
+            finally
+            {
+                StandInDatabase.Execute("DELETE FROM \"ITL1\" WHERE \"LogEntry\" = ?", n);
+                StandInDatabase.Execute("DELETE FROM \"OITL\" WHERE \"LogEntry\" = ?", n);
+                StandInDatabase.Execute("DELETE FROM \"OBTN\" WHERE \"ItemCode\" = ?", batchItem);
+                StandInDatabase.Execute("DELETE FROM \"OINM\" WHERE \"TransNum\" IN (?, ?)", n, n + 1);
+                StandInDatabase.Execute("DELETE FROM \"OITM\" WHERE \"ItemCode\" IN (?, ?)", batchItem, item);
+            }
         }
 
         /// <summary>A label of the add-on's report module; its data are the report's parameters alone.</summary>

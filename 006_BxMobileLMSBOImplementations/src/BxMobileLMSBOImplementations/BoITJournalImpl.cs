@@ -21,8 +21,8 @@ namespace BxMobileLMSBOImplementations
 
         /// <summary>
         /// Builds a journal query. Each filter is added only when its value is set: empty strings,
-        /// an empty docType or date, locationID of 0 or less, and doc numbers of -1 or less are
-        /// ignored. Empty values join with AND.
+        /// an empty docType (or None, which the form passes when none is chosen) or date, locationID
+        /// of 0 or less, and doc numbers of -1 or less are ignored. Empty values join with AND.
         /// </summary>
         public virtual TelmeLorSet.ITJournalDataTable QueryForManyFilters(String batchNumber, String lotNumber, String itemCode, String warehouseCode,
                             DateTime dateFrom, DateTime dateTo, int locationID, TelmeLorSet.VVDocumentTypeEnum docType, int docNum, int docEntry, int docLine, String cardCode, String cardName, Int32 top, bool orderByDateBackward)
@@ -47,7 +47,7 @@ namespace BxMobileLMSBOImplementations
                 filter += (BxCoreUtility.IsEmpty(filter) ? "" : " AND ") + BxCoreUtility.ClauseEQ(journal.BatchNumberSBOColumn, batchNumber);
             if (!BxCoreUtility.IsEmpty(lotNumber))
                 filter += (BxCoreUtility.IsEmpty(filter) ? "" : " AND ") + BxCoreUtility.ClauseEQ(journal.LotNumberSBOColumn, lotNumber);
-            if (!BxCoreUtility.IsEmpty((int)docType))
+            if (docType != TelmeLorSet.VVDocumentTypeEnum.None && !BxCoreUtility.IsEmpty((int)docType))
                 filter += (BxCoreUtility.IsEmpty(filter) ? "" : " AND ") + BxCoreUtility.ClauseEQ(journal.DocTypeSBOColumn, (int)docType);
             if (!BxCoreUtility.IsEmpty(itemCode))
                 filter += (BxCoreUtility.IsEmpty(filter) ? "" : " AND ") + BxCoreUtility.ClauseEQ(journal.ItemCodeSBOColumn, itemCode);
