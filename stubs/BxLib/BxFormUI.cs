@@ -31,6 +31,7 @@ namespace BxLib
         private readonly bool myIsExtendedForm;
         private readonly int myBoxStacks;
         private int myButtonCount;
+        private BxFormMode myOKPressMode;
 
         public BxFormUI(BxApplication app, BxFormBorderStyle formStyle, string typeID, string caption, int width, int height, int boxStacks, string udo, object instanceParam)
             : base(app, null, new BxLayoutConditions())
@@ -663,9 +664,12 @@ namespace BxLib
         {
             if (eventData.EventType == BoEventTypes.et_ITEM_PRESSED && eventData.ItemUID == OK_BUTTON_UID)
             {
-                if (FormMode == BxFormMode.Update)
+                // the client has left update mode when it raises the after event: the press's mode is that of its before event
+                if (eventData.BeforeAction)
+                    myOKPressMode = FormMode;
+                if (myOKPressMode == BxFormMode.Update)
                     OnUpdateButtonPressed(eventData, bubbleEvent);
-                else if (FormMode == BxFormMode.Add)
+                else if (myOKPressMode == BxFormMode.Add)
                     OnAddButtonPressed(eventData, bubbleEvent);
             }
             if (eventData.EventType == BoEventTypes.et_FORM_CLOSE)

@@ -237,6 +237,8 @@ namespace BxLib
                 type = BoGridColumnType.gct_CheckBox;
             else if (vv != null)
                 type = BoGridColumnType.gct_ComboBox;
+            else if (IsTime(dataColumn))
+                fieldType = BoFieldsType.ft_AlphaNumeric;
             else if (Convert.ToString(props["BXDBDATE"]) == "Y" || dataColumn.DataType == typeof(DateTime))
                 fieldType = BoFieldsType.ft_Date;
             else if (dataColumn.DataType == typeof(int) || dataColumn.DataType == typeof(short) || dataColumn.DataType == typeof(long))
@@ -356,6 +358,8 @@ namespace BxLib
                 return (bool)value ? BxLabeledItem.CHECKED : BxLabeledItem.UNCHECKED;
             if (col.ValidValues != null && value is Enum)
                 return Convert.ToInt32(value).ToString(CultureInfo.InvariantCulture);
+            if (col.DataColumn != null && IsTime(col.DataColumn))
+                return new BxTime(Convert.ToInt32(value, CultureInfo.InvariantCulture)).ToTimeSpan().ToString(@"hh\:mm", CultureInfo.InvariantCulture);
             switch (col.FieldType)
             {
                 case BoFieldsType.ft_Integer: return Convert.ToInt32(value, CultureInfo.InvariantCulture);
@@ -366,6 +370,12 @@ namespace BxLib
                 case BoFieldsType.ft_Sum: return Convert.ToDouble(value, CultureInfo.InvariantCulture);
                 default: return Convert.ToString(value, CultureInfo.InvariantCulture);
             }
+        }
+
+        /// <summary>A time of day the ERP keeps as the number HHMM: the grid shows it as the client does, "HH:mm".</summary>
+        private static bool IsTime(DataColumn dc)
+        {
+            return Convert.ToString(dc.ExtendedProperties["BXISTIME"]) == "Y";
         }
 
         private static object FromCell(object value, DataColumn dc, BxGridColumn col)

@@ -77,14 +77,16 @@ namespace BxLib
         #endregion
 
         #region edit texts
-        /// <param name="style">display flags of the field (2: with a link arrow)</param>
+        /// <param name="style">display flags of the field (2: with a link arrow; without a linked object the form handles its press)</param>
         /// <param name="uid">the user data source holding the value (the item's UID when empty)</param>
+        /// <param name="affectsFormMode">false: typing into the field (a filter) leaves the form's mode as it is</param>
         public BxLabeledItem AddLabeledEditText(string caption, string itemUID, BxItemStyle style = default(BxItemStyle), BxLinkedObject linkedObject = BxLinkedObject.None,
-            string uid = null, string linkedUID = null, BxDataType dbDataType = BxDataType.ShortText, int size = 254, bool enabled = true)
+            string uid = null, string linkedUID = null, BxDataType dbDataType = BxDataType.ShortText, int size = 254, bool affectsFormMode = true)
         {
+            if ((style.Value & 2) != 0 && linkedObject == BxLinkedObject.None)
+                linkedObject = BxLinkedObject.Custom;
             BxLabeledItem item = Add(new BxLabeledItem(this, caption, itemUID, uid, BoFormItemTypes.it_EDIT, dbDataType, size, linkedObject, 1));
-            if (!enabled)
-                item.Enable = false;
+            item.DataEntryItem.AffectsFormMode = affectsFormMode;
             return item;
         }
 

@@ -278,20 +278,18 @@ namespace SAPbouiCOM
         }
 
         /// <summary>
-        /// What the client itself does when a button is pressed: "2" (Cancel) closes the form, "1"
-        /// closes it in OK mode and brings it back to OK mode after an update.
+        /// What the client itself does when a button is pressed, before it raises the after event:
+        /// "1" in update mode updates and brings the form back to OK mode. True when the form is to
+        /// close after that event: "2" (Cancel), "1" in OK mode.
         /// </summary>
-        internal void ButtonPressedByClient(string itemUID)
+        internal bool ButtonPressedByClient(string itemUID)
         {
-            if (itemUID == "2")
-                Close();
-            else if (itemUID == "1")
+            if (itemUID == "1" && Mode == BoFormMode.fm_UPDATE_MODE)
             {
-                if (Mode == BoFormMode.fm_OK_MODE)
-                    Close();
-                else if (Mode == BoFormMode.fm_UPDATE_MODE)
-                    Mode = BoFormMode.fm_OK_MODE;
+                Mode = BoFormMode.fm_OK_MODE;
+                return false;
             }
+            return itemUID == "2" || itemUID == "1" && Mode == BoFormMode.fm_OK_MODE;
         }
 
         internal void FocusNextItem()

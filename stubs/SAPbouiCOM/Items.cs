@@ -169,8 +169,9 @@ namespace SAPbouiCOM
             switch (Type)
             {
                 case BoFormItemTypes.it_BUTTON:
-                    if (client.RaiseAround(myForm, BoEventTypes.et_ITEM_PRESSED, UniqueID, null, 0, false, null) && myForm.IsOpen)
-                        myForm.ButtonPressedByClient(UniqueID);
+                    bool closes = false;
+                    if (client.RaiseAround(myForm, BoEventTypes.et_ITEM_PRESSED, UniqueID, null, 0, false, () => closes = myForm.ButtonPressedByClient(UniqueID)) && closes && myForm.IsOpen)
+                        myForm.Close();
                     break;
                 case BoFormItemTypes.it_CHECK_BOX:
                     CheckBox cb = (CheckBox)mySpecific;

@@ -58,28 +58,42 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void AuditLogViewer_LoadsTheAuditRowsOfItsAddOn()
+        public void AuditLogViewer_LoadsTheAuditRowsOfItsAddOnAndDayAndOpensTheNewest()
         {
             string addOnName = "AUD" + myId;
-            foreach (string[] row in new[] { new[] { "A" + myId, addOnName }, new[] { "B" + myId, addOnName }, new[] { "C" + myId, "OTHER" } })
-                StandInDatabase.Execute("INSERT INTO \"@BXPAUDIT\" (\"Code\", \"Name\", \"U_BXPAONam\", \"U_BXPDate\", \"U_BXPTime\", \"U_BXPMsg\", \"U_BXPMsgTy\", \"U_BXPRowTy\") VALUES (?, ?, ?, ?, 1200, 'Posted', 'I', 'T')",
-                    row[0], row[0], row[1], DateTime.Today);
+            DateTime day = DateTime.Today.AddDays(-3);
+            // two rows of the add-on on the day, one of another add-on that day, one of the add-on a day later
+            foreach (object[] row in new[] { new object[] { "A" + myId, addOnName, day, 1010 }, new object[] { "B" + myId, addOnName, day, 900 },
+                new object[] { "C" + myId, "OTHER", day, 1200 }, new object[] { "D" + myId, addOnName, day.AddDays(1), 1200 } })
+                StandInDatabase.Execute("INSERT INTO \"@BXPAUDIT\" (\"Code\", \"Name\", \"U_BXPAONam\", \"U_BXPDate\", \"U_BXPTime\", \"U_BXPMsg\", \"U_BXPMsgTy\", \"U_BXPRowTy\") VALUES (?, ?, ?, ?, ?, ?, 'I', 'T')",
+                    row[0], row[0], row[1], row[2], row[3], "Posted " + row[0]);
             try
             {
                 BxExtensionModules.TxAuditLogModule.TxAuditLogViewerForm viewer = new BxExtensionModules.TxAuditLogModule.TxAuditLogViewerForm(myAddOn, addOnName);
                 Form form = myClient.Forms.Item(viewer.UniqueID);
+                foreach (string dateField in new[] { "BXPDTFR", "BXPDTTT" })
+                {
+                    form.Items.Item(dateField).Click();
+                    myClient.SendKeys(day.ToString("yyyyMMdd"));
+                }
 
                 form.Items.Item("BXPLOAD").Click();
 
-                DataTable rows = ((Grid)form.Items.Item("TXALGG").Specific).DataTable;
-                Assert.Equal(2, rows.Rows.Count);
-                Assert.Equal(addOnName, rows.GetValue("U_BXPAONam", 0));
-                Assert.Equal(addOnName, rows.GetValue("U_BXPAONam", 1));
+                Grid grid = (Grid)form.Items.Item("TXALGG").Specific;
+                Assert.Equal(2, grid.DataTable.Rows.Count);
+                Assert.Equal("Posted A" + myId, grid.DataTable.GetValue("U_BXPMsg", 0));
+                Assert.Equal("10:10", grid.DataTable.GetValue("U_BXPTime", 0));
+                Assert.Equal("Posted B" + myId, grid.DataTable.GetValue("U_BXPMsg", 1));
+
+                grid.Columns.Item("U_BXPMsg").Click(0, true);
+
+                Assert.Equal("Posted A" + myId, Uds(LastForm("BXPADDF"), "U_BXPMsg"));
+                LastForm("BXPADDF").Close();
                 form.Close();
             }
             finally
             {
-                StandInDatabase.Execute("DELETE FROM \"@BXPAUDIT\" WHERE \"Code\" IN (?, ?, ?)", "A" + myId, "B" + myId, "C" + myId);
+                StandInDatabase.Execute("DELETE FROM \"@BXPAUDIT\" WHERE \"Code\" IN (?, ?, ?, ?)", "A" + myId, "B" + myId, "C" + myId, "D" + myId);
             }
         }
 
@@ -183,9 +197,10 @@ namespace Backend.Tests
                 form.Items.Item("1").Click();
 
                 Assert.Equal("Edited " + myId, myAddOn.TranslationCustomizationModule.CustomizedTranslationGet("F", key, "*", "en-US"));
-                // the client stand-in closes the form when its OK follows the save's return to OK mode
-                if (LastForm(BxExtensionModules.TxTranslationCustomizationModule.TxTranslationCustomizationForm.FORM_TYPE_CODE) != null)
-                    form.Close();
+                // the form stays open in OK mode, its grid found again with the new text
+                Assert.Equal(BoFormMode.fm_OK_MODE, form.Mode);
+                Assert.Equal("Edited " + myId, ((Grid)form.Items.Item("BXPGRID").Specific).DataTable.GetValue("U_BXPValue", 0));
+                form.Close();
             }
             finally
             {
@@ -194,15 +209,15 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void SyncAdmin_ShowsTheQueuesCounts()
+        public void SyncAdmin_ShowsTheQueuesCountsAndItsErrorLinkListsTheFailedRows()
         {
             new BxExtensionModules.TxSyncAdminModule.TxSyncAdminModule().OpenAdministrationForm(myAddOn);
             Form form = LastForm(BxExtensionModules.TxSyncAdminModule.TxSyncAdministrationForm.FORM_TYPE_CODE);
             int open = int.Parse(Uds(form, "BXPSYNC1")), failed = int.Parse(Uds(form, "BXPSYNC2")), done = int.Parse(Uds(form, "BXPSYNC3"));
             // two open rows, one of them failed, and one done
-            foreach (string[] row in new[] { new[] { "Q1" + myId, "N", null }, new[] { "Q2" + myId, "N", "Timeout" }, new[] { "Q3" + myId, "Y", null } })
-                StandInDatabase.Execute("INSERT INTO \"@BXPSYNCQ\" (\"Code\", \"Name\", \"U_BXPPrcsd\", \"U_BXPErrMs\", \"U_BXPMDate\", \"U_BXPMTime\") VALUES (?, ?, ?, ?, ?, 1015)",
-                    row[0], row[0], row[1], row[2], DateTime.Today);
+            foreach (string[] row in new[] { new[] { "Q1" + myId, "N", null }, new[] { "Q2" + myId, "N", "Timeout " + myId }, new[] { "Q3" + myId, "Y", null } })
+                StandInDatabase.Execute("INSERT INTO \"@BXPSYNCQ\" (\"Code\", \"Name\", \"U_BXPPrcsd\", \"U_BXPErrMs\", \"U_BXPCDate\", \"U_BXPCTime\", \"U_BXPMDate\", \"U_BXPMTime\") VALUES (?, ?, ?, ?, ?, 1015, ?, 1015)",
+                    row[0], row[0], row[1], row[2], DateTime.Today, DateTime.Today);
             try
             {
                 form.Items.Item("BXPREFR").Click();
@@ -210,6 +225,17 @@ namespace Backend.Tests
                 Assert.Equal(open + 2, int.Parse(Uds(form, "BXPSYNC1")));
                 Assert.Equal(failed + 1, int.Parse(Uds(form, "BXPSYNC2")));
                 Assert.Equal(done + 1, int.Parse(Uds(form, "BXPSYNC3")));
+
+                form.Items.Item("KBXPSYNC2").Click();
+
+                DataTable logRows = ((Grid)LastForm(BxExtensionModules.TxSyncAdminModule.TxSyncLogListForm.FORM_TYPE_CODE).Items.Item("LOGGRID").Specific).DataTable;
+                System.Collections.Generic.List<string> errors = new System.Collections.Generic.List<string>();
+                for (int i = 0; i < logRows.Rows.Count; i++)
+                    errors.Add(Convert.ToString(logRows.GetValue("U_BXPErrMs", i)));
+                // the failed rows alone
+                Assert.Contains("Timeout " + myId, errors);
+                Assert.DoesNotContain("", errors);
+                LastForm(BxExtensionModules.TxSyncAdminModule.TxSyncLogListForm.FORM_TYPE_CODE).Close();
                 form.Close();
             }
             finally

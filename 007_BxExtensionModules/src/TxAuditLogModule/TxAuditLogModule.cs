@@ -90,8 +90,8 @@ namespace BxExtensionModules.TxAuditLogModule
 		
 		public override void ItemEvent_MatrixLinkPressed(BxItemEvent eventData, BxBubbleEvent bubbleEvent)
 		{
-			// Row 0 is excluded; only data rows open the detail form.
-			if (eventData.ColUID == myMessageColumn.UniqueID && eventData.Row > 0)
+			// Grid rows count from 0; only data rows open the detail form.
+			if (eventData.ColUID == myMessageColumn.UniqueID && eventData.Row >= 0)
 			{
 				OnDetailLinkPressed(eventData.Row);
 				// Handled here, so the default link action is suppressed.
@@ -103,7 +103,7 @@ namespace BxExtensionModules.TxAuditLogModule
 
 		public override void ItemEvent_DoubleClick(BxItemEvent eventData, BxBubbleEvent bubbleEvent)
 		{
-			if (eventData.Row > 0)
+			if (eventData.Row >= 0)
 			{
 				OnDetailLinkPressed(eventData.Row);
 				bubbleEvent.Value = false;
