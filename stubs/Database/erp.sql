@@ -116,10 +116,10 @@ CREATE OR REPLACE VIEW "SYS"."RS_VIEWS_" AS
 CREATE TABLE IF NOT EXISTS "OCRD" ("CardCode" varchar(15) NOT NULL, PRIMARY KEY ("CardCode"));
 ALTER TABLE "OCRD"
     ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
-    ADD COLUMN IF NOT EXISTS "CardType" varchar(1),
+    ADD COLUMN IF NOT EXISTS "CardType" varchar(1) NOT NULL DEFAULT 'C',
     ADD COLUMN IF NOT EXISTS "Balance" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "HldCode" varchar(20),
-    ADD COLUMN IF NOT EXISTS "frozenFor" varchar(1),
+    ADD COLUMN IF NOT EXISTS "frozenFor" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "ListNum" integer,
     ADD COLUMN IF NOT EXISTS "ShipToDef" varchar(50);
 
@@ -131,25 +131,25 @@ ALTER TABLE "OBCD" ADD COLUMN IF NOT EXISTS "BcdName" varchar(100);
 CREATE TABLE IF NOT EXISTS "OWHS" ("WhsCode" varchar(8) NOT NULL, PRIMARY KEY ("WhsCode"));
 ALTER TABLE "OWHS"
     ADD COLUMN IF NOT EXISTS "WhsName" varchar(100),
-    ADD COLUMN IF NOT EXISTS "BinActivat" varchar(1),
+    ADD COLUMN IF NOT EXISTS "BinActivat" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "BPLid" integer,
     ADD COLUMN IF NOT EXISTS "DftBinAbs" integer,
-    ADD COLUMN IF NOT EXISTS "RecBinEnab" varchar(1),
-    ADD COLUMN IF NOT EXISTS "Inactive" varchar(1),
-    ADD COLUMN IF NOT EXISTS "DftBinEnfd" varchar(1),
-    ADD COLUMN IF NOT EXISTS "RecItemsBy" integer,
-    ADD COLUMN IF NOT EXISTS "RecvEmpBin" varchar(1);
+    ADD COLUMN IF NOT EXISTS "RecBinEnab" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "Inactive" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "DftBinEnfd" varchar(1) NOT NULL DEFAULT 'N',
+    ADD COLUMN IF NOT EXISTS "RecItemsBy" integer NOT NULL DEFAULT 0,
+    ADD COLUMN IF NOT EXISTS "RecvEmpBin" varchar(1) NOT NULL DEFAULT 'N';
 CREATE TABLE IF NOT EXISTS "OSRN" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
 ALTER TABLE "OSRN"
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
     ADD COLUMN IF NOT EXISTS "SysNumber" integer,
     ADD COLUMN IF NOT EXISTS "itemName" varchar(200),
-    ADD COLUMN IF NOT EXISTS "Status" varchar(1),
+    ADD COLUMN IF NOT EXISTS "Status" varchar(1) NOT NULL DEFAULT '0',
     ADD COLUMN IF NOT EXISTS "MnfSerial" varchar(36),
     ADD COLUMN IF NOT EXISTS "LotNumber" varchar(36),
     ADD COLUMN IF NOT EXISTS "Location" varchar(100),
     ADD COLUMN IF NOT EXISTS "Notes" text,
-    ADD COLUMN IF NOT EXISTS "Transfered" varchar(1),
+    ADD COLUMN IF NOT EXISTS "Transfered" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "Instance" integer,
     ADD COLUMN IF NOT EXISTS "InDate" date,
     ADD COLUMN IF NOT EXISTS "CreateDate" date,
@@ -180,7 +180,7 @@ ALTER TABLE "OHEM"
     ADD COLUMN IF NOT EXISTS "firstName" varchar(50),
     ADD COLUMN IF NOT EXISTS "middleName" varchar(50),
     ADD COLUMN IF NOT EXISTS "lastName" varchar(50),
-    ADD COLUMN IF NOT EXISTS "Active" varchar(1),
+    ADD COLUMN IF NOT EXISTS "Active" varchar(1) NOT NULL DEFAULT 'Y',
     ADD COLUMN IF NOT EXISTS "dept" integer,
     ADD COLUMN IF NOT EXISTS "BPLId" integer,
     ADD COLUMN IF NOT EXISTS "picture" varchar(200),
@@ -351,6 +351,14 @@ ALTER TABLE "IBT1"
     ADD COLUMN IF NOT EXISTS "BaseNum" integer,
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "Direction" integer;
+
+-- the serial and batch allocations of document lines, from the serial/batch log (read with the allocations of a return request's
+-- line); the management type as the text the serials' and batches' ObjType hold
+CREATE OR REPLACE VIEW "B1_SnBOrderDocView" AS
+    SELECT l."ApplyType" AS "SnBAllocateViewDocType", l."ApplyEntry" AS "SnBAllocateViewDocEntry", l."ApplyLine" AS "SnBAllocateViewDocLine",
+        l."ItemCode" AS "SnBAllocateViewItemCode", l."ManagedBy"::varchar(20) AS "SnBAllocateViewMngBy",
+        d."MdAbsEntry" AS "SnBAllocateViewSnbMdAbs", d."AllocQty" AS "SnBAllocateViewAllocQty"
+    FROM "OITL" l JOIN "ITL1" d ON d."LogEntry" = l."LogEntry";
 
 -- the serial, batch and bin allocations of draft lines
 CREATE TABLE IF NOT EXISTS "DRF16" ("AbsEntry" integer NOT NULL, "LineNum" integer NOT NULL, "ObjAbs" integer NOT NULL, "ObjId" integer NOT NULL,

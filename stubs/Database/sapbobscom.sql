@@ -13,7 +13,7 @@ ALTER TABLE "ORDR"
     ADD COLUMN IF NOT EXISTS "CardCode" varchar(15),
     ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
     ADD COLUMN IF NOT EXISTS "Comments" varchar(254),
-    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1) NOT NULL DEFAULT 'O',
     ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
     ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
     ADD COLUMN IF NOT EXISTS "BPLId" integer;
@@ -23,7 +23,7 @@ ALTER TABLE "RDR1"
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "OpenQty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1) NOT NULL DEFAULT 'O',
     ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
     ADD COLUMN IF NOT EXISTS "Price" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "Currency" varchar(3),
@@ -55,7 +55,7 @@ ALTER TABLE "DLN1"
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "OpenQty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1) NOT NULL DEFAULT 'O',
     ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
     ADD COLUMN IF NOT EXISTS "Price" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "Currency" varchar(3),
@@ -88,8 +88,8 @@ ALTER TABLE "OINV"
     ADD COLUMN IF NOT EXISTS "CardCode" varchar(15),
     ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
     ADD COLUMN IF NOT EXISTS "Comments" varchar(254),
-    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
-    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
+    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1) NOT NULL DEFAULT 'O',
+    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
     ADD COLUMN IF NOT EXISTS "BPLId" integer;
 CREATE TABLE IF NOT EXISTS "INV1" ("DocEntry" integer NOT NULL, "LineNum" integer NOT NULL, PRIMARY KEY ("DocEntry", "LineNum"));
@@ -98,7 +98,7 @@ ALTER TABLE "INV1"
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "OpenQty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1) NOT NULL DEFAULT 'O',
     ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
     ADD COLUMN IF NOT EXISTS "Price" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "Currency" varchar(3),
@@ -185,8 +185,8 @@ ALTER TABLE "ORRR"
     ADD COLUMN IF NOT EXISTS "CardCode" varchar(15),
     ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
     ADD COLUMN IF NOT EXISTS "Comments" varchar(254),
-    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
-    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
+    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1) NOT NULL DEFAULT 'O',
+    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
     ADD COLUMN IF NOT EXISTS "BPLId" integer;
 CREATE TABLE IF NOT EXISTS "RRR1" ("DocEntry" integer NOT NULL, "LineNum" integer NOT NULL, PRIMARY KEY ("DocEntry", "LineNum"));
@@ -217,8 +217,8 @@ ALTER TABLE "OPRR"
     ADD COLUMN IF NOT EXISTS "CardCode" varchar(15),
     ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
     ADD COLUMN IF NOT EXISTS "Comments" varchar(254),
-    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
-    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
+    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1) NOT NULL DEFAULT 'O',
+    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
     ADD COLUMN IF NOT EXISTS "BPLId" integer;
 CREATE TABLE IF NOT EXISTS "PRR1" ("DocEntry" integer NOT NULL, "LineNum" integer NOT NULL, PRIMARY KEY ("DocEntry", "LineNum"));
@@ -227,7 +227,7 @@ ALTER TABLE "PRR1"
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "OpenQty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1) NOT NULL DEFAULT 'O',
     ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
     ADD COLUMN IF NOT EXISTS "Price" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "Currency" varchar(3),
@@ -249,8 +249,8 @@ ALTER TABLE "OPOR"
     ADD COLUMN IF NOT EXISTS "CardCode" varchar(15),
     ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
     ADD COLUMN IF NOT EXISTS "Comments" varchar(254),
-    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
-    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
+    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1) NOT NULL DEFAULT 'O',
+    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
     ADD COLUMN IF NOT EXISTS "BPLId" integer;
 CREATE TABLE IF NOT EXISTS "POR1" ("DocEntry" integer NOT NULL, "LineNum" integer NOT NULL, PRIMARY KEY ("DocEntry", "LineNum"));
@@ -259,7 +259,7 @@ ALTER TABLE "POR1"
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "OpenQty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1) NOT NULL DEFAULT 'O',
     ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
     ADD COLUMN IF NOT EXISTS "Price" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "Currency" varchar(3),
@@ -281,8 +281,8 @@ ALTER TABLE "OPDN"
     ADD COLUMN IF NOT EXISTS "CardCode" varchar(15),
     ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
     ADD COLUMN IF NOT EXISTS "Comments" varchar(254),
-    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
-    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
+    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1) NOT NULL DEFAULT 'O',
+    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
     ADD COLUMN IF NOT EXISTS "BPLId" integer,
     ADD COLUMN IF NOT EXISTS "AtcEntry" integer;
@@ -292,7 +292,7 @@ ALTER TABLE "PDN1"
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "OpenQty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1) NOT NULL DEFAULT 'O',
     ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
     ADD COLUMN IF NOT EXISTS "Price" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "Currency" varchar(3),
@@ -314,8 +314,8 @@ ALTER TABLE "OPCH"
     ADD COLUMN IF NOT EXISTS "CardCode" varchar(15),
     ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
     ADD COLUMN IF NOT EXISTS "Comments" varchar(254),
-    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
-    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
+    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1) NOT NULL DEFAULT 'O',
+    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
     ADD COLUMN IF NOT EXISTS "BPLId" integer;
 CREATE TABLE IF NOT EXISTS "PCH1" ("DocEntry" integer NOT NULL, "LineNum" integer NOT NULL, PRIMARY KEY ("DocEntry", "LineNum"));
@@ -324,7 +324,7 @@ ALTER TABLE "PCH1"
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "OpenQty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1) NOT NULL DEFAULT 'O',
     ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
     ADD COLUMN IF NOT EXISTS "Price" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "Currency" varchar(3),
@@ -442,8 +442,8 @@ ALTER TABLE "OWTR"
     ADD COLUMN IF NOT EXISTS "CardCode" varchar(15),
     ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
     ADD COLUMN IF NOT EXISTS "Comments" varchar(254),
-    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
-    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
+    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1) NOT NULL DEFAULT 'O',
+    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
     ADD COLUMN IF NOT EXISTS "BPLId" integer,
     ADD COLUMN IF NOT EXISTS "Filler" varchar(8),
@@ -489,7 +489,7 @@ ALTER TABLE "WTQ1"
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "OpenQty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1) NOT NULL DEFAULT 'O',
     ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
     ADD COLUMN IF NOT EXISTS "Price" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "Currency" varchar(3),
@@ -513,8 +513,8 @@ ALTER TABLE "ODRF"
     ADD COLUMN IF NOT EXISTS "CardCode" varchar(15),
     ADD COLUMN IF NOT EXISTS "CardName" varchar(100),
     ADD COLUMN IF NOT EXISTS "Comments" varchar(254),
-    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1),
-    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1),
+    ADD COLUMN IF NOT EXISTS "DocStatus" varchar(1) NOT NULL DEFAULT 'O',
+    ADD COLUMN IF NOT EXISTS "CANCELED" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "DocCur" varchar(3),
     ADD COLUMN IF NOT EXISTS "BPLId" integer,
     ADD COLUMN IF NOT EXISTS "Filler" varchar(8),
@@ -526,7 +526,7 @@ ALTER TABLE "DRF1"
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
     ADD COLUMN IF NOT EXISTS "Quantity" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "OpenQty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1),
+    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1) NOT NULL DEFAULT 'O',
     ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
     ADD COLUMN IF NOT EXISTS "Price" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "Currency" varchar(3),
@@ -551,12 +551,12 @@ ALTER TABLE "WOR1"
 -- pick lists (picked quantities and pick status are updated)
 CREATE TABLE IF NOT EXISTS "OPKL" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry"));
 ALTER TABLE "OPKL"
-    ADD COLUMN IF NOT EXISTS "Status" varchar(1);
+    ADD COLUMN IF NOT EXISTS "Status" varchar(1) NOT NULL DEFAULT 'R';
 CREATE TABLE IF NOT EXISTS "PKL1" ("AbsEntry" integer NOT NULL, "PickEntry" integer NOT NULL, PRIMARY KEY ("AbsEntry", "PickEntry"));
 ALTER TABLE "PKL1"
     ADD COLUMN IF NOT EXISTS "PickQtty" numeric(19,6),
     ADD COLUMN IF NOT EXISTS "RelQtty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "PickStatus" varchar(1);
+    ADD COLUMN IF NOT EXISTS "PickStatus" varchar(1) NOT NULL DEFAULT 'R';
 
 -- items and their barcodes
 CREATE TABLE IF NOT EXISTS "OITM" ("ItemCode" varchar(50) NOT NULL, PRIMARY KEY ("ItemCode"));
@@ -582,18 +582,18 @@ CREATE TABLE IF NOT EXISTS "OBTN" ("AbsEntry" integer NOT NULL, PRIMARY KEY ("Ab
 -- inventory countings (the counted lines are updated and added)
 CREATE TABLE IF NOT EXISTS "OINC" ("DocEntry" integer NOT NULL, PRIMARY KEY ("DocEntry"));
 ALTER TABLE "OINC"
-    ADD COLUMN IF NOT EXISTS "CountType" varchar(1);
+    ADD COLUMN IF NOT EXISTS "CountType" varchar(1) NOT NULL DEFAULT '1';
 CREATE TABLE IF NOT EXISTS "INC1" ("DocEntry" integer NOT NULL, "LineNum" integer NOT NULL, PRIMARY KEY ("DocEntry", "LineNum"));
 ALTER TABLE "INC1"
     ADD COLUMN IF NOT EXISTS "VisOrder" integer,
     ADD COLUMN IF NOT EXISTS "ItemCode" varchar(50),
     ADD COLUMN IF NOT EXISTS "WhsCode" varchar(8),
     ADD COLUMN IF NOT EXISTS "BinEntry" integer,
-    ADD COLUMN IF NOT EXISTS "Counted" varchar(1),
+    ADD COLUMN IF NOT EXISTS "Counted" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "CountQty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "Freeze" varchar(1),
+    ADD COLUMN IF NOT EXISTS "Freeze" varchar(1) NOT NULL DEFAULT 'N',
     ADD COLUMN IF NOT EXISTS "CounterID" integer,
-    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1);
+    ADD COLUMN IF NOT EXISTS "LineStatus" varchar(1) NOT NULL DEFAULT 'O';
 
 -- user fields added through the DI API are recorded here
 CREATE TABLE IF NOT EXISTS "CUFD" ("TableID" varchar(50) NOT NULL, "FieldID" integer NOT NULL, PRIMARY KEY ("TableID", "FieldID"));
@@ -786,7 +786,7 @@ ALTER TABLE "PKL1"
     ADD COLUMN IF NOT EXISTS "BaseObject" integer,
     ADD COLUMN IF NOT EXISTS "OrderEntry" integer,
     ADD COLUMN IF NOT EXISTS "OrderLine" integer,
-    ADD COLUMN IF NOT EXISTS "PrevReleas" numeric(19,6);
+    ADD COLUMN IF NOT EXISTS "PrevReleas" numeric(19,6) NOT NULL DEFAULT 0;
 ALTER TABLE "OWTQ"
     ADD COLUMN IF NOT EXISTS "BPLName" varchar(254),
     ADD COLUMN IF NOT EXISTS "ShipToCode" varchar(254);
@@ -824,7 +824,7 @@ ALTER TABLE "WOR1"
     ADD COLUMN IF NOT EXISTS "ItemType" integer NOT NULL DEFAULT 4,
     ADD COLUMN IF NOT EXISTS "OcrCode" varchar(254),
     ADD COLUMN IF NOT EXISTS "IssuedQty" numeric(19,6),
-    ADD COLUMN IF NOT EXISTS "IssueType" varchar(254),
+    ADD COLUMN IF NOT EXISTS "IssueType" varchar(254) NOT NULL DEFAULT 'M',
     ADD COLUMN IF NOT EXISTS "UomCode" varchar(254),
     ADD COLUMN IF NOT EXISTS "UomEntry" integer,
     ADD COLUMN IF NOT EXISTS "wareHouse" varchar(254);
@@ -836,11 +836,11 @@ ALTER TABLE "OINC"
     ADD COLUMN IF NOT EXISTS "Taker1Type" integer,
     ADD COLUMN IF NOT EXISTS "Taker2Id" integer,
     ADD COLUMN IF NOT EXISTS "Taker2Type" integer,
-    ADD COLUMN IF NOT EXISTS "Time" integer,
+    ADD COLUMN IF NOT EXISTS "Time" integer NOT NULL DEFAULT 0,
     ADD COLUMN IF NOT EXISTS "DocNum" integer,
     ADD COLUMN IF NOT EXISTS "Ref2" varchar(254),
     ADD COLUMN IF NOT EXISTS "Remarks" varchar(254),
-    ADD COLUMN IF NOT EXISTS "Status" varchar(254);
+    ADD COLUMN IF NOT EXISTS "Status" varchar(254) NOT NULL DEFAULT 'O';
 ALTER TABLE "INC1"
     ADD COLUMN IF NOT EXISTS "BarCode" varchar(254),
     ADD COLUMN IF NOT EXISTS "CountDate" timestamp,

@@ -205,6 +205,29 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void GetAllocationsForDocLine_OfASalesReturnRequestLine_ReturnsTheBatchAllocatedToIt()
+        {
+            InsertItemAndPartner("MWA-BAT2", "MWA-C2", "C", 20);
+            StandInDatabase.Execute("UPDATE \"OITM\" SET \"ManBtchNum\" = 'Y' WHERE \"ItemCode\" = 'MWA-BAT2'");
+            InsertOpenDocument("ORRR", "RRR1", 98008, "MWA-C2", "MWA-BAT2");
+            // batch B-8 allocated to the return request's line in the serial/batch log: 3 of its 10
+            StandInDatabase.Execute("DELETE FROM \"OBTN\" WHERE \"AbsEntry\" = 98008");
+            StandInDatabase.Execute("INSERT INTO \"OBTN\" (\"AbsEntry\", \"ItemCode\", \"SysNumber\", \"DistNumber\") VALUES (98008, 'MWA-BAT2', 1, 'B-8')");
+            StandInDatabase.Execute("DELETE FROM \"ITL1\" WHERE \"LogEntry\" = 98008");
+            StandInDatabase.Execute("DELETE FROM \"OITL\" WHERE \"LogEntry\" = 98008");
+            StandInDatabase.Execute("INSERT INTO \"OITL\" (\"LogEntry\", \"ItemCode\", \"ManagedBy\", \"LocCode\", \"ApplyEntry\", \"ApplyLine\", \"ApplyType\") " +
+                "VALUES (98008, 'MWA-BAT2', 10000044, 'MWA-W1', 98008, 0, 234000031)");
+            StandInDatabase.Execute("INSERT INTO \"ITL1\" (\"LogEntry\", \"ItemCode\", \"SysNumber\", \"MdAbsEntry\", \"Quantity\", \"AllocQty\") VALUES (98008, 'MWA-BAT2', 1, 98008, 0, 3)");
+
+            List<TelmeLor.DocLineAllocation> allocations = myFixture.Controller<BXMobileLMSStocksController>()
+                .GetAllocationsForDocLine(null, 98008, 0, (int)VVDocumentTypeEnum.SalesReturnRequest, "MWA-BAT2", "MWA-W1", 0);
+
+            TelmeLor.DocLineAllocation allocation = Assert.Single(allocations);
+            Assert.Equal("B-8", allocation.DistNumber);
+            Assert.Equal(3m, allocation.Quantity);
+        }
+
+        [Fact]
         public void PostDeliveries_Packing_StoresThePackageThatGetDeliveryPackagesReadsAndClearDeliveryPackageRemoves()
         {
             InsertItemAndPartner("MWA-PCK1", "MWA-C2", "C", 20);
