@@ -477,16 +477,12 @@ namespace BxLib
                 if (!row.Table.Columns.Contains(mapping.Value.ColumnName))
                     continue;
                 object v = row[mapping.Value.ColumnName];
-                string text;
                 if (v is DateTime)
-                    text = BxLabeledItem.FormatDate((DateTime)v);
+                    SetUDSDateTimeValue(mapping.Key, (DateTime)v);
                 else if (v is bool)
-                    text = (bool)v ? BxLabeledItem.CHECKED : BxLabeledItem.UNCHECKED;
-                else if (v is Enum)
-                    text = Convert.ToInt32(v).ToString(CultureInfo.InvariantCulture);
+                    SetUDSBoolValue(mapping.Key, (bool)v);
                 else
-                    text = Convert.ToString(v, CultureInfo.InvariantCulture);
-                SetUDSStringValue(mapping.Key, text);
+                    SetUDSStringValue(mapping.Key, v is Enum ? Convert.ToInt32(v).ToString(CultureInfo.InvariantCulture) : Convert.ToString(v, CultureInfo.InvariantCulture));
             }
         }
 
