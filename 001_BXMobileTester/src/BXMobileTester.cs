@@ -531,6 +531,10 @@ namespace BXMobileTester
                                        applicationContext.ClientIPAddress));
 
                               size = networkStream.EndRead(asyncResult);
+                              if (size == 0)
+                                 throw new Exception(string.Format(
+                                    "Mobile Execute: Connection closed by: {0}",
+                                       applicationContext.ClientIPAddress));
                               count += size;
                            }
 
@@ -909,6 +913,9 @@ namespace BXMobileTester
                            while (count < len)
                            {
                               size = networkStream.Read(buffer, count, len - count);
+                              if (size == 0)
+                                 throw new Exception(string.Format(
+                                    "Mobile Observer: Connection closed before full body was received"));
                               count += size;
                            }
 
@@ -956,7 +963,6 @@ namespace BXMobileTester
                catch (Exception exception)
                {
                   Console.WriteLine("Exception: " + exception.Message);
-                  throw exception;
                }
                finally
                {
