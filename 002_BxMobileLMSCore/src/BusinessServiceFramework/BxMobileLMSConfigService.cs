@@ -1088,7 +1088,7 @@ namespace BxMobileLMSCore.BusinessServiceFramework
                         BxConfigurationExtendedGroupEnum.BXMobileWH9_Strategies, BxLib.TxConfigurationGroupEnum.General, "BXDTBLST",
                         VelmeDor.L.CFG_AllowDifferentTargetBinLocationThanSTDraft,
                         VelmeDor.L.CFG_AllowDifferentTargetBinLocationThanSTDraft,
-                        TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, "BXDTBLST");
+                        TxDataSets.TxDataSet.VVConfigurationValueTypesEnum.Boolean, false);
 
                 return myAllowDifferentTargetBinLocationThanSTDraftDef;
             }
