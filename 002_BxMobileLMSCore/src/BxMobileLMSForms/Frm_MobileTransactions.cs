@@ -173,7 +173,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
 
             // The type check comes after the base call, so a row of the wrong type has already
             // been handed to the base class before this throws.
-            if(!(row is TelmeLorSet.MobileTransactionHeadRow))
+            if(row != null && !(row is TelmeLorSet.MobileTransactionHeadRow))
                 throw new Exception("Wrong type");
 
 
@@ -254,7 +254,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
 
             if (bubbleEvent.Value)
             {
-                if (!eventData.BeforeAction)
+                if (!eventData.BeforeAction && CurrentDataRow != null)
                 {
                     switch(eventData.MenuUID)
                     {
