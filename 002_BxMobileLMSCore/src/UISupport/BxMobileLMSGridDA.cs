@@ -80,10 +80,10 @@ namespace BxMobileLMSCore.UISupport
                     // after the grid is sorted.
                     int dataIndex = base.AsGrid.GetDataTableRowIndex(eventData.Row);
                     string binCode = base.GetValueString(eventData.ColUID, dataIndex);
-                    // The result is used without a null check, so a bin code with no match makes
-                    // this line throw.
+                    // A bin code with no match opens no form.
                     var BinLocationRow = App.BusinessTransactions.BinLocations_GetByBinCodeOrBarcode(App.DBConnectionParams, binCode, false, -1);
-                    App.SBOApplication.OpenForm((SAPbouiCOM.BoFormObjectEnum)BinLocationsFormObjectType, null, BinLocationRow.InternalNumberSBO.ToString());
+                    if (BinLocationRow != null)
+                        App.SBOApplication.OpenForm((SAPbouiCOM.BoFormObjectEnum)BinLocationsFormObjectType, null, BinLocationRow.InternalNumberSBO.ToString());
                 }
                 else if (myCardCodeAndGLAccountUIDS.ContainsKey(eventData.ColUID))
                 {
