@@ -42,8 +42,10 @@ namespace VelvaRia.Data
                 case "float":
                     return float.Parse(value, NFI);
                 case "bool":
-                    // bool.Parse takes "True"/"False" only, not the "Y"/"N" that BoolToString
-                    // writes.
+                case "boolean":
+                    // Accepts the "Y"/"N" that BoolToString writes, as well as "True"/"False".
+                    if (value == YES) return true;
+                    if (value == NO) return false;
                     return bool.Parse(value);
                 case "datetime":
                     // Uses the current culture, while DateToString writes yyyy-MM-dd.
