@@ -58,7 +58,7 @@ namespace BxMobileLMSBOImplementations
                 // when the update helpers below read it.
                 RefreshPickListLinesCache(pickListLines);
 
-                List<int> loadedBaseDocs = new List<int>();
+                List<string> loadedBaseDocs = new List<string>();
                 List<int> loadedPickLists = new List<int>();
                 List<MobilePickingDataRow> rowsToFill = new List<MobilePickingDataRow>();
                 List<string> itemCodes = new List<string>();
@@ -81,10 +81,10 @@ namespace BxMobileLMSBOImplementations
                         itemCodes.Add(row.ItemCode);
                     }
 
-                    // Only the DocEntry is checked here, not the base type, so an order and an
-                    // invoice that share a DocEntry load only the first one met. The cache key
-                    // does include the type.
-                    if (!loadedBaseDocs.Contains(row.SalesOrderDocEntry))
+                    // Both the base type and the DocEntry are checked here, so an order and an
+                    // invoice that share a DocEntry are each loaded. The cache key also includes
+                    // the type.
+                    if (!loadedBaseDocs.Contains(VVPickListBaseObjectType.ToInt(baseType) + "*" + row.SalesOrderDocEntry))
                     {
                         using (COMObjRef<SAPbobsCOM.Documents> baseDoc = new COMObjRef<SAPbobsCOM.Documents>((BxSBODITransaction)myTransaction,
                             (baseType == VVPickListBaseObjectTypeEnum.SalesOrders) ? BoObjectTypes.oOrders : BoObjectTypes.oInvoices))
@@ -107,7 +107,7 @@ namespace BxMobileLMSBOImplementations
                                     BaseDocIdxForBaseDocDataCache.Add(cacheKey, lineIdx);
                                 }
                             }
-                            loadedBaseDocs.Add(row.SalesOrderDocEntry);
+                            loadedBaseDocs.Add(VVPickListBaseObjectType.ToInt(baseType) + "*" + row.SalesOrderDocEntry);
                         }
                     }
 
