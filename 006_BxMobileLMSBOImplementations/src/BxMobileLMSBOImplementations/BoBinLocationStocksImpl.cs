@@ -1761,6 +1761,7 @@ namespace BxMobileLMSBOImplementations
 				" ON " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SerialBatchDetailsInTransaction.LogEntrySBOColumn, TelmeLorSet.Me.InventoryTransactionsLog.LogEntrySBOColumn) +
 				" INNER JOIN " + TelmeLorSet.Me.BatchNumbersMasterData.QDBTableName() +
 				" ON " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.BatchNumbersMasterData.SysNumberColumn, TelmeLorSet.Me.SerialBatchDetailsInTransaction.SysNumberColumn) +
+				" AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.BatchNumbersMasterData.ItemCodeSBOColumn, TelmeLorSet.Me.SerialBatchDetailsInTransaction.ItemCodeSBOColumn) +
 
 				" WHERE " + queryFilter +
 				" GROUP BY " + TelmeLorSet.Me.InventoryTransactionsLog.ApplyEntrySBOColumn.QDBColumnName() + ", " +
