@@ -241,7 +241,7 @@ namespace BxMobileLMSBOImplementations
         {
           List<string> docEntries = new List<string>();
 
-          string lwhr = BxCoreUtility.ClauseNE(TelmeLorSet.Me.DeliveryLines.LineStatusColumn,
+          string lwhr = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.DeliveryLines.LineStatusColumn,
                                                TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Open));
           lwhr += " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.DeliveryLines.OpenQtyColumn, 0);
 
