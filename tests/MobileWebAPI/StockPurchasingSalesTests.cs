@@ -129,6 +129,8 @@ namespace Backend.Tests
         public void PostGoodsReceipts_AsDraft_SavesTheStoredDraftAsTheReceipt()
         {
             InsertItemAndPartner("MWA-PUR2", "MWA-V1", "S", 0);
+            // the add-on's employee field, which the ERP gives every document's header, drafts too
+            StandInDatabase.Execute("ALTER TABLE \"ODRF\" ADD COLUMN IF NOT EXISTS \"U_BXPEmpID\" integer");
             InsertOpenDocument("ODRF", "DRF1", 98003, "MWA-V1", "MWA-PUR2");
             StandInDatabase.Execute("UPDATE \"ODRF\" SET \"ObjType\" = '20' WHERE \"DocEntry\" = 98003");
             StandInDatabase.Execute("UPDATE \"DRF1\" SET \"ObjType\" = '20' WHERE \"DocEntry\" = 98003");

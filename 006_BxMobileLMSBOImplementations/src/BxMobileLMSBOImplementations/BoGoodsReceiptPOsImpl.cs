@@ -697,9 +697,21 @@ namespace BxMobileLMSBOImplementations
             string invXMLFile = GetTempXmlFileName();
             using (COMObjRef<Documents> receipt = new COMObjRef<Documents>((BxSBODITransaction)myTransaction, BoObjectTypes.oDrafts))
             {
-                // The result of GetByKey is not checked, so a missing draft fails only at
-                // SaveDraftToDocument.
+                // The result of GetByKey is not checked, so a missing draft fails only when the
+                // draft is updated.
                 receipt.Obj.GetByKey(draftDocKey);
+
+                if (branchId >= 0) // Multiple branches is allowed in SBO settings.
+                    receipt.Obj.BPL_IDAssignedToInvoice = branchId;
+
+                // Saving the employee ID field that will be used in the reporting service.
+                receipt.Obj.UserFields.Fields.Item(BxCoreUtility.DBColumnName(AlbeVio.TelmeLorSet.Me.GoodsReceiptPO.EmployeeIDColumn)).Value = empId;
+
+                CustomizationProcessUtil.UpdateDIFieldsIfNeeded(receipt.Obj, userFields);
+
+                // The draft is stored with the changes before it is turned into a document.
+                if (receipt.Obj.Update() != 0)
+                    throw new Exception("***SBO***" + ((BxSBODITransaction)myTransaction).Company.GetLastErrorDescription());
 
                 ((BxSBODITransaction)myTransaction).Company.XmlExportType = BoXmlExportTypes.xet_ExportImportMode;
                 ((BxSBODITransaction)myTransaction).Company.XMLAsString = false;
