@@ -162,9 +162,9 @@ namespace BxMobileLMSBOImplementations
                             continue;
                         if (!BxCoreUtility.IsNullInt(entry.BinCodeInternalNumber))
                         {
-                            // lineNum only advances for entries with a bin. This loop must
-                            // therefore match the serial loop above entry for entry, or the base
-                            // lines shift.
+                            // lineNum advances per unit for every entry, with or without a bin.
+                            // This loop must therefore match the serial loop above entry for
+                            // entry, or the base lines shift.
                             for (int i = 0; i < entry.Quantity; i++)
                             {
                                 for (int j = 0; j < recBinAllocs.Count; j++)
@@ -191,6 +191,8 @@ namespace BxMobileLMSBOImplementations
                                 lineNum++;
                             }
                         }
+                        else
+                            lineNum += (int)Math.Ceiling(entry.Quantity);
                         // The line quantity is the sum of its entries, and zeroing an entry marks
                         // it as consumed for the next DivideReceipts call.
                         recLines.Quantity += (double)entry.Quantity;
