@@ -458,8 +458,8 @@ namespace BxMobileLMSBOImplementations
                         else
                             batches.Add(res.BatchNumber, qty);
 
-                        // This index is taken before any batch row is added, so for a newly added
-                        // batch it points one row before that batch.
+                        // This index is taken before any batch row is added and is moved below to
+                        // the row that receives the batch.
                         serialOrBatchIdx = batchRef.Count - 1;
                         foreach (var kv in batches)
                         {
@@ -477,11 +477,15 @@ namespace BxMobileLMSBOImplementations
                                     if (batchRef.BatchNumber != batch)
                                         continue;
                                     batchExists = true;
+                                    serialOrBatchIdx = i;
                                     break;
                                 }
 
                                 if (!batchExists)
+                                {
                                     batchRef.Add();
+                                    serialOrBatchIdx = batchRef.Count - 1;
+                                }
                             }
 
                             batchRef.BatchNumber = batch;
