@@ -140,6 +140,8 @@ namespace BxMobileLMSBOImplementations
                                 // Removing the used serial from the stock list keeps a later entry
                                 // from matching it again, by number or by bin.
                                 serialGoodIssueList.Remove(serial);
+                                if (SBOSerialBinLocations.ContainsKey(entryRow.ItemCode))
+                                    SBOSerialBinLocations[entryRow.ItemCode].Remove(serial.MDAbsEntrySBO);
                             }
                         }
 
