@@ -325,9 +325,9 @@ namespace BxMobileLMSBOImplementations
                 foreach (TelmeLorSet.MobileInventoryCountingRow row in table)
                 {
                     // A supplied table holds rows for many locations, so only rows matching this
-                    // exact warehouse, bin, document and user are used. The bin code compare is an
-                    // exact string match.
-                    if (row.WarehouseCode != warehouseCode || row.BinCode != binCode || row.DocEntry != docEntry || row.CounterUserID != userId)
+                    // exact warehouse, bin, document and user are used. An empty bin code matches
+                    // rows of every bin.
+                    if (row.WarehouseCode != warehouseCode || (!String.IsNullOrEmpty(binCode) && row.BinCode != binCode) || row.DocEntry != docEntry || row.CounterUserID != userId)
                         continue;
 
                     countedRows.Add(row);
@@ -679,9 +679,9 @@ namespace BxMobileLMSBOImplementations
                     {
                         int i = 0;
                         SAPbobsCOM.InventoryCountingSerialNumbers coll = newLine.InventoryCountingSerialNumbers;
-                        // A serial is added only while the line's counted quantity exceeds the
-                        // serials already listed, so zero-quantity rows add no serials.
-                        if (newLine.CountedQuantity > coll.Count)
+                        // A serial is added only when the row's counted quantity is positive,
+                        // so zero-quantity rows add no serials.
+                        if (row.CountedQuantity1 > 0.0M)
                         {
                             while (i < coll.Count && coll.Item(i).InternalSerialNumber != row.SerialNumber)
                                 i++;
