@@ -112,11 +112,11 @@ namespace BxMobileLMSBOImplementations
                 // exactly one entry per parameter.
                 if (trPar.SerialNumbers == null)  trPar.SerialNumbers = new List<string> { "" };
                 if (!curStoredAttCountForHeadCodes.ContainsKey(trPar.HeadCode))  curStoredAttCountForHeadCodes.Add(trPar.HeadCode, 0);
-                if (!alreadyStoredAttsCountInDbForHeadCodes.ContainsKey(trPar.HeadCode))  alreadyStoredAttsCountInDbForHeadCodes.Add(trPar.HeadCode, 0);
-                // Reloaded from the database for every parameter. The count of this call's
-                // additions is kept apart in curStoredAttCountForHeadCodes.
-                alreadyStoredAttsCountInDbForHeadCodes[trPar.HeadCode] = 
-                    MobileTransactionAttachments_CountStoredAttachmentsForHeadCodes(new List<string>{ trPar.HeadCode });
+                // Read from the database once per head, before this call adds any. The count of
+                // this call's additions is kept apart in curStoredAttCountForHeadCodes.
+                if (!alreadyStoredAttsCountInDbForHeadCodes.ContainsKey(trPar.HeadCode))
+                    alreadyStoredAttsCountInDbForHeadCodes.Add(trPar.HeadCode,
+                        MobileTransactionAttachments_CountStoredAttachmentsForHeadCodes(new List<string>{ trPar.HeadCode }));
 
                 //serial numbers 1:1
                 foreach (string serial in trPar.SerialNumbers)
