@@ -81,10 +81,10 @@ namespace BxMobileLMSBOImplementations
                 foreach (var t in baseDocEntriesAndBaseLines)
                 {
                     filter.Append("(");
-                    // A negative line number other than -999 adds no line condition, leaving an
-                    // empty "()" group in the filter; -999 and every non-negative value are
-                    // matched exactly.
-                    filter.Append(!(t.Item2 < 0 && t.Item2 != -999) ? BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, t.Item2) : string.Empty);
+                    // A negative line number other than -999 adds no line condition and repeats
+                    // the entry condition instead, matching every line of the document; -999 and
+                    // every non-negative value are matched exactly.
+                    filter.Append(!(t.Item2 < 0 && t.Item2 != -999) ? BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, t.Item2) : BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, t.Item1));
                     if (docType == TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest)) // only for TransferRequests
                     {
                         if (t.Item2 >= 0)
