@@ -270,7 +270,7 @@ namespace BxMobileLMSBOImplementations
                         // auf alle Batches/Serials aufgeteilten Query kommt:
                         // - die absoluteEntry (Branch + DocEntry + ObjType) und
                         // - die LineNumber in der jeweiligen SO entsprechen
-                        var indexOfDummyPickedSBB = result.SingleOrDefault(s => s.AbsoluteEntrySBO == line.Key.AbsoluteEntrySBO
+                        var indexOfDummyPickedSBB = result.FirstOrDefault(s => s.AbsoluteEntrySBO == line.Key.AbsoluteEntrySBO
                             && s.LineNumberSBO == line.Key.LineNumberSBO);
                         if (indexOfDummyPickedSBB == null)
                         {
@@ -280,7 +280,7 @@ namespace BxMobileLMSBOImplementations
                         else
                         {
                             int indexOfSbb = result.IndexOf(indexOfDummyPickedSBB);
-                            result[indexOfSbb].PickedQuantitySBO = dummy.PickedQuantitySBO;
+                            result[indexOfSbb].PickedQuantitySBO += dummy.PickedQuantitySBO;
 
                             // Without a bin the picked amount is taken off the existing released
                             // quantity, e.g. released 10 and picked 4 leaves 6; with a bin the
