@@ -506,9 +506,9 @@ namespace BxMobileLMSBOImplementations
 
             double plPicked = myPLLs.PickedQuantity;
 
-            // The picked quantity is converted into units. For example, (12 + 6 - 0) / 6 = 3. An
+            // The picked quantity is converted into units. For example, (2 * 6 + 6 - 0) / 6 = 3. An
             // ItemsPerUnit of 0 throws on the decimal division.
-            double newPLPicked = (double)(((decimal)myPLLs.PickedQuantity + myMPRow.PickedQuantity
+            double newPLPicked = (double)(((decimal)myPLLs.PickedQuantity * myMPRow.ItemsPerUnit + myMPRow.PickedQuantity
                 - (decimal)takeBinQty) / myMPRow.ItemsPerUnit);
 
             int retVal;
