@@ -60,7 +60,11 @@ namespace BxMobileLMSBOImplementations
                 
                 foreach (TelmeLorSet.MobileTransactionLineRow line in trHeadRow.Lines)
                 {
-                    if (line.BaseDocLine >= 0) continue;
+                    if (line.BaseDocLine >= 0)
+                    {
+                        notRejectedLines.Add(line);
+                        continue;
+                    }
 
                     //If all its entries are rejected we simply change the line and add the it to the rejectedLints list
                     if (line.Entries.All(entry => entry.IsRejected))
@@ -264,6 +268,11 @@ namespace BxMobileLMSBOImplementations
                                     // row 2 in bin 7.
                                     iSerialRowIndex += 1;
                                 }
+                            }
+                            else
+                            {
+                                for (int k = 0; k < entry.Quantity; k++)
+                                    iSerialRowIndex += 1;
                             }
 
                             // The line quantity is built from the accepted entries, so it always
