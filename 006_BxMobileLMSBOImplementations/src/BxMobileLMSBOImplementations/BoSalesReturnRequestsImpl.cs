@@ -43,8 +43,8 @@ namespace BxMobileLMSBOImplementations
                     if (!BxCoreUtility.IsEmpty(itemCode))
                     {
                         List<string> DE_list = new List<string>();
-                        // Lines must not be open, and OpenQty must be above zero.
-                        string cond1 = BxCoreUtility.ClauseNE(TelmeLorSet.Me.SalesReturnRequestLines.LineStatusColumn, TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Open));
+                        // Lines must be open, and OpenQty must be above zero.
+                        string cond1 = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesReturnRequestLines.LineStatusColumn, TelmeLorSet.VVLineStatus.ToString(TelmeLorSet.VVLineStatusEnum.Open));
                         cond1 += " AND " + BxCoreUtility.ClauseGT(TelmeLorSet.Me.SalesReturnRequestLines.OpenQtyColumn, 0);
 
                         if (!BxCoreUtility.IsEmpty(itemCode)) { cond1 += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SalesReturnRequestLines.ItemCodeSBOColumn, itemCode); }
