@@ -179,13 +179,20 @@ namespace BxMobileLMSBOImplementations
 
             // Allocated quantity is summed per item, log entry and serial entry. HAVING drops
             // groups whose allocations net to zero or below, so only serials still allocated
-            // produce a log entry.
+            // produce a log entry. Serials whose allocations net to zero or below across all log
+            // entries are left out entirely.
             var query = "SELECT " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialBatchDetailsInTransaction.ItemCodeSBOColumn) +
                         ", " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialBatchDetailsInTransaction.LogEntrySBOColumn) +
                         ", " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialBatchDetailsInTransaction.MdAbsEntrySBOColumn) +
                         ", SUM(" + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialBatchDetailsInTransaction.AllocQtySBOColumn) +") AS [QtyAllocated]" +
                         " FROM " + BxCoreUtility.QDBTableName(TelmeLorSet.Me.SerialBatchDetailsInTransaction) +
                         " WHERE " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.SerialBatchDetailsInTransaction.MdAbsEntrySBOColumn, serialAbsEntries) +
+                        " AND " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialBatchDetailsInTransaction.MdAbsEntrySBOColumn) +
+                        " IN (SELECT " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialBatchDetailsInTransaction.MdAbsEntrySBOColumn) +
+                        " FROM " + BxCoreUtility.QDBTableName(TelmeLorSet.Me.SerialBatchDetailsInTransaction) +
+                        " WHERE " + BxCoreUtility.ClauseIN(TelmeLorSet.Me.SerialBatchDetailsInTransaction.MdAbsEntrySBOColumn, serialAbsEntries) +
+                        " GROUP BY " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialBatchDetailsInTransaction.MdAbsEntrySBOColumn) +
+                        " HAVING SUM(" + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialBatchDetailsInTransaction.AllocQtySBOColumn) + ") > 0)" +
                         " GROUP BY " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialBatchDetailsInTransaction.ItemCodeSBOColumn) +
                         ", " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialBatchDetailsInTransaction.LogEntrySBOColumn) +
                         ", " + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.SerialBatchDetailsInTransaction.MdAbsEntrySBOColumn) +
