@@ -179,6 +179,20 @@ namespace BxMobileLMSBOImplementations {
                         TelmeLorSet.VVDocumentType.ToInt(this.BaseDocType));
             }
 
+            // Zero or a negative number means no filter on the base document number. The line
+            // stores only the base entry, so the number is looked up in the table of the base
+            // document type (a pick list's number is its entry) and filters only with that type.
+            if (this.BaseDocNumber > 0 && this.BaseDocType != TelmeLorSet.VVDocumentTypeEnum.None) {
+
+                if (!BxCoreUtility.IsEmpty(result)) result += " AND "; result +=
+                    this.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.PickLists ?
+                    BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, this.BaseDocNumber) :
+                    BxCoreUtility.QDBTableName(TelmeLorSet.Me.MobileTransactionLine) + "." + BxCoreUtility.QDBColumnName(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn) +
+                    " IN (SELECT " + BxCoreUtility.QuoteIdentifier("DocEntry") + " FROM " +
+                    BxCoreUtility.QDBTableName(BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(null).GetDocumentTable(this.BaseDocType)) +
+                    " WHERE " + BxCoreUtility.QuoteIdentifier("DocNum") + " = " + BxCoreUtility.ToSQLString(this.BaseDocNumber) + ")";
+            }
+
             // An empty string is turned into null, as in the header clause, so that "no line or
             // entry filter" is returned as null.
             if (BxCoreUtility.IsEmpty(result)) result = null;
