@@ -159,8 +159,8 @@ namespace BxMobileLMSBusinessLogicTransactions
             }
             // Blocks until the semaphore for this company database is free. Each semaphore is
             // created with a count of one, so only one caller at a time can work with a given
-            // company's shared DI object. Nothing in this method releases it; the returned queued
-            // transaction holds that slot.
+            // company's shared DI object. Nothing in this method releases it; the DI thread
+            // releases it when the call that started this transaction ends, failed or not.
             theCompanyDISemaphores[hashKey].WaitOne();
 
             Company theDICompany;
@@ -198,6 +198,10 @@ namespace BxMobileLMSBusinessLogicTransactions
                     // transaction and the second Start runs on the new company object.
                     ReinitializeDICompany(ref myTx, dbConnectionParams);
                     myTx.Start(dbConnectionParams, readOnly);
+                }
+                else
+                {
+                    throw;
                 }
             }
 
