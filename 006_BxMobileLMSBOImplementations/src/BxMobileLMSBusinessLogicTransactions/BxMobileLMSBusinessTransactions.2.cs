@@ -536,7 +536,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 		/// </summary>
 		public virtual bool MobileTransactions_DeletePreparedGoodsReceiptPOLinesForTransactionHead(BxDBConnectionParams session, string headCode)
 		{
-			using (var t = StartReadOnlyTransaction(session))
+			using (var t = StartReadWriteTransaction(session))
 			{
 				try
 				{
@@ -839,7 +839,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
 		public virtual void MobileTransactionHeads_Cancel(BxDBConnectionParams session, string headCode)
 		{
-			using (var t = StartReadOnlyTransaction(session))
+			using (var t = StartReadWriteTransaction(session))
 			{
 				try
 				{
