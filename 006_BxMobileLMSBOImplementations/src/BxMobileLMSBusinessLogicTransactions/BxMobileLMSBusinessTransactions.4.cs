@@ -507,7 +507,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 			BxDBConnectionParams session,
 			string headCode)
 		{
-			using (BxDALInterfaces.BxIDALTransaction dalTrans = StartReadOnlyTransaction(session))
+			using (BxDALInterfaces.BxIDALTransaction dalTrans = StartReadWriteTransaction(session))
 			{
 				try
 				{
@@ -851,7 +851,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 			BxDBConnectionParams session,
 			string headCode)
 		{
-			using (BxDALInterfaces.BxIDALTransaction dalTrans = StartReadOnlyTransaction(session))
+			using (BxDALInterfaces.BxIDALTransaction dalTrans = StartReadWriteTransaction(session))
 			{
 				try
 				{
@@ -879,7 +879,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 			BxDBConnectionParams session,
 			string headCode)
 		{
-			using (BxDALInterfaces.BxIDALTransaction dalTrans = StartReadOnlyTransaction(session))
+			using (BxDALInterfaces.BxIDALTransaction dalTrans = StartReadWriteTransaction(session))
 			{
 				try
 				{
