@@ -818,7 +818,10 @@ namespace BxMobileLMSBusinessLogicTransactions
 
 			// Enqueue must come before Set; the DI thread drains the whole queue after each
 			// signal, so one signal can cover several queued calls.
-			threadInfo.DICallQueue.Enqueue(diCallInfo);
+			lock (DICompanyThreads)
+			{
+				threadInfo.DICallQueue.Enqueue(diCallInfo);
+			}
 			threadInfo.DICallSignal.Set();
 
 			// Wait until call is finished on DI API execution thread
