@@ -63,9 +63,9 @@ namespace BxExtensionModules.BxReportModule
             myReportModule = (BxReportModule)((object[])instanceParam)[0];
             myParameters = (BxReportFormParams)((object[])instanceParam)[1];
 
+            myPermissionEdit = BxPermissions.IsFullAccess(BxPermissions.GetCurrentUserPermission(myReportModule.App, BxReportModule.PERM_EditLayouts));
+            myPermissionSelect = BxPermissions.IsFullAccess(BxPermissions.GetCurrentUserPermission(myReportModule.App, BxReportModule.PERM_SelectLayout));
             base.PreInitialize(instanceParam);
-            myPermissionEdit = BxPermissions.IsFullAccess(BxPermissions.GetCurrentUserPermission(App, BxReportModule.PERM_EditLayouts));
-            myPermissionSelect = BxPermissions.IsFullAccess(BxPermissions.GetCurrentUserPermission(App, BxReportModule.PERM_SelectLayout));
         }
 
         /// <summary>
