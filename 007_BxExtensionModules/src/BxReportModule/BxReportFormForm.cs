@@ -271,7 +271,8 @@ namespace BxExtensionModules.BxReportModule
 
 			//Set the grid options
 			AutoResizeColumnsAndSetRowHeadersWidth();
-			AsGrid.Rows.SelectedRows.Add(rowToSelect);
+			if (table.Count > 0)
+				AsGrid.Rows.SelectedRows.Add(rowToSelect);
 		}
 	}
 }
