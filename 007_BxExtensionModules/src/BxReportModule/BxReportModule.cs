@@ -327,9 +327,13 @@ namespace BxExtensionModules.BxReportModule
 
         protected BxReportEngine.PrinterOptions GetPrintOptionsForReportType(string reportType)
         {
-            // Returns the shared instance, not a copy. The caller's change to Copies and
-            // PrinterName stays on PrinterOptions for later reports.
-            BxReportEngine.PrinterOptions p = myPrinterOpts;
+            // Returns a copy of the shared instance. The caller's change to Copies and
+            // PrinterName does not stay on PrinterOptions for later reports.
+            BxReportEngine.PrinterOptions p = new BxReportEngine.PrinterOptions();
+            p.PrinterName = myPrinterOpts.PrinterName;
+            p.Copies = myPrinterOpts.Copies;
+            p.PaperOrientation = myPrinterOpts.PaperOrientation;
+            p.PaperSize = myPrinterOpts.PaperSize;
             return p;
         }
 
@@ -390,10 +394,10 @@ namespace BxExtensionModules.BxReportModule
 
             if (preview)
             {
-                // An empty association means no PDF viewer is registered. Preview then shows a
-                // message and produces no output at all.
+                // An empty association means no PDF viewer is registered. Preview that should show
+                // the file then shows a message and produces no output at all.
                 string fileAssoc = BxLib.TxWinAPI.GetFileAssociations(".pdf");
-                if (fileAssoc != "")
+                if (fileAssoc != "" || !show)
                 {
                     if (BxCoreUtility.IsEmpty(outFile)) outFile = GeneratePDFFilename(reportType);
                     myReportEngine.GeneratePDF(layoutFilename, language, outFile, dset, reportParameters, preview);
@@ -785,8 +789,8 @@ namespace BxExtensionModules.BxReportModule
 		}
 
 		/// <summary>
-		/// Preview mode with show = false writes the PDF to outFile without opening it. It still
-		/// requires a registered PDF viewer.
+		/// Preview mode with show = false writes the PDF to outFile without opening it. It does
+		/// not require a registered PDF viewer.
 		/// </summary>
 		public void GeneratePDFWithDefault(string language, string outFile)
 		{
