@@ -225,10 +225,10 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
                 TxDataSet.TranslationCustomizationRow row = myTable.FindByCode(code);
                 if (row != null)
                 {
-                    if (row.Value == null) row.Value = "";
-                    if (row.Comments == null) row.Comments = "";
+                    string rowValue = row.Value ?? "";
+                    string rowComments = row.Comments ?? "";
 
-                    if (row.Value == value && row.Comments == comments && row.UserCode == userCode)
+                    if (rowValue == value && rowComments == comments && row.UserCode == userCode)
                     {
                         //no changes, do not do anything
                     }
