@@ -273,7 +273,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
                 // UnFreeze sits in finally so the form is not left frozen if Exists or AddRow
                 // throws.
                 Freeze();
-                if (TranslationCustomizationModule.Exists(newRow))
+                if (false == TranslationCustomizationModule.Exists(newRow))
                 {
                     myGrid.AddRow(newRow);
 
