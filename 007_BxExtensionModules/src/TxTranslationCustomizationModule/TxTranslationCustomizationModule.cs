@@ -455,10 +455,9 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
                     row.Customized = false;
                     row.Language = culture.Name;
                     row.UserCode = "*";
-                    // The lookup uses the full resource key, while row.Key may have been cut to
-                    // the column length. A key longer than keyMaxLength is therefore never found
-                    // and gets a new row on every run.
-                    TranslationCustomizationRow rowFound = FindRowForKeyAndCultureAndResourceFileNameAndAllUsersInOrderedTable(tableRowsByKey, key);
+                    // The lookup uses row.Key, which may have been cut to the column length, so it
+                    // matches the key as stored.
+                    TranslationCustomizationRow rowFound = FindRowForKeyAndCultureAndResourceFileNameAndAllUsersInOrderedTable(tableRowsByKey, row.Key);
                     if (rowFound == null)
                     {
                         // New codes go on from one past the current maximum, and the sequence is
@@ -637,10 +636,9 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
                     row.Language = language;
                     row.Value = value;
                     row.Comments = comments;
-                    // Customized is true only when the field is exactly "Y". Export writes
-                    // bool.ToString(), which is "True" or "False", so imported new rows come in as
-                    // not customized.
-                    row.Customized = customized == "Y";
+                    // Customized is true when the field is "Y" or "True", the latter being what
+                    // export writes with bool.ToString().
+                    row.Customized = customized == "Y" || string.Equals(customized, bool.TrueString, StringComparison.OrdinalIgnoreCase);
                     row.UserCode = userCode;
                     row.AddOn = addOn;
                     row.Code = row.Name = nextName.ToString();
