@@ -54,7 +54,11 @@ namespace TXTesterLibraryWinForm
             {
                 if (!CheckItem()) Exception = new Exception($"Item ({ItemID}) not found error.");
             }
-            else Exception = new ScriptErrorException(@"Form not found. " + this);
+            else
+            {
+                if (App.Window == null) App.SetWindow();
+                if (App.Window == null) Exception = new ScriptErrorException(@"Form not found. " + this);
+            }
         }
 
         public override string ToString()
