@@ -780,11 +780,16 @@ namespace TXTesterLibraryWinForm
 				// The called scripts run with a dummy GUI, so the caller's display isn't driven by
 				// them.
 				TesterGUI = new DummyTesterGUI();
+				bool subRunSucceeded;
 				using (TXTestScriptExecutor caller = new TXTestScriptExecutor(TxApp))
 				{
-					RunTestFileList(caller, myTestParams, specLogPath, xmlList);
+					caller.myTestParams = myTestParams;
+					caller.myVariables = myVariables;
+					subRunSucceeded = caller.RunTestFileList(this, myTestParams, specLogPath, xmlList);
 				}
 				TesterGUI = savedTesterGUI;
+				if (!subRunSucceeded)
+					throw new ScriptErrorException("Called script failed: " + cmd.Path);
 				CommandExecutionCompleted(cmd);
 				return r;
 			}
@@ -1629,8 +1634,9 @@ namespace TXTesterLibraryWinForm
 							if (d != decimal.Zero)
 							{
 								d = d * Power(10, NFI.NumberDecimalDigits);
-								var digits = ((long)d).ToString();
-								return digits.Insert(digits.Length - NFI.NumberDecimalDigits, NFI.NumberDecimalSeparator);
+								long scaled = (long)d;
+								var digits = Math.Abs(scaled).ToString().PadLeft(NFI.NumberDecimalDigits + 1, '0');
+								return (scaled < 0 ? "-" : "") + digits.Insert(digits.Length - NFI.NumberDecimalDigits, NFI.NumberDecimalSeparator);
 							}
 							else
 							{
@@ -2094,9 +2100,9 @@ namespace TXTesterLibraryWinForm
 				xmlList = new string[Directory.GetFiles(inPath, "*.xml").Length];
 				xmlList = Directory.GetFiles(inPath, "*.xml");
 				Array.Sort(xmlList);
-				if (caller == null && logPath != null) specLogPath = Path.Combine(Path.GetFullPath(logPath), "\\");
+				if (caller == null && logPath != null) specLogPath = Path.GetFullPath(logPath).TrimEnd('\\') + "\\";
 				else
-					specLogPath = Path.Combine(Path.GetFullPath(inPath), "\\log\\");
+					specLogPath = Path.Combine(Path.GetFullPath(inPath), "log\\");
 			}
 			else if (File.Exists(inPath))
 			{
@@ -2194,7 +2200,8 @@ namespace TXTesterLibraryWinForm
 				string args = string.Format("-S \"{0}\" -E -Q\"{1}\" ", dbServer, sql);
 				try
 				{
-					ExecuteCommand("OSQL.EXE", args, true);
+					if (!ExecuteCommand("OSQL.EXE", args, true))
+						throw new Exception("OSQL.EXE exited with an error.");
 				}
 				catch (Exception e)
 				{
