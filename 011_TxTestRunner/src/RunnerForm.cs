@@ -139,7 +139,7 @@ namespace TxTestRunner
 							// with Video and a win id gives "Login (video) (win)".
 							if (testItemAsTest.Name == null || testItemAsTest.Name.Length == 0)
 							{
-								testItemName = testItemAsTest.Filename;
+								testItemName = testItemAsTest.Filename ?? "";
 								if (testItemName.ToLower ().EndsWith (".xml"))
 									testItemName = testItemName.Substring (0, testItemName.Length - 4);
 								if (testItemAsTest.Video)
@@ -412,7 +412,9 @@ namespace TxTestRunner
 		{
 			// Only checked test nodes are collected. With none checked, an empty list is still
 			// passed to Run.
-			if (myRunningState == RunningState.NotRunning && myNodeDict != null && myNodeDict.Count > 0)
+			if (myRunningState == RunningState.NotRunning && myNodeDict != null && myNodeDict.Count > 0
+				&& (myTestRunnerThread == null || !myTestRunnerThread.IsAlive)
+				&& (myAfterRunThread == null || !myAfterRunThread.IsAlive))
 			{
 				myTestsToRun = new List<TestSuiteTestGroupTest>();
 				foreach (TreeNode key in myNodeDict.Keys)
@@ -751,7 +753,10 @@ namespace TxTestRunner
 						if (!TxTestSuite.IsEmpty(testItem.WinFormApplicationId)) {
 							string lastFileName = null;
 							DateTime lastDateTime = DateTime.MinValue;
-							foreach (TestSuiteTestGroupTestWinTest testSubItem in testItem.Items) {
+							foreach (object testSubObject in testItem.Items) {
+								TestSuiteTestGroupTestWinTest testSubItem = testSubObject as TestSuiteTestGroupTestWinTest;
+								if (testSubItem == null)
+									continue;
 								string logFilename = mySuite.GetTestLogFilenameWithPath(testSubItem);
 								if (System.IO.File.Exists(logFilename)) {
 									FileInfo fi = new FileInfo(logFilename);
