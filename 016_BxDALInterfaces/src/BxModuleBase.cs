@@ -23,7 +23,7 @@ namespace BxDALInterfaces
 			foreach (DR r in table.Rows)
             {
                 string currCode = AddLeadingZeros(r.Code);
-				if (currCode.CompareTo(firstCode) > 0)
+				if (lastCodeRow == null || currCode.CompareTo(firstCode) > 0)
 				{
 					firstCode = currCode;
 					lastCodeRow = r;
