@@ -58,7 +58,10 @@ namespace BxDALInterfaces
             // The caller's row is cloned into this table, so the passed row is not itself added or
             // changed.
             BxCoreUtility.CloneRowTyped(log, row);
-            myLogTableToInsert.AddLogRow(row);
+            lock (myLogTableToInsert)
+            {
+                myLogTableToInsert.AddLogRow(row);
+            }
             SaveLogRowsToDB();
         }
         //===========================================================================================================================================
@@ -152,7 +155,10 @@ namespace BxDALInterfaces
             newRow.Time = new BxTime(dtNow.Hour, dtNow.Minute);
             newRow.Type = logLevel.ToString();
             newRow.UserName = myDBConnPars.UserName;
-            myLogTableToInsert.AddLogRow(newRow);
+            lock (myLogTableToInsert)
+            {
+                myLogTableToInsert.AddLogRow(newRow);
+            }
         }
         //===========================================================================================================================================        
         protected virtual void FillCodeAndNameFields()
@@ -189,12 +195,12 @@ namespace BxDALInterfaces
             if (BxCoreUtility.DBTYPE_HANA || myLogTableToInsert == null || myLogTableToInsert.Count == 0)
                 return;
 
-            // Codes must be assigned before the copy, since the copy is what gets inserted.
-            FillCodeAndNameFields();
-
             TxDataSet.LogDataTable logTableToInsert = null;
             lock (myLogTableToInsert)
             {
+                // Codes must be assigned before the copy, since the copy is what gets inserted.
+                FillCodeAndNameFields();
+
                 // The copy is handed to the worker thread and the buffer is cleared under the same
                 // lock, so new rows added meanwhile go into the next batch and are not lost or
                 // sent twice.
