@@ -268,10 +268,6 @@ namespace BxDALforADONET {
         /// </summary>
         public void UpdateOrInsertRecord(string dbTableName, List<String> fieldNames, ArrayList fieldValues, bool isInsert, List<string> pkFields) {
 
-            // Created with false here, unlike DoQuery which passes true; the finally block always
-            // disconnects and clears it, so each write uses a fresh transaction.
-            if (myTransaction == null) myTransaction = new BxADONETTransaction(myDatabaseParams, false);
-
             string SetStr = "";
             string InsValStr = "";
             string InsFldStr = "";
@@ -324,6 +320,9 @@ namespace BxDALforADONET {
                 sql = "UPDATE [" + dbTableName + "] SET " + SetStr + " WHERE " + PKey;
                 LogStr = "Update: {" + LogStr + "}";
             }
+            // Created with false here, unlike DoQuery which passes true; each write uses its own
+            // transaction, apart from the query's, and the finally block always disconnects it.
+            BxIADONETTransaction myTransaction = new BxADONETTransaction(myDatabaseParams, false);
             try {
                 BxSqlCommand update = new BxSqlCommand(sql, myTransaction);
 
