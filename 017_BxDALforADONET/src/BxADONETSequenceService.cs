@@ -486,7 +486,10 @@ namespace BxDALforADONET
             if (firstAlpha == 0)
                 sequence = ALPHANUMERICDIGITS[10] + sequence.Substring(1, sequence.Length - 1);
             else
+            {
+                sequence = ALPHANUMERICDIGITS[10 + (int)firstAlpha] + sequence.Substring(1, sequence.Length - 1);
                 BxCoreUtility.DebugWriteLine("WARNING!!! Fensanix Sequence will be filled soon, please contact https://support.example/hc/en-us/requests/new");
+            }
             // Digits left after 8 characters mean the value exceeds the alphanumeric range.
             if (n > 0)
                 throw new Exception("Number too big to fit in numeric sequence: " + n);
