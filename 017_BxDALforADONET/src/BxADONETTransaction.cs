@@ -442,6 +442,8 @@ namespace BxDALforADONET {
 			}
 
 			myReadOnly = readOnly;
+			if (myDBConnectionParams == null)
+				myDBConnectionParams = dbConnectionParams;
 			// Series Numbering and References to the Time of the Series Generation.
 			// Make Time for TXAUD for this Transaction
 
@@ -1271,9 +1273,9 @@ namespace BxDALforADONET {
 				throw new Exception("No Update operations allowed in a read-only transaction");
 				}
 
-			// The row is found by the current value of its code column, read with the row indexer.
+			// The row is found by the original value of its code column, or the current value when it has no original version.
 			string sql = "DELETE FROM " + BxCoreUtility.QDBTableName(row.Table)
-			             + " WHERE" + BxCoreUtility.ClauseEQ(((BxIUserTable)row.Table).CodeColumn, row[((BxIUserTable)row.Table).CodeColumn] )
+			             + " WHERE" + BxCoreUtility.ClauseEQ(((BxIUserTable)row.Table).CodeColumn, row[((BxIUserTable)row.Table).CodeColumn, row.HasVersion(DataRowVersion.Original) ? DataRowVersion.Original : DataRowVersion.Current] )
 				;
 
 			return ExecuteSQL(sql);
