@@ -86,7 +86,8 @@ namespace BxDALforADONET
 		public void Close()
 		{
 			// Closing the reader does not close the connection passed to the constructor.
-			myDataReader.Close();
+			if (myDataReader != null)
+				myDataReader.Close();
 		}
 
 		#endregion
