@@ -127,6 +127,8 @@ namespace BxDALforADONET
             // * FROM T WHERE Code = 'A'".
             if (myFilter != null)
                 sqlCommand = sqlCommand + " WHERE " + myFilter;
+            if (!String.IsNullOrEmpty(myOrderBy))
+                sqlCommand = sqlCommand + " ORDER BY " + myOrderBy;
 
             // An explicit timeout, 0 included, wins; otherwise the connection setting applies only
             // when positive, else the provider default stays.
@@ -168,6 +170,8 @@ namespace BxDALforADONET
             {
                 diagnostics.Start();
                 // Returns the number of rows added or refreshed in myDataTable.
+                if (myTop > 0)
+                    return myAdapter.Fill(0, myTop, myDataTable);
                 return myAdapter.Fill(myDataTable);
             }
             catch (Exception ex)
