@@ -18,7 +18,7 @@ namespace BxDALforADONET
         public string ParameterName;
         public int? Size;
         public object Value;
-        public ParameterDirection Direction;
+        public ParameterDirection Direction = ParameterDirection.Input;
 
         public BxSqlParameter()
         {
