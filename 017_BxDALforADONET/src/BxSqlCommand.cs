@@ -171,7 +171,7 @@ namespace BxDALforADONET
                 else p.Value = parameter.Value;
             }
             else
-                p.Value = null;
+                p.Value = DBNull.Value;
 
             // DbType is set after Value so an explicit type overrides the one inferred from the
             // value.
