@@ -116,8 +116,8 @@ namespace BxDALforADONET
         public object GetFieldValue(string name)
         {
             int index;
-            // Ordinals are cached by name and never cleared, so a later DoQuery with another
-            // column layout may reuse stale positions.
+            // Ordinals are cached by name and cleared by each DoQuery, since the column layout
+            // may change between queries.
             if (!myOrdinalDic.TryGetValue(name, out index))
             {//Not cached, cache it
                 index = myDataReader.GetOrdinal(name);
@@ -271,6 +271,7 @@ namespace BxDALforADONET
                     myDataReader = cmd.ExecuteReader();
 
                     this.myFields.Clear();
+                    myOrdinalDic.Clear();
                     myFieldNames.Clear();
                     myFieldTypes.Clear();
                     for (int i = 0; i < myDataReader.FieldCount; i++)
