@@ -27,7 +27,7 @@ namespace AlbeVio {
             this.EvalSystemColumn.ExtendedProperties.Add("BXATTRID", "EvalSystem");
             this.EvalSystemColumn.ExtendedProperties.Add("BXEDITSIZE", 254);
             this.EvalSystemColumn.ExtendedProperties.Add("SBOFIELD", "Y");
-            this.EvalSystemColumn.ExtendedProperties.Add("SBOALTCOLNAME", "InvUoM");
+            this.EvalSystemColumn.ExtendedProperties.Add("SBOALTCOLNAME", "EvalSystem");
             this.INUoMEntryColumn.ExtendedProperties.Add("BXCOLHEADDESCRIPTION", "");
             this.INUoMEntryColumn.ExtendedProperties.Add("BXATTRID", "InventoryCountingUoMEntry");
             this.INUoMEntryColumn.ExtendedProperties.Add("BXEDITSIZE", 8);
