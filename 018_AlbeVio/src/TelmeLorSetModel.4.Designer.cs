@@ -190,6 +190,8 @@ namespace AlbeVio {
                 this.columnDefaultPrinter.MaxLength = 254;
                 this.columnEmployeeCode.Caption = "Employee Code";
                 this.columnEmployeeCode.MaxLength = 254;
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnEmployeeID}, true));
                 this.columnEmployeeID.AllowDBNull = false;
                 this.columnFirstName.Caption = "First Name";
                 this.columnFirstName.MaxLength = 254;
@@ -533,7 +535,10 @@ namespace AlbeVio {
                 this.columnCardCode.MaxLength = 254;
                 this.columnDocDate.Caption = "Doc Date";
                 this.columnDocDueDate.Caption = "Doc Due Date";
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnDocEntry}, true));
                 this.columnDocEntry.AllowDBNull = false;
+                this.columnDocEntry.Unique = true;
                 this.columnDocEntry.Caption = "Doc Entry";
                 this.columnDocNum.Caption = "Doc Num";
             }
