@@ -109,6 +109,8 @@ namespace AlbeVio {
                 base.Columns.Add(this.columnRemarks);
                 this.columnStatus = new global::System.Data.DataColumn("Status", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnStatus);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnDocEntry}, true));
                 this.columnBranchName.Caption = "Branch Name";
                 this.columnBranchName.MaxLength = 254;
                 this.columnCountDate.Caption = "Count Date";
