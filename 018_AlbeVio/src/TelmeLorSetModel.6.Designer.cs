@@ -168,6 +168,9 @@ namespace AlbeVio {
 				
                 this.columnDocEntry.AllowDBNull = false;
                 this.columnDocEntry.Caption = "Doc Entry";
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnDocEntry}, true));
+                this.columnDocEntry.Unique = true;
 
                 this.columnDocNum.Caption = "Doc Num";
 
