@@ -251,7 +251,10 @@ namespace AlbeVio {
                 base.Columns.Add(this.columnSerialNumber);
                 this.columnWarehouseCode = new global::System.Data.DataColumn("WarehouseCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWarehouseCode);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 this.columnCode.AllowDBNull = false;
+                this.columnCode.Unique = true;
                 this.columnCode.MaxLength = 50;
                 this.columnName.AllowDBNull = false;
                 this.columnName.MaxLength = 100;
