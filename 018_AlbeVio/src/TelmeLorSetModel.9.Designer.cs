@@ -125,6 +125,8 @@ namespace AlbeVio {
                 base.Columns.Add(this.columnSeries);
                 this.columnWarehouse = new global::System.Data.DataColumn("Warehouse", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnWarehouse);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnAbsoluteEntry}, true));
                 this.columnAbsoluteEntry.AllowDBNull = false;
                 this.columnAbsoluteEntry.Caption = "Pr. Ord. ID";
                 this.columnCardCode.Caption = "Card Code";
