@@ -91,7 +91,9 @@ namespace TelmeLor
                 Rejected = Rejected,
                 TransactionEntryCode = TransactionEntryCode,
                 UoM = UoM,
-                WarehouseCode = WarehouseCode
+                WarehouseCode = WarehouseCode,
+                IsFrozen = IsFrozen,
+                FrozenByDocument = FrozenByDocument
             };
         }
 
@@ -124,7 +126,9 @@ namespace TelmeLor
                     Rejected = originalStock.Rejected,
                     TransactionEntryCode = originalStock.TransactionEntryCode,
                     UoM = originalStock.UoM,
-                    WarehouseCode = originalStock.WarehouseCode
+                    WarehouseCode = originalStock.WarehouseCode,
+                    IsFrozen = originalStock.IsFrozen,
+                    FrozenByDocument = originalStock.FrozenByDocument
                 });
             }
 
