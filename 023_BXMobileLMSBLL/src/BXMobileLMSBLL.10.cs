@@ -322,6 +322,8 @@ namespace BXMobileLMSBLL
             BxDBConnectionParams session = Sessions[companyDb];
             BxMobileLMSBusinessTransactions wh9BLL = FensanixScanBLLs[companyDb];
             Configuration config = this.GetConfiguration(wh9BLL, session);
+            if (string.IsNullOrEmpty(config.AudioDirectoryForScanning))
+                return new List<byte>();
             // If pathName is rooted, Path.Combine returns pathName itself and drops the audio
             // folder. The IsInsideFolder check below is what rejects it then.
             string fullPathName = Path.Combine(config.AudioDirectoryForScanning, pathName);
