@@ -190,10 +190,10 @@ namespace BXMobileLMSBLL
                     if (invoice.Lines == null) continue;
                     doc.HasNonInventoryItem = false;
                     
-                    foreach (var invLine in invoice.Lines)
+                    foreach (var invLine in invoice.Lines.Where(line => line.LineStatus == VVLineStatus.VVLineStatusEnum.Open))
                     {
-                        // Each line's item code must be a key in the lookup. Unlike the collection
-                        // pass above, this check covers all lines, not only open ones.
+                        // Each line's item code must be a key in the lookup. Like the collection
+                        // pass above, this check covers only open lines.
                         if (!itemIsInventoryItem[invLine.ItemCode])
                         {
                             doc.HasNonInventoryItem = true;
@@ -231,7 +231,7 @@ namespace BXMobileLMSBLL
                     if (salesOrder.Lines == null) continue;
                     doc.HasNonInventoryItem = false;
 
-                    foreach (var soLine in salesOrder.Lines)
+                    foreach (var soLine in salesOrder.Lines.Where(line => line.LineStatus == VVLineStatus.VVLineStatusEnum.Open))
                     {
                         if (!itemIsInventoryItem[soLine.ItemCode])
                         {
