@@ -43,9 +43,9 @@ namespace BXMobileLMSBLL
 				{
 					Tuple<List<Tuple<int, bool>>, bool> runCustomQueryRes = GetStockTransferRequestLines_RunCustomQueryIfNeeded(session, docEntry);
 					userQueryResultsList.Add(docEntry, runCustomQueryRes.Item1);
-					// This flag is overwritten on every pass, so the document processed last
-					// decides whether the query's IsAvailable values are used for all lines.
-					availableInSource = runCustomQueryRes.Item2;
+					// This flag stays set once any document's result had an IsAvailable column, so
+					// the query's IsAvailable values are then used for all lines.
+					availableInSource = availableInSource || runCustomQueryRes.Item2;
 				}
 				// With no documents the dictionary stays empty, no rows are queried, and
 				// userQueryRows stays an empty list.
