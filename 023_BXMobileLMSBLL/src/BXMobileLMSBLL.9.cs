@@ -378,7 +378,7 @@ namespace BXMobileLMSBLL
             // The pick list lock is checked before posting so two requests cannot post lines of
             // the same pick list at once; a caller that finds it pending gets false and nothing is
             // posted.
-            if (IsPickListPending(pickListAbsEntry))
+            if (!SetPickListPending(pickListAbsEntry))
             {
                 BxCoreUtility.DebugWriteLine("Cannot post lines for PickList " + pickListAbsEntry + ". PickList is pending.");
                 return false;
@@ -388,7 +388,6 @@ namespace BXMobileLMSBLL
             {
                 // The pick list stays marked pending for the whole post and custom query step, and
                 // the finally block releases it even when posting or the custom query throws.
-                SetPickListPending(pickListAbsEntry);
 
                 var session = Sessions[request.AuthenticationContext];
                 BxMobileLMSBusinessTransactions wh9BLL = FensanixScanBLLs[request.AuthenticationContext];
@@ -428,10 +427,15 @@ namespace BXMobileLMSBLL
         /// </summary>
         private static bool SetPickListPending(int pickListAbsEntry)
         {
-            if (IsPickListPending(pickListAbsEntry)) return false;
-            PendingPickEntries.Add(pickListAbsEntry);
-            return true;
+            lock (PendingPickEntriesSync)
+            {
+                if (IsPickListPending(pickListAbsEntry)) return false;
+                PendingPickEntries.Add(pickListAbsEntry);
+                return true;
+            }
         }
+
+        private static readonly object PendingPickEntriesSync = new object();
 
         /// <summary>
         /// The pending set is static, so the lock applies across all sessions served by this
@@ -439,7 +443,10 @@ namespace BXMobileLMSBLL
         /// </summary>
         private static bool IsPickListPending(int pickListAbsEntry)
         {
-            return PendingPickEntries.Contains(pickListAbsEntry);
+            lock (PendingPickEntriesSync)
+            {
+                return PendingPickEntries.Contains(pickListAbsEntry);
+            }
         }
 
         /// <summary>
@@ -448,9 +455,12 @@ namespace BXMobileLMSBLL
         /// </summary>
         private static bool RemovePendingPickList(int pickListAbsEntry)
         {
-            if (!IsPickListPending(pickListAbsEntry)) return false;
-            PendingPickEntries.Remove(pickListAbsEntry);
-            return true;
+            lock (PendingPickEntriesSync)
+            {
+                if (!IsPickListPending(pickListAbsEntry)) return false;
+                PendingPickEntries.Remove(pickListAbsEntry);
+                return true;
+            }
         }
 
 
@@ -596,7 +606,7 @@ namespace BXMobileLMSBLL
         public bool TakePickList(BLServicesBaseInterfaces.BLRequestContext request,
             int pickListAbsEntry, int empId)
         {
-            if (IsPickListPending(pickListAbsEntry))
+            if (!SetPickListPending(pickListAbsEntry))
             {
                 BxCoreUtility.DebugWriteLine("Cannot take PickList " + pickListAbsEntry + ". PickList is pending.");
                 return false;
@@ -604,7 +614,6 @@ namespace BXMobileLMSBLL
 
             try
             {
-                SetPickListPending(pickListAbsEntry);
 
                 var session = Sessions[request.AuthenticationContext];
                 BxMobileLMSBusinessTransactions wh9BLL = FensanixScanBLLs[request.AuthenticationContext];
