@@ -174,9 +174,8 @@ namespace BXMobileLMSBLL
                     reserveInvoices.Add(row.DocEntrySBO);
             }
 
-            // Draft entries are passed to the reserve invoice line count query, so the open counts
-            // come from that query and not from the draft rows.
-            Dictionary<int, int> reserveInvoiceLines = wh9BLL.APReserveInvoiceLines_GetLineCountForReserveInvoice(session, reserveInvoices, true);
+            // Open line counts for all drafts are fetched from the draft lines in one call.
+            Dictionary<int, int> reserveInvoiceLines = wh9BLL.DocumentDraftLines_GetLineCountForDrafts(session, reserveInvoices, true);
 
             List<GoodsReceiptPODraft> resultList = new List<GoodsReceiptPODraft>();
 
