@@ -93,9 +93,8 @@ namespace TxBOImplementations
         public BOTransactionNotificationDefinitionDetailCustomForDeletion()
             : base()
         {
-            // This sets UniqueField rather than CustomForDeletion, so these checks produce the
-            // same error code as unique-field checks.
-            this.TransactionDetailType = TransactionDetailType.UniqueField;
+            // This sets CustomForDeletion, so these checks produce their own error code.
+            this.TransactionDetailType = TransactionDetailType.CustomForDeletion;
         }
 
         public string TableNameTarget { get; set; }
