@@ -177,7 +177,7 @@ namespace TxBOImplementations
         protected virtual void SetDefaultConstraint(DataColumn col) 
         {
             string defaultStringValue = BxUtility.GetDefaultValue(col);
-            string defaultValue = "NULL";
+            string defaultValue = defaultStringValue;
 
             string sqlQuery = "UPDATE CUFD SET Dflt = " + defaultValue 
                 + " WHERE TableID = " + BxCoreUtility.ToSQLString(BxCoreUtility.DBTableName(col.Table))
