@@ -99,7 +99,8 @@ namespace TxBOImplementations
                 {
                     // Add throws when one key comes back twice, so each code must have at most one
                     // translation per language.
-                    outDict.Add(rs.GetFieldString(primaryKeyColumn), rs.GetFieldString(translationContentColumn));
+                    outDict.Add(rs.GetFieldString(BxCoreUtility.DBColumnName(TxDataSet.Me.MultiLanguageTranslation.PrimaryKeyofobjectSBOColumn)),
+                        rs.GetFieldString(BxCoreUtility.DBColumnName(TxDataSet.Me.TranslationsInUserLanguages.TranslationContentSBOColumn)));
                     rs.MoveNext();
                 }
             }
