@@ -241,7 +241,7 @@ END
 
 				string newBody = "-- Message: " + id.ToString() + ": " + text + Environment.NewLine +
 					"set @msgparam = " + prm + Environment.NewLine +
-					"exec BXPPSValidatorMessage " + id.ToString() + ", @msgparam, @error OUTPUT, @error_message output" + Environment.NewLine;
+					"exec " + GetProcNameValidatorMessage() + " " + id.ToString() + ", @msgparam, @error OUTPUT, @error_message output" + Environment.NewLine;
 
 				// The replacement text holds no MSGPREFIX, so later searches only find markers
 				// that were not yet handled.
@@ -511,10 +511,11 @@ END
 				sql += Environment.NewLine + "-- UNIQUE FIELD CHECK END --";
 			}
 
-			// A procedure is created only when at least one check section was added, although true
-			// is returned in every case.
-			if ( sql != VALIDATORPROC_HEAD )
-				CreateProcedure(GetProcNameTableValidator(tnDefinition.TableNameSource), sql);
+			// A procedure is created only when at least one check section was added; otherwise
+			// false is returned.
+			if ( sql == VALIDATORPROC_HEAD )
+				return false;
+			CreateProcedure(GetProcNameTableValidator(tnDefinition.TableNameSource), sql);
 			return true;
 		}
 
@@ -633,7 +634,7 @@ END
 				// Every message is formatted with the add-on prefix appended in parentheses, e.g.
 				// "Bad {0} (XY)".
 				sql += "IF @errorCode = " + msg.ID.ToString() + " BEGIN " + Environment.NewLine +
-					"\texec " + GetProcNameValidatorFormatString() + " '" + msg.Message + " (" + myAddOnPrefix + ")', @params, @error_message output" + Environment.NewLine +
+					"\texec " + GetProcNameValidatorFormatString() + " '" + msg.Message.Replace("'", "''") + " (" + myAddOnPrefix + ")', @params, @error_message output" + Environment.NewLine +
 					"RETURN" + Environment.NewLine + "END" + Environment.NewLine;
 			}
 
