@@ -48,9 +48,9 @@ namespace TxBOImplementations
                     {
                         string paramValSql = BxCoreUtility.ToSQLString(parameters[paramName]);
                         // The substituted value is spliced into result, and the next search
-                        // continues from found + 1 in the new text, so it can scan into the
-                        // inserted value.
+                        // continues after the inserted value, so it is not scanned again.
                         result = result.Substring(0, found) + paramValSql + result.Substring(found2 + 1);
+                        searchStart = found + paramValSql.Length;
                     }
                 }
             }
