@@ -113,8 +113,13 @@ namespace TXTesterLibrary {
         /// </summary>
         /// <param name="currentValue">Example: "A000001" or "B1"</param>
         public string GetNextNumber(string currentValue) {
+            // The prefix is the run of leading letters, so "A000001" has prefix length 1.
+            int prefixLength = 0;
+            while (currentValue != null && prefixLength < currentValue.Length && char.IsLetter(currentValue[prefixLength])) {
+                prefixLength++;
+            }
             // numberLength 1 means no padding, so "0009" becomes "10".
-            return GetNextNumber(currentValue, 0, 1, 1, false, string.Empty);
+            return GetNextNumber(currentValue, prefixLength, 1, 1, false, string.Empty);
         }
 
         /// <summary>
@@ -130,9 +135,10 @@ namespace TXTesterLibrary {
 
             DateTime normalizedDate;
 
-            // The format is a .NET pattern matched exactly in the invariant culture, so separators
-            // and digit counts in date must match format character for character.
-            if (DateTime.TryParseExact(date, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out normalizedDate)) {
+            // The format is first matched exactly as a .NET pattern in the invariant culture, then as
+            // a letter order such as YMD separated by "/".
+            if (DateTime.TryParseExact(date, format, CultureInfo.InvariantCulture, DateTimeStyles.None, out normalizedDate)
+                || DateTime.TryParseExact(date, CreateDateFormat(format), CultureInfo.InvariantCulture, DateTimeStyles.None, out normalizedDate)) {
                 return new TxDate(normalizedDate).date;
             }
 
@@ -149,8 +155,11 @@ namespace TXTesterLibrary {
         /// <returns>"d/m/y"</returns>
         public string CreateDateFormat(string format, string separator) {
             // Only upper-case Y and D and lower-case m are mapped. Upper-case M stays month and
-            // lower-case d and y pass through, so "DMY" becomes "dMy", not "d/m/y".
+            // lower-case d and y pass through. A plain three-letter order such as "DMY" becomes "d/M/yyyy".
             var ret = format.Replace('Y', 'y').Replace('m', 'M').Replace('D', 'd').Replace("/", separator);
+            if (format.Length == 3 && Array.TrueForAll(format.ToCharArray(), char.IsLetter)) {
+                ret = string.Join(separator, Array.ConvertAll(ret.ToCharArray(), c => c == 'y' ? "yyyy" : c.ToString()));
+            }
             return ret;
         }
 
