@@ -682,12 +682,12 @@ namespace TxTestSuiteLib
             // A quoted command is split at the second quote. The arguments start two characters
             // after it, skipping the closing quote and one space. For example "\"C:\\a b\\x.exe\"
             // -v" gives the file "C:\a b\x.exe" and the arguments "-v". A quoted name with nothing
-            // after it makes Substring throw.
+            // after it gives empty arguments.
             if (cmd.Command.StartsWith("\"")) {
                 // any " i need to remove em dude...
                 string noFirstQuotes = cmd.Command.Substring(1);
                 commandFileName = noFirstQuotes.Substring(0, noFirstQuotes.IndexOf("\""));
-                commandFileArguments = noFirstQuotes.Substring(noFirstQuotes.IndexOf("\"") + 2);
+                commandFileArguments = (noFirstQuotes.IndexOf("\"") + 2 <= noFirstQuotes.Length) ? noFirstQuotes.Substring(noFirstQuotes.IndexOf("\"") + 2) : "";
             } else {
                 if (cmd.Command.Contains(" "))
                 {
