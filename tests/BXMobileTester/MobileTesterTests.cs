@@ -62,6 +62,38 @@ namespace Backend.Tests
             }
         }
 
+        [Fact]
+        public void ObserverKeepsListeningAfterClientLeavesMidBody()
+        {
+            using (new MobileObserver(request => new ValueCommandResponse("seen " + ((GetFieldCommandRequest)request).ItemID, true, null)))
+            using (var distributor = new MobileApplicationDistributor())
+            {
+                // A client announces a 100-byte body, sends 5 bytes and disconnects.
+                for (int attempt = 0; ; attempt++)
+                {
+                    try
+                    {
+                        using (var client = new TcpClient())
+                        {
+                            client.Connect(IPAddress.Loopback, MobileTester.MOBILE_TESTER_PORT);
+                            byte[] bytes = Encoding.UTF8.GetBytes(MobileTester.MOBILE_HEADER + "000100" + "{\"a\":");
+                            client.GetStream().Write(bytes, 0, bytes.Length);
+                        }
+                        break;
+                    }
+                    catch (SocketException)
+                    {
+                        if (attempt == 20) throw;
+                        System.Threading.Thread.Sleep(100);
+                    }
+                }
+
+                var context = new MobileApplicationContext { Key = "k", Server = "srv", Database = "DB1", MobileApplicationId = "APP", DeviceId = "DEV1", ClientIPAddress = IPAddress.Loopback };
+                var value = Assert.IsType<ValueCommandResponse>(distributor.Execute(context, new GetFieldCommandRequest("txtItem", null, null, false)));
+                Assert.Equal("seen txtItem", value.Value);
+            }
+        }
+
         private static void Send(UdpClient udp, IPEndPoint target, string text)
         {
             byte[] bytes = Encoding.UTF8.GetBytes(text);
