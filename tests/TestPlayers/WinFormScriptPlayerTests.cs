@@ -95,5 +95,38 @@ namespace Backend.Tests
             ns.AddNamespace("s", "http://tempuri.org/BXTestScript.xsd");
             Assert.Equal(4, log.SelectNodes("/s:BXTestScript/s:*/s:ExecutionStatus[@Status='OK']", ns).Count);
         }
+
+        [Fact]
+        public void FailedCalledScriptFailsTheCallAndTheLogIsWritten()
+        {
+            string sub = Path.Combine(myDir, "sub.xml");
+            File.WriteAllText(sub, "<BXTestScript xmlns=\"http://tempuri.org/BXTestScript.xsd\" Name=\"sub\">" +
+                "<CheckField ItemID=\"tbName\" Value=\"Jones\"/>" +
+                "</BXTestScript>");
+            string script = Path.Combine(myDir, "main.xml");
+            File.WriteAllText(script, "<BXTestScript xmlns=\"http://tempuri.org/BXTestScript.xsd\" Name=\"main\">" +
+                "<SetField ItemID=\"tbName\" Value=\"Miller\"/>" +
+                "<Call Path=\"" + sub + "\"/>" +
+                "<SetField ItemID=\"tbName\" Value=\"After\"/>" +
+                "</BXTestScript>");
+            string executable = Path.Combine(myDir, Process.GetCurrentProcess().ProcessName + ".exe");
+            File.WriteAllText(executable, "");
+
+            TXTestApplication app = new TXTestApplication();
+            using (TXTestScriptExecutor exec = new TXTestScriptExecutor(app))
+            {
+                exec.DisposeTestApplication = false;
+                exec.Start(new[] { "/executable:" + executable }, false, 0, false, true, new System.Collections.Generic.List<string> { script });
+            }
+
+            // The failed call stops the caller, and the caller's log is still written.
+            Assert.Equal(5, TXTestScriptExecutor.ExitCode);
+            Assert.Equal("Miller", (string)myForm.Invoke(new Func<string>(() => myName.Text)));
+            XmlDocument log = new XmlDocument();
+            log.Load(Path.Combine(myDir, "main.log.xml"));
+            XmlNamespaceManager ns = new XmlNamespaceManager(log.NameTable);
+            ns.AddNamespace("s", "http://tempuri.org/BXTestScript.xsd");
+            Assert.Equal(1, log.SelectNodes("/s:BXTestScript/s:Call/s:ExecutionStatus[@Status='ScriptError']", ns).Count);
+        }
     }
 }
