@@ -202,6 +202,29 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void LabelPrintedAfterOneWithAPrinter_ReachesTheConfiguredPrinter()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "label" + myId + ".rpt");
+            File.WriteAllText(file, "layout");
+            StoreLayout("P" + myId, "LABEL", file, "Zebra " + myId);
+            StoreLayout("N" + myId, "LABEL", file, "");
+            string configured = myAddOn.ReportModule.PrinterOptions.PrinterName;
+            try
+            {
+                new Label(myAddOn).PrintWithLayout("P" + myId, "ln_English", 2, false);
+                string printed = Traced(() => new Label(myAddOn).PrintWithLayout("N" + myId, "ln_English", 1, false));
+
+                Assert.Contains("print to \"" + configured + "\", copies 1", printed);
+                Assert.Equal(configured, myAddOn.ReportModule.PrinterOptions.PrinterName);
+            }
+            finally
+            {
+                StandInDatabase.Execute("DELETE FROM \"@BXPRPTMOD\" WHERE \"Code\" IN (?, ?)", "P" + myId, "N" + myId);
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void LayoutAdminDialog_OpensListingTheStoredLayouts()
         {
             // the dialog is given no report type: it lists the layouts of none
