@@ -283,6 +283,31 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void TranslationCustomization_AddsANewRowToTheGrid()
+        {
+            string key = "NewKey" + myId;
+            BxExtensionModules.TxTranslationCustomizationModule.TxTranslationCustomizationForm customization =
+                new BxExtensionModules.TxTranslationCustomizationModule.TxTranslationCustomizationForm(myAddOn, myAddOn.TranslationCustomizationModule);
+            Form form = myClient.Forms.Item(customization.UniqueID);
+            TxDataSets.TxDataSet.TranslationCustomizationRow row = TxDataSets.TxDataSet.Me.TranslationCustomization.NewTranslationCustomizationRow();
+            row.ResourceFileName = "F";
+            row.Key = key;
+            row.Value = "New " + myId;
+            row.Comments = "";
+            row.Language = "en-US";
+            row.UserCode = "*";
+            row.Customized = true;
+            row.AddOn = myAddOn.ShortAddonNameNonTranslated;
+
+            customization.OnRowAdded(row);
+
+            DataTable rows = ((Grid)form.Items.Item("BXPGRID").Specific).DataTable;
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal(key, rows.GetValue("U_BXPKey", 0));
+            form.Close();
+        }
+
+        [Fact]
         public void SyncAdmin_ShowsTheQueuesCountsAndItsErrorLinkListsTheFailedRows()
         {
             new BxExtensionModules.TxSyncAdminModule.TxSyncAdminModule().OpenAdministrationForm(myAddOn);
