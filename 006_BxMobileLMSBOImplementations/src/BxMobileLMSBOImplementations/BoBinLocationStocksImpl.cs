@@ -1828,6 +1828,7 @@ namespace BxMobileLMSBOImplementations
 				" ON " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SerialBatchDetailsInTransaction.LogEntrySBOColumn, TelmeLorSet.Me.InventoryTransactionsLog.LogEntrySBOColumn) +
 				" INNER JOIN " + TelmeLorSet.Me.SerialNumbersMasterData.QDBTableName() +
 				" ON " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SerialNumbersMasterData.SysNumberColumn, TelmeLorSet.Me.SerialBatchDetailsInTransaction.SysNumberColumn) +
+				" AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.SerialNumbersMasterData.ItemCodeSBOColumn, TelmeLorSet.Me.SerialBatchDetailsInTransaction.ItemCodeSBOColumn) +
 
 				" WHERE " + queryFilter +
 				" GROUP BY " + TelmeLorSet.Me.SerialNumbersMasterData.SerialNumberSBOColumn.QDBColumnName() + ", " +
