@@ -419,6 +419,8 @@ namespace BxMobileLMSBOImplementations
                                             counter2++;
                                         }
                                     }
+                                    else
+                                        counter2 += (int)Math.Ceiling(entry.Quantity);
 
                                     // Entry quantities are in inventory units and the line
                                     // quantity is in purchase units. Example: 12 pieces at 4 per
@@ -1177,6 +1179,8 @@ namespace BxMobileLMSBOImplementations
                             counter2++;
                         }
                     }
+                    else
+                        counter2 += (int)Math.Ceiling(occupyQuantity);
 
                     recLines.Quantity += (double)(occupyQuantity / (poLine == null ? firstEntry.ItemsPerUnit : poLine.ItemsPerUnitSBO));
                     // Reduces the entry by what this PO line absorbed, so the next call (with
