@@ -148,6 +148,23 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void PostGoodsReceipts_AsDraft_StoresTheEmployeeOnTheReceipt()
+        {
+            InsertItemAndPartner("MWA-PUR3", "MWA-V1", "S", 0);
+            StandInDatabase.Execute("ALTER TABLE \"ODRF\" ADD COLUMN IF NOT EXISTS \"U_BXPEmpID\" integer");
+            InsertOpenDocument("ODRF", "DRF1", 98032, "MWA-V1", "MWA-PUR3");
+            StandInDatabase.Execute("UPDATE \"ODRF\" SET \"ObjType\" = '20' WHERE \"DocEntry\" = 98032");
+            StandInDatabase.Execute("UPDATE \"DRF1\" SET \"ObjType\" = '20' WHERE \"DocEntry\" = 98032");
+
+            List<int> docEntries = myFixture.Controller<BXMobileLMSGoodsReceiptPOsController>().PostGoodsReceipts(new PostDocumentsParams()
+            {
+                HeadCodes = new List<string>() { "98032" }, EmpID = 7, IsDraft = true
+            });
+
+            Assert.Equal("7", Convert.ToString(myFixture.Scalar("SELECT \"U_BXPEmpID\" FROM \"OPDN\" WHERE \"DocEntry\" = ?", Assert.Single(docEntries))));
+        }
+
+        [Fact]
         public void PostDeliveries_AgainstASalesOrder_StoresTheDeliveryOfThePreparedLines()
         {
             InsertItemAndPartner("MWA-SAL1", "MWA-C2", "C", 20);
@@ -163,6 +180,19 @@ namespace Backend.Tests
             Assert.Equal("MWA-C2|MWA-SAL1|6|17|98002|0", myFixture.Scalar(
                 "SELECT h.\"CardCode\" || '|' || l.\"ItemCode\" || '|' || trunc(l.\"Quantity\") || '|' || l.\"BaseType\" || '|' || l.\"BaseEntry\" || '|' || l.\"BaseLine\" " +
                 "FROM \"ODLN\" h JOIN \"DLN1\" l ON l.\"DocEntry\" = h.\"DocEntry\" WHERE h.\"DocEntry\" = ?", docEntries[0]));
+        }
+
+        [Fact]
+        public void GetOpenDeliveries_ByItemCode_ListsTheDeliveryWithAnOpenLineOfTheItem()
+        {
+            InsertItemAndPartner("MWA-DLV1", "MWA-C2", "C", 0);
+            InsertOpenDocument("ODLN", "DLN1", 98031, "MWA-C2", "MWA-DLV1");
+
+            TelmeLor.PagingResult result = myFixture.Controller<BXMobileLMSDeliveriesController>()
+                .GetOpenDeliveries(98031, "", DateTime.MinValue, "MWA-DLV1", false, 1, 0, 0);
+
+            Assert.NotNull(result);
+            Assert.Equal(98031, Assert.Single(result.Deliveries).DocEntry);
         }
 
         [Fact]
