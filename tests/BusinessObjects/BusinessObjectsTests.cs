@@ -112,6 +112,51 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void MobileTransactionHeads_Query_ByBaseDocumentNumber_FindsOnlyTheTransactionsOfThatDocument()
+        {
+            StandInDatabase.Execute("DELETE FROM \"OITM\" WHERE \"ItemCode\" = 'BOT-Q1'");
+            StandInDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\") VALUES ('BOT-Q1', 'Nut M8')");
+            StandInDatabase.Execute("DELETE FROM \"ORDR\" WHERE \"DocEntry\" IN (93101, 93102)");
+            StandInDatabase.Execute("INSERT INTO \"ORDR\" (\"DocEntry\", \"DocNum\", \"DocDate\", \"DocDueDate\", \"CardCode\", \"DocStatus\", \"CANCELED\") " +
+                "VALUES (93101, 5101, ?, ?, 'BOT-C1', 'O', 'N'), (93102, 5102, ?, ?, 'BOT-C2', 'O', 'N')", DateTime.Today, DateTime.Today, DateTime.Today, DateTime.Today);
+
+            // a delivery scanned against each of the two sales orders
+            string[] headCodes = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                headCodes[i] = myBLL.MobileTransactions_PrepareMobileTransactionLines(mySession, new List<MobileTransactionParameters> { new MobileTransactionParameters
+                {
+                    DocType = TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes,
+                    BaseDocType = TelmeLorSet.VVDocumentTypeEnum.Orders,
+                    BaseDocEntry = 93101 + i,
+                    BaseDocLine = 0,
+                    CardCode = "BOT-C" + (i + 1),
+                    ItemCode = "BOT-Q1",
+                    Quantity = 1m,
+                    ItemPerMsr = 1m,
+                    WarehouseCode = "01",
+                    EmployeeID = 1,
+                    DocDate = DateTime.Today,
+                    PostingDate = DateTime.Today,
+                    OriginatorSystem = "TEST"
+                } });
+            }
+
+            MobileTransactionsQueryParameters p = new MobileTransactionsQueryParameters
+            {
+                BaseDocType = TelmeLorSet.VVDocumentTypeEnum.Orders, BaseDocNumber = 5101,
+                IncludeUnderPreparation = true, IncludePending = true, IncludeProcessed = true, IncludeCancelled = true
+            };
+            List<string> found = new List<string>();
+            foreach (TelmeLorSet.MobileTransactionHeadRow head in myBLL.MobileTransactionHeads_Query(mySession, p.GetHeadWhereClause(), p.GetLinesEntriesWhereClause(), false, false))
+                found.Add(head.Code);
+
+            Assert.NotEqual(headCodes[0], headCodes[1]);
+            Assert.Contains(headCodes[0], found);
+            Assert.DoesNotContain(headCodes[1], found);
+        }
+
+        [Fact]
         public void UserQueries_ExecuteGeneral_RunsTheStoredQueryWithItsParameters()
         {
             StandInDatabase.Execute("DELETE FROM \"OITM\" WHERE \"ItemCode\" IN ('BOT-Q1', 'BOT-Q2')");
