@@ -183,6 +183,8 @@ namespace BxMobileLMSBOImplementations
                                     lineNumber++;
                                 }
                             }
+                            else
+                                lineNumber += (int)Math.Ceiling(entryRow.Quantity);
 
                             // Line quantity is built from the entries, so a line with no non-zero
                             // entries keeps the DI default quantity.
