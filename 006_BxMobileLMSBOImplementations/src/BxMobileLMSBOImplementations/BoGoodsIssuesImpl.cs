@@ -210,6 +210,8 @@ namespace BxMobileLMSBOImplementations {
                             currentBaseLine++;
                         }
                     }
+                    else
+                        currentBaseLine += (int)Math.Ceiling(entryRow.Quantity);
 
                     issueLines.Quantity += (double)entryRow.Quantity;
                     // Zeroing the entry quantity marks it consumed, so the next call from the
