@@ -286,6 +286,8 @@ namespace BxMobileLMSBOImplementations
                             baseLine++;
                         }
                     }
+                    else
+                        baseLine += (int)Math.Ceiling(entryRow.Quantity);
                     // Serial quantities are added without dividing by lineItemsPerUnit, unlike the
                     // batch and plain branches.
                     goodsReturnLines.Quantity += (double)entryRow.Quantity;
