@@ -21,7 +21,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 		{
 			// Sets the head and its children to Open in one transaction. Any failure is rolled
 			// back and rethrown.
-			using (BxIDALTransaction trans = StartReadOnlyTransaction(session))
+			using (BxIDALTransaction trans = StartReadWriteTransaction(session))
 			{
 				try
 				{
