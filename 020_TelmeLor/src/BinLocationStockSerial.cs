@@ -80,7 +80,9 @@ namespace TelmeLor
                 Rejected = this.Rejected,
                 TransactionEntryCode = this.TransactionEntryCode,
                 UoM = this.UoM,
-                WarehouseCode = this.WarehouseCode
+                WarehouseCode = this.WarehouseCode,
+                IsFrozen = this.IsFrozen,
+                FrozenByDocument = this.FrozenByDocument
             };
         }
 
@@ -111,7 +113,9 @@ namespace TelmeLor
                     Rejected = x.Rejected,
                     TransactionEntryCode = x.TransactionEntryCode,
                     UoM = x.UoM,
-                    WarehouseCode = x.WarehouseCode
+                    WarehouseCode = x.WarehouseCode,
+                    IsFrozen = x.IsFrozen,
+                    FrozenByDocument = x.FrozenByDocument
                 });
             }
 
