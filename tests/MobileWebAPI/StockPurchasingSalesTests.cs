@@ -165,6 +165,35 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void GetOpenAPReserveInvoicesOrPurchaseOrders_ListsTheDraftReceiptWithItsOpenLineCount()
+        {
+            InsertItemAndPartner("MWA-PUR3", "MWA-V1", "S", 0);
+            // the add-on's user fields on the drafts, as its database setup adds them
+            StandInDatabase.EnsureTable(new AlbeVio.TelmeLorSet.DocumentDraftDataTable());
+            InsertOpenDocument("ODRF", "DRF1", 98004, "MWA-V1", "MWA-PUR3");
+            StandInDatabase.Execute("INSERT INTO \"DRF1\" (\"DocEntry\", \"LineNum\", \"VisOrder\", \"ItemCode\", \"Quantity\", \"OpenQty\", \"LineStatus\", \"WhsCode\", \"Price\", \"NumPerMsr\") " +
+                "VALUES (98004, 1, 1, 'MWA-PUR3', 5, 5, 'O', 'MWA-W1', 2, 1)");
+            StandInDatabase.Execute("UPDATE \"ODRF\" SET \"ObjType\" = '20', \"U_BXPTType\" = 'N' WHERE \"DocEntry\" = 98004");
+            StandInDatabase.Execute("UPDATE \"DRF1\" SET \"ObjType\" = '20' WHERE \"DocEntry\" = 98004");
+            StandInDatabase.Execute("DELETE FROM \"OUQR\" WHERE \"QName\" = 'bx_mobile_wh9_goodsreceiptpo_query_custom'");
+            StandInDatabase.Execute("INSERT INTO \"OUQR\" (\"IntrnalKey\", \"QCategory\", \"QName\", \"QString\") SELECT COALESCE(MAX(\"IntrnalKey\"), 0) + 1, -1, ?, ? FROM \"OUQR\"",
+                "bx_mobile_wh9_goodsreceiptpo_query_custom", "SELECT 20 AS \"DocType\", 98004 AS \"DocEntry\"");
+            try
+            {
+                TelmeLor.PagingResult result = myFixture.Controller<BXMobileLMSPurchaseOrdersController>().GetOpenAPReserveInvoicesOrPurchaseOrders(
+                    int.MinValue, "", "", DateTime.MinValue, "", 1, 0, 0, false);
+
+                TelmeLor.PurchaseDocumentBase draft = Assert.Single(result.PurchaseDocuments);
+                Assert.Equal(98004, draft.DocEntry);
+                Assert.Equal(2, draft.LineCountOpen);
+            }
+            finally
+            {
+                StandInDatabase.Execute("DELETE FROM \"OUQR\" WHERE \"QName\" = 'bx_mobile_wh9_goodsreceiptpo_query_custom'");
+            }
+        }
+
+        [Fact]
         public void PostDeliveries_AgainstASalesOrder_StoresTheDeliveryOfThePreparedLines()
         {
             InsertItemAndPartner("MWA-SAL1", "MWA-C2", "C", 20);
