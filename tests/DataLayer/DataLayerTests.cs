@@ -49,6 +49,24 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void Recordset_QueriedAgainWithOtherColumnOrder_ReadsFieldsByTheirNewPosition()
+        {
+            StandInDatabase.Execute("DELETE FROM \"OITM\" WHERE \"ItemCode\" = 'DLT-R1'");
+            StandInDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\") VALUES ('DLT-R1', 'Washer M4')");
+
+            using (BxADONETTransaction tx = new BxADONETTransaction(myParams, true))
+            using (TxISQLRecordset rs = tx.GetRecordset("SELECT \"ItemCode\", \"ItemName\" FROM \"OITM\" WHERE \"ItemCode\" = 'DLT-R1'"))
+            {
+                Assert.Equal("Washer M4", rs.GetFieldString("ItemName"));
+
+                rs.DoQuery("SELECT \"ItemName\", \"ItemCode\" FROM \"OITM\" WHERE \"ItemCode\" = 'DLT-R1'");
+                Assert.Equal("Washer M4", rs.GetFieldString("ItemName"));
+                Assert.Equal("DLT-R1", rs.GetFieldString("ItemCode"));
+                tx.Commit();
+            }
+        }
+
+        [Fact]
         public void UserTableRow_InsertedAndUpdatedThroughTheTransaction_ReadsBackChanged()
         {
             string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 20);
