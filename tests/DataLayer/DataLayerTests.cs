@@ -119,5 +119,17 @@ namespace Backend.Tests
             Assert.Equal(seq.SequenceToLong(first) + 1, seq.SequenceToLong(second));
             Assert.Equal(second, seq.QueryCurrentNumber());
         }
+
+        [Fact]
+        public void SequenceService_NumberPastTheFirstLetter_DecodesBackToItself()
+        {
+            // 10^8 is "a0000000"; 36^7 further on the leading letter moves to "b"
+            long n = 100000000L + 78364164096L;
+
+            string sequence = BxADONETSequenceService.LongToSequenceStatic(n);
+
+            Assert.Equal("b0000000", sequence);
+            Assert.Equal(n, BxADONETSequenceService.SequenceToLongStatic(sequence));
+        }
     }
 }
