@@ -153,7 +153,7 @@ namespace BxDALforADONET
         public BxDataTableAdapter Param(String name, object value)
         {
             // Always a SqlParameter, whatever provider DBTYPE_HANA selected.
-            SqlParameter sqlParam = new SqlParameter(name, value);
+            SqlParameter sqlParam = new SqlParameter(name, value ?? DBNull.Value);
             myAdapter.SelectCommand.Parameters.Add(sqlParam);
             return this;
         }
