@@ -535,6 +535,8 @@ namespace AlbeVio {
                 this.columnContactPersonCode.Caption = "Contact Person Code";
                 this.columnDocDate.Caption = "Doc Date";
                 this.columnDocDueDate.Caption = "Doc Due Date";
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnDocEntry}, true));
                 this.columnDocEntry.AllowDBNull = false;
                 this.columnDocEntry.Caption = "Pu. Ord. ID";
                 this.columnDocNum.Caption = "Pu. Ord. No";
