@@ -122,6 +122,8 @@ namespace AlbeVio {
                 this.columnIsPhantom.MaxLength = 1;
                 this.columnIssuePrimarilyBy.AllowDBNull = false;
                 this.columnIssuePrimarilyBy.Caption = "Issue Primarily By";
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnItemCode}, true));
                 this.columnItemCode.AllowDBNull = false;
                 this.columnItemCode.Caption = "Item Code";
                 this.columnItemCode.MaxLength = 50;
