@@ -237,6 +237,8 @@ namespace AlbeVio {
                 base.Columns.Add(this.columnRemarks);
                 this.columnTransactionStatus = new global::System.Data.DataColumn("TransactionStatus", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTransactionStatus);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnCode}, true));
                 // Code is required and capped at 50 characters; it is what FindByCode looks up, so
                 // a null Code would leave a row that cannot be found by key.
                 this.columnCode.AllowDBNull = false;
