@@ -15,6 +15,8 @@ namespace AlbeVio {
                 base.Columns.Add(this.columnTransactionNumber);
                 this.columnTransactionSequenceNo = new global::System.Data.DataColumn("TransactionSequenceNo", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTransactionSequenceNo);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnINMTransactionSequenceNo}, true));
                 this.columnINMTransactionSequenceNo.AllowDBNull = false;
                 this.columnINMTransactionSequenceNo.Caption = "INM Transaction Sequence No";
                 this.columnTransactionNumber.Caption = "Transaction Number";
