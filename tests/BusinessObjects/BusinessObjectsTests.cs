@@ -171,5 +171,21 @@ namespace Backend.Tests
             Assert.Equal(1, result.Rows.Count);
             Assert.Equal("Handle", Convert.ToString(result.Rows[0][result.FieldNames.IndexOf("ItemName")]));
         }
+
+        [Fact]
+        public void UserQueries_ExecuteGeneral_LeavesAPlaceholderInsideAParameterValueAsText()
+        {
+            StandInDatabase.Execute("DELETE FROM \"OITM\" WHERE \"ItemCode\" = 'BOT-Q3'");
+            StandInDatabase.Execute("INSERT INTO \"OITM\" (\"ItemCode\", \"ItemName\") VALUES ('BOT-Q3', 'Label $[code]')");
+            StandInDatabase.Execute("DELETE FROM \"OUQR\" WHERE \"QName\" = 'bot_items_by_name_and_code'");
+            StandInDatabase.Execute("INSERT INTO \"OUQR\" (\"IntrnalKey\", \"QCategory\", \"QName\", \"QString\") SELECT COALESCE(MAX(\"IntrnalKey\"), 0) + 1, -1, ?, ? FROM \"OUQR\"",
+                "bot_items_by_name_and_code", "SELECT \"ItemCode\" FROM \"OITM\" WHERE \"ItemName\" = $[name] AND \"ItemCode\" = $[code]");
+
+            TxBOImplementations.BoUserQueries.ExecuteResultTable result = new TxBOTransactions().UserQueries_ExecuteGeneral(mySession, "bot_items_by_name_and_code",
+                new Dictionary<string, object> { { "name", "Label $[code]" }, { "code", "BOT-Q3" } });
+
+            Assert.Equal(1, result.Rows.Count);
+            Assert.Equal("BOT-Q3", Convert.ToString(result.Rows[0][result.FieldNames.IndexOf("ItemCode")]));
+        }
     }
 }
