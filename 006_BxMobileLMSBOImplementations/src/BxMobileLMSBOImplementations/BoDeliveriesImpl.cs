@@ -606,6 +606,8 @@ namespace BxMobileLMSBOImplementations
                 baseLineInDoc++;
               }
             }
+            else
+              baseLineInDoc += (int)Math.Ceiling(entryRow.Quantity);
 
 
             // Scanned quantities are in inventory units and the line quantity is in sales units;
@@ -1909,6 +1911,8 @@ namespace BxMobileLMSBOImplementations
             baseLineInDoc++;
           }
         }
+        else
+          baseLineInDoc += (int)Math.Ceiling(entryRow.Quantity);
 
         dlvLines.Quantity += (double)(entryRow.Quantity / lineItemsPerUnit);
       }
