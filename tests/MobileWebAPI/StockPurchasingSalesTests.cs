@@ -145,23 +145,8 @@ namespace Backend.Tests
                 "SELECT h.\"CardCode\" || '|' || l.\"ItemCode\" || '|' || trunc(l.\"Quantity\") " +
                 "FROM \"OPDN\" h JOIN \"PDN1\" l ON l.\"DocEntry\" = h.\"DocEntry\" WHERE h.\"DocEntry\" = ?", docEntries[0]));
             Assert.Equal("C", myFixture.Scalar("SELECT \"DocStatus\" FROM \"ODRF\" WHERE \"DocEntry\" = 98003"));
-        }
-
-        [Fact]
-        public void PostGoodsReceipts_AsDraft_StoresTheEmployeeOnTheReceipt()
-        {
-            InsertItemAndPartner("MWA-PUR3", "MWA-V1", "S", 0);
-            StandInDatabase.Execute("ALTER TABLE \"ODRF\" ADD COLUMN IF NOT EXISTS \"U_BXPEmpID\" integer");
-            InsertOpenDocument("ODRF", "DRF1", 98032, "MWA-V1", "MWA-PUR3");
-            StandInDatabase.Execute("UPDATE \"ODRF\" SET \"ObjType\" = '20' WHERE \"DocEntry\" = 98032");
-            StandInDatabase.Execute("UPDATE \"DRF1\" SET \"ObjType\" = '20' WHERE \"DocEntry\" = 98032");
-
-            List<int> docEntries = myFixture.Controller<BXMobileLMSGoodsReceiptPOsController>().PostGoodsReceipts(new PostDocumentsParams()
-            {
-                HeadCodes = new List<string>() { "98032" }, EmpID = 7, IsDraft = true
-            });
-
-            Assert.Equal("7", Convert.ToString(myFixture.Scalar("SELECT \"U_BXPEmpID\" FROM \"OPDN\" WHERE \"DocEntry\" = ?", Assert.Single(docEntries))));
+            // the employee is written on the draft before it becomes the receipt
+            Assert.Equal("1", Convert.ToString(myFixture.Scalar("SELECT \"U_BXPEmpID\" FROM \"OPDN\" WHERE \"DocEntry\" = ?", docEntries[0])));
         }
 
         [Fact]
