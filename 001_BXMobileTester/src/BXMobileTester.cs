@@ -457,7 +457,7 @@ namespace BXMobileTester
             {
                string request = JsonConvert.SerializeObject(commandRequest, typeof(BaseCommand), myJsonSettings);
                StringBuilder sb = new StringBuilder();
-               sb.AppendFormat("{0}{1:D6}", MobileTester.MOBILE_HEADER, Encoding.UTF8.GetByteCount(request));
+               sb.AppendFormat(MobileTester.MOBILE_HEADER_FORMAT, MobileTester.MOBILE_HEADER, Encoding.UTF8.GetByteCount(request));
                sb.Append(request);
                byte[] buffer = Encoding.UTF8.GetBytes(sb.ToString());
 
@@ -932,7 +932,7 @@ namespace BXMobileTester
                                  string responseStr = JsonConvert.SerializeObject(
                                     response, typeof(BaseCommand), Formatting.None, myJsonSettings);
                                  StringBuilder sb = new StringBuilder();
-                                 sb.AppendFormat("{0}{1:D6}", MobileTester.MOBILE_HEADER, Encoding.UTF8.GetByteCount(responseStr));
+                                 sb.AppendFormat(MobileTester.MOBILE_HEADER_FORMAT, MobileTester.MOBILE_HEADER, Encoding.UTF8.GetByteCount(responseStr));
                                  sb.Append(responseStr);
                                  byte[] outbuf = Encoding.UTF8.GetBytes(sb.ToString());
                                  networkStream.Write(outbuf, 0, outbuf.Length);
