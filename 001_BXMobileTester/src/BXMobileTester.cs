@@ -738,11 +738,11 @@ namespace BXMobileTester
          UdpClient udpClient = null;
          try
          {
-            string parts = string.Format("{0}|{1}|{2}|{3}|{4}|{5}", 
+            string query = string.Format("{0}|{1}|{2}|{3}|{4}|{5}", 
                MobileTester.MOBILE_TESTER_QUERYCONFIG, applicationContext.PlatformType,
                applicationContext.MobileApplicationId, applicationContext.Server, 
                applicationContext.Database, applicationContext.DeviceId);
-            byte[] buffer = Encoding.UTF8.GetBytes(parts);
+            byte[] buffer = Encoding.UTF8.GetBytes(query);
 
             udpClient = new UdpClient();
             udpClient.Client.ExclusiveAddressUse = false;
