@@ -1113,12 +1113,9 @@ namespace BXMobileTester
                               string deviceId = parts[5];
 
                               bool matched = true;
-                              bool bad = false;
                               if (!string.IsNullOrEmpty(platformType))
-                                 bad = (platformType != myClientDescriptor.PlatformType);
-
-                              if (bad)
-                                 matched = false;
+                                 if (platformType != myClientDescriptor.PlatformType)
+                                    matched = false;
 
                               if (!string.IsNullOrEmpty(applicationId))
                                  if (applicationId != myClientDescriptor.ApplicationId)
