@@ -78,10 +78,9 @@ namespace TXTesterLibrary {
         }
 
         /// <summary>
-        /// True when the event hits the row header column; the literal must stay equal to
-        /// TXTestCommandContext.ROWSHEADER.
+        /// True when the event hits the row header column.
         /// </summary>
-        public bool IsRowHeaderEvent { get { return myColUID == "RowsHeader"; } }
+        public bool IsRowHeaderEvent { get { return myColUID == TXTestCommandContext.ROWSHEADER; } }
 
         /// <summary>
         /// Reads the first character of FormTypeEx, so an empty FormTypeEx throws
