@@ -393,10 +393,10 @@ namespace TXTesterLibrary
             // toggle all active menus
             foreach (int line in activeMenuLines)
             {
-                Column col7 = mx.Columns.Item("1");
+                Column col = mx.Columns.Item("1");
                 // The stored index is zero-based and cells are 1-based, hence line + 1. The lines
                 // are clicked top to bottom in the order they were collected.
-                col7.Cells.Item(line + 1).Click();
+                col.Cells.Item(line + 1).Click();
             }
         }
 
