@@ -46,10 +46,8 @@ namespace TXTesterLibrary
         }
         public override string ToString()
         {
-            string result = "{EventType=" + myEventType.ToString() + ",BeforeAction=" +
+            return "{EventType=" + myEventType.ToString() + ",BeforeAction=" +
                 myBeforeAction.ToString() + ",ActionSuccess=" + myActionSuccess.ToString() + "}";
-            
-            return result;
         }
 
     }

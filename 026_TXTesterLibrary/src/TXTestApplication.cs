@@ -408,7 +408,6 @@ namespace TXTesterLibrary
             menuForm = GetLastForm("169", ref instance);
 
             SAPbouiCOM.Items items = menuForm.Items;
-            SAPbouiCOM.Item item = items.Item("6");
             mx = (Matrix)items.Item("6").Specific;
         }
 
