@@ -208,14 +208,14 @@ namespace TXTesterLibraryWinForm
 					if (myTestParams.RemoteRun)
 						myTestParams.DebugMode = false;
 
-					string backupPath = null;
+					string logPath = null;
 					// The second argument becomes the log location when its parent directory
 					// exists; otherwise ProcessPath picks the default.
 					if (args.Length > 1)
 					{
-						backupPath = args[1];
-						if (!Directory.Exists(Path.GetDirectoryName(backupPath)))
-							backupPath = null;
+						logPath = args[1];
+						if (!Directory.Exists(Path.GetDirectoryName(logPath)))
+							logPath = null;
 					}
 
 					if (myTestParams.FullBackup)
@@ -235,7 +235,7 @@ namespace TXTesterLibraryWinForm
 						string specLogPath;
 						string[] xmlList;
 
-						if (!ProcessPath(scriptFile, backupPath, null, myTestParams, out specLogPath, out xmlList))
+						if (!ProcessPath(scriptFile, logPath, null, myTestParams, out specLogPath, out xmlList))
 						{
 							Console.WriteLine("Path " + scriptFile + " is invalid.");
 							ExitCode = 99;
@@ -476,8 +476,8 @@ namespace TXTesterLibraryWinForm
 				TxApp.AutoClickMessageBoxButton = null;
 				if (!success)
 				{
-					IBXTestScriptCommand executionStatus = (IBXTestScriptCommand)cmd;
-					TesterGUI.Error(i.ToString(), executionStatus.ExecutionStatus.Text);
+					IBXTestScriptCommand failed = (IBXTestScriptCommand)cmd;
+					TesterGUI.Error(i.ToString(), failed.ExecutionStatus.Text);
 					myLastErrorMessage = ((IBXTestScriptCommand)cmd).ExecutionStatus.Status + "\n" + ((IBXTestScriptCommand)cmd).ExecutionStatus.Text;
 					break;
 				}
@@ -781,11 +781,11 @@ namespace TXTesterLibraryWinForm
 				// them.
 				TesterGUI = new DummyTesterGUI();
 				bool subRunSucceeded;
-				using (TXTestScriptExecutor caller = new TXTestScriptExecutor(TxApp))
+				using (TXTestScriptExecutor called = new TXTestScriptExecutor(TxApp))
 				{
-					caller.myTestParams = myTestParams;
-					caller.myVariables = myVariables;
-					subRunSucceeded = caller.RunTestFileList(this, myTestParams, specLogPath, xmlList);
+					called.myTestParams = myTestParams;
+					called.myVariables = myVariables;
+					subRunSucceeded = called.RunTestFileList(this, myTestParams, specLogPath, xmlList);
 				}
 				TesterGUI = savedTesterGUI;
 				if (!subRunSucceeded)
@@ -921,13 +921,13 @@ namespace TXTesterLibraryWinForm
 		}
 
 		/// <summary>
-		/// Captures the whole primary screen; height and width hold its top and left edge. A failed
-		/// capture is logged and nothing is saved. An empty file name becomes "screenshot.png".
+		/// Captures the whole primary screen. A failed capture is logged and nothing is saved. An
+		/// empty file name becomes "screenshot.png".
 		/// </summary>
 		public void SaveScreenshot(Window form, string file)
 		{
-			int height = Screen.PrimaryScreen.Bounds.Top;
-			int width = Screen.PrimaryScreen.Bounds.Left;
+			int top = Screen.PrimaryScreen.Bounds.Top;
+			int left = Screen.PrimaryScreen.Bounds.Left;
 			int nScreenHeight = Screen.PrimaryScreen.Bounds.Height;
 			int nScreenWidth = Screen.PrimaryScreen.Bounds.Width;
 			Size size = new Size(nScreenWidth, nScreenHeight);
@@ -935,7 +935,7 @@ namespace TXTesterLibraryWinForm
 			Graphics graphics = Graphics.FromImage(image);
 			try
 			{
-				graphics.CopyFromScreen(width, height, 0, 0, size, CopyPixelOperation.SourceCopy);
+				graphics.CopyFromScreen(left, top, 0, 0, size, CopyPixelOperation.SourceCopy);
 			}
 			catch (Exception e)
 			{
@@ -1980,10 +1980,10 @@ namespace TXTesterLibraryWinForm
 						break;
 					case WhiteUITypes.it_CheckBox:
 						{
-							CheckBox textBox = ((UIItemContainer)TxApp.Window).Get<CheckBox>(searchCriteria);
+							CheckBox checkBox = ((UIItemContainer)TxApp.Window).Get<CheckBox>(searchCriteria);
 							if (value == "N" || value == "Y")
 							{
-								textBox.Checked = value == "Y";
+								checkBox.Checked = value == "Y";
 							}
 							else
 								throw new ScriptErrorException("A checkbox value can only be Y or N");
