@@ -478,7 +478,7 @@ namespace TXTesterLibraryWinForm
 				{
 					IBXTestScriptCommand failed = (IBXTestScriptCommand)cmd;
 					TesterGUI.Error(i.ToString(), failed.ExecutionStatus.Text);
-					myLastErrorMessage = ((IBXTestScriptCommand)cmd).ExecutionStatus.Status + "\n" + ((IBXTestScriptCommand)cmd).ExecutionStatus.Text;
+					myLastErrorMessage = failed.ExecutionStatus.Status + "\n" + failed.ExecutionStatus.Text;
 					break;
 				}
 				TesterGUI.StepHappened();
@@ -1968,19 +1968,19 @@ namespace TXTesterLibraryWinForm
 
 							if (IItem is MultilineTextBox)
 							{
-								MultilineTextBox textBox = ((UIItemContainer)TxApp.Window).Get<MultilineTextBox>(searchCriteria);
+								MultilineTextBox textBox = TxApp.Window.Get<MultilineTextBox>(searchCriteria);
 								textBox.Text = value;
 							}
 							else
 							{
-								TextBox textBox = ((UIItemContainer)TxApp.Window).Get<TextBox>(searchCriteria);
+								TextBox textBox = TxApp.Window.Get<TextBox>(searchCriteria);
 								textBox.Text = value;
 							}
 						}
 						break;
 					case WhiteUITypes.it_CheckBox:
 						{
-							CheckBox checkBox = ((UIItemContainer)TxApp.Window).Get<CheckBox>(searchCriteria);
+							CheckBox checkBox = TxApp.Window.Get<CheckBox>(searchCriteria);
 							if (value == "N" || value == "Y")
 							{
 								checkBox.Checked = value == "Y";
@@ -1992,8 +1992,8 @@ namespace TXTesterLibraryWinForm
 					case WhiteUITypes.it_Panel:
 						if (((string)itemId).StartsWith("cb"))
 						{//checkbox with value Y or N
-							Panel checkboxPanel = ((UIItemContainer)TxApp.Window).Get<Panel>(searchCriteria);
-							if ((value == "N" || value == "Y") && value != ((UIItem)checkboxPanel).Text) ((UIItem)checkboxPanel).Click();
+							Panel checkboxPanel = TxApp.Window.Get<Panel>(searchCriteria);
+							if ((value == "N" || value == "Y") && value != checkboxPanel.Text) checkboxPanel.Click();
 						}
 						else throw new WhiteException(string.Format("Item type ({0}) is not recognized yet.", itemType));
 						break;
