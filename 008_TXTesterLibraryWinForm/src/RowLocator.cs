@@ -18,12 +18,11 @@ namespace TXTesterLibraryWinForm
         public Condition(string columnID, string condOper, string val, TXTestScriptExecutor tex)
         {
             OrigValue = val;
-            string newVal = val;
             // A missing operator means equality.
             if (string.IsNullOrEmpty(condOper)) condOper = "=";
             ColumnID = columnID;
             CondOper = condOper;
-            Value = newVal;
+            Value = val;
         }
 
         /// <summary>

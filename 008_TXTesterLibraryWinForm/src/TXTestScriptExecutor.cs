@@ -371,7 +371,6 @@ namespace TXTesterLibraryWinForm
 					{
 						Directory.CreateDirectory(specLogPath);
 					}
-					FileInfo info = new FileInfo(file);
 					// Script "a.xml" logs to "a.log.xml" inside specLogPath.
 					XmlLogPath = Path.Combine(specLogPath, Path.GetFileNameWithoutExtension(file) + ".log.xml");
 				}
@@ -2018,7 +2017,6 @@ namespace TXTesterLibraryWinForm
 			{
 				CommandExecutionStarted(cmd);
 				Thread.Sleep(5000);
-				Dictionary<string, string> variables = new Dictionary<string, string>();
 				Thread.Sleep(1000);
 				BXTestScriptComment c = new BXTestScriptComment { Text = cmd.Text, Position = cmd.Position, PositionSpecified = cmd.PositionSpecified };
 				Execute(c);
@@ -2097,7 +2095,6 @@ namespace TXTesterLibraryWinForm
 
 			if (Directory.Exists(inPath))
 			{
-				xmlList = new string[Directory.GetFiles(inPath, "*.xml").Length];
 				xmlList = Directory.GetFiles(inPath, "*.xml");
 				Array.Sort(xmlList);
 				if (caller == null && logPath != null) specLogPath = Path.GetFullPath(logPath).TrimEnd('\\') + "\\";
@@ -2215,8 +2212,7 @@ namespace TXTesterLibraryWinForm
 		/// </summary>
 		protected static bool ExecuteCommand(string exe, string args, bool waitForExit)
 		{
-			var workingDirectory = (string)null;
-			Process prog = RunCommand(exe, args, waitForExit, 20 * 60, workingDirectory);
+			Process prog = RunCommand(exe, args, waitForExit, 20 * 60, null);
 			return (prog.ExitCode == 0);
 		}
 
