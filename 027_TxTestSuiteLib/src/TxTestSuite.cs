@@ -527,11 +527,11 @@ namespace TxTestSuiteLib
         protected string GetPlatform(TxTestSuiteScript.PlatformType platformType)
         {
             switch (platformType) {
-                case TxTestSuiteScript.PlatformType.SBO: return "SBO";
-                case TxTestSuiteScript.PlatformType.WinForm: return "WinForm";
-                case TxTestSuiteScript.PlatformType.Android: return "Android";
-                case TxTestSuiteScript.PlatformType.iOS: return "iOS";
-                case TxTestSuiteScript.PlatformType.WinUniversal: return "WinUniversal";
+                case TxTestSuiteScript.PlatformType.SBO: return BXMobileTester.MobilePlatformType.SBO;
+                case TxTestSuiteScript.PlatformType.WinForm: return BXMobileTester.MobilePlatformType.WinForm;
+                case TxTestSuiteScript.PlatformType.Android: return BXMobileTester.MobilePlatformType.Android;
+                case TxTestSuiteScript.PlatformType.iOS: return BXMobileTester.MobilePlatformType.iOS;
+                case TxTestSuiteScript.PlatformType.WinUniversal: return BXMobileTester.MobilePlatformType.WinUniversal;
                 default: return null;
             }
         }
