@@ -287,8 +287,7 @@ namespace TxTestSuiteLib
             string path = curAssembly.CodeBase;
 
             if (path.StartsWith("file:///")) path = path.Substring("file:///".Length); // Hacks
-            string localPath = Path.GetDirectoryName(path);
-            return localPath;
+            return Path.GetDirectoryName(path);
         }
 
         protected void LoadSets()
@@ -1031,8 +1030,7 @@ namespace TxTestSuiteLib
             // test runs its items as a command block.
             if ((test.Filename != null && test.Filename.Length > 0) || !string.IsNullOrEmpty(test.WinFormApplicationId))
             {
-                bool test_ok = ExecuteTestFile(test);
-                return test_ok;
+                return ExecuteTestFile(test);
             }
             else
             {
