@@ -702,10 +702,10 @@ namespace TxTestSuiteLib
             bool waitForExit = true;
             if (cmd.BackgroundSpecified && cmd.Background)
                 waitForExit = false;
-            Process rs = RunCommand(commandFileName, commandFileArguments, waitForExit, TestFileXMLTimeoutSeconds, cmd.WorkingDirectory);
+            Process process = RunCommand(commandFileName, commandFileArguments, waitForExit, TestFileXMLTimeoutSeconds, cmd.WorkingDirectory);
             if (!waitForExit)
             {
-                if (rs == null)
+                if (process == null)
                 {
                     LogStatus(test, TxTestMessageTypeEnum.Message, "Failed");
                     return false;
@@ -721,15 +721,15 @@ namespace TxTestSuiteLib
                 // A command that was waited for is unregistered, so abort does not try to kill it.
                 // If the timeout passed before it exited, ExitCode throws, and the exception
                 // reaches the test's catch.
-                myRunningProcessList.Remove(rs);
-                if (!cmd.IgnoreExitCode && rs.ExitCode != 0)
+                myRunningProcessList.Remove(process);
+                if (!cmd.IgnoreExitCode && process.ExitCode != 0)
                 {
-                    LogStatus(test, TxTestMessageTypeEnum.Message, "Failed, exit code: " + rs.ExitCode);
+                    LogStatus(test, TxTestMessageTypeEnum.Message, "Failed, exit code: " + process.ExitCode);
                     return false;
                 }
                 else
                 {
-                    LogStatus(test, TxTestMessageTypeEnum.Message, "Finished, exit code: " + rs.ExitCode);
+                    LogStatus(test, TxTestMessageTypeEnum.Message, "Finished, exit code: " + process.ExitCode);
                     return true;
                 }
             }
@@ -741,10 +741,10 @@ namespace TxTestSuiteLib
 
             LogStatus(test, TxTestMessageTypeEnum.Message, "Execute: " + exe + " " + args);
 
-            Process rs = RunCommand(exe, args, waitForExit, TestFileXMLTimeoutSeconds, workingdir);
+            Process process = RunCommand(exe, args, waitForExit, TestFileXMLTimeoutSeconds, workingdir);
             if (!waitForExit)
             {
-                if (rs == null)
+                if (process == null)
                 {
                     LogStatus(test, TxTestMessageTypeEnum.Message, "Failed");
                     return false;
@@ -757,17 +757,17 @@ namespace TxTestSuiteLib
             }
             else
             {
-                myRunningProcessList.Remove(rs);
+                myRunningProcessList.Remove(process);
                 // Unlike Cmd_Execute, any non-zero exit code fails here, because there is no
                 // ignore option.
-                if (!false && rs.ExitCode != 0)
+                if (!false && process.ExitCode != 0)
                 {
-                    LogStatus(test, TxTestMessageTypeEnum.Message, "Failed, exit code: " + rs.ExitCode);
+                    LogStatus(test, TxTestMessageTypeEnum.Message, "Failed, exit code: " + process.ExitCode);
                     return false;
                 }
                 else
                 {
-                    LogStatus(test, TxTestMessageTypeEnum.Message, "Finished, exit code: " + rs.ExitCode);
+                    LogStatus(test, TxTestMessageTypeEnum.Message, "Finished, exit code: " + process.ExitCode);
                     return true;
                 }
             }
