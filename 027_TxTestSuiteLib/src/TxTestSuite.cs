@@ -1172,11 +1172,11 @@ namespace TxTestSuiteLib
                         // taken.
                         if (hasIncludeInSetTag)
                         {
-                            if (!ExcludeNodeFromSet(testObj, setName)) retList.Add(o2 as TxTestSuiteScript.TestSuiteTestGroupTest);
+                            if (!ExcludeNodeFromSet(testObj, setName)) retList.Add(testObj);
                         }
                         else
                         {
-                            if (IncludeNodeInSet(testObj, setName)) retList.Add(o2 as TxTestSuiteScript.TestSuiteTestGroupTest);
+                            if (IncludeNodeInSet(testObj, setName)) retList.Add(testObj);
                         }
                     }
                 }
