@@ -710,18 +710,18 @@ protected void StartLicensing() {
 
         protected virtual void TestStrategiesIncoming() {
 
-            int tempDocNum = BusinessTransactions.GetNumberingSeriesForDocType(DBConnectionParams, TelmeLorSet.VVDocumentTypeEnum.StockTransfer);
+            int stockTransferSeries = BusinessTransactions.GetNumberingSeriesForDocType(DBConnectionParams, TelmeLorSet.VVDocumentTypeEnum.StockTransfer);
             // The strategy comes from the config value and is run with replenishment false. The
             // numbering series used is the one for mobile inventory transfer.
-            BusinessTransactions.StockTransfers_RunRefillStrategyIfNeeded(DBConnectionParams, BusinessTransactions.GetConfigValue(DBConnectionParams, "BXMISUQN", "bx_mobile_wh9_strategy_incoming"), false, -1, tempDocNum);
+            BusinessTransactions.StockTransfers_RunRefillStrategyIfNeeded(DBConnectionParams, BusinessTransactions.GetConfigValue(DBConnectionParams, "BXMISUQN", "bx_mobile_wh9_strategy_incoming"), false, -1, stockTransferSeries);
         }
 
         protected virtual void TestStrategiesReplenishment() {
 
-            int tempDocNum = BusinessTransactions.GetNumberingSeriesForDocType(DBConnectionParams, TelmeLorSet.VVDocumentTypeEnum.StockTransfer);
+            int stockTransferSeries = BusinessTransactions.GetNumberingSeriesForDocType(DBConnectionParams, TelmeLorSet.VVDocumentTypeEnum.StockTransfer);
             // This uses the same call as the incoming test, but with the replenishment strategy
             // config and the flag set to true.
-            BusinessTransactions.StockTransfers_RunRefillStrategyIfNeeded(DBConnectionParams, BusinessTransactions.GetConfigValue(DBConnectionParams, "BXMRSUQN", "bx_mobile_wh9_strategy_replenishment"), true, -1, tempDocNum);
+            BusinessTransactions.StockTransfers_RunRefillStrategyIfNeeded(DBConnectionParams, BusinessTransactions.GetConfigValue(DBConnectionParams, "BXMRSUQN", "bx_mobile_wh9_strategy_replenishment"), true, -1, stockTransferSeries);
         }
 
         protected virtual void TestAttilaStuff() {
