@@ -231,7 +231,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
                 if (!BxCoreUtility.IsEmpty(docLine))
                     Int32.TryParse(docLine, out docLineFlt);
 
-                TelmeLorSet.ITJournalDataTable ret = App.BusinessTransactions.
+                TelmeLorSet.ITJournalDataTable journalRows = App.BusinessTransactions.
                    ITJournal_QueryForManyFilters(App.DBConnectionParams, batchNum, lotNum, itemCode, warehouseCode,
                     fromDate, toDate, binCode, docTypeFlt,
                     docNumFlt, docEntryFlt, docLineFlt, cardCode, cardName, MaxRowsCount + 1, orderByDateBackward);
@@ -240,7 +240,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
 
 
                 App.IncrementProgressBar();
-                myJournalRowsGrid.FillGrid(ret);
+                myJournalRowsGrid.FillGrid(journalRows);
 
 
             }
@@ -292,13 +292,13 @@ namespace BxMobileLMSCore.BxMobileLMSForms
                 AddColumnForDataColumn(TelmeLorSet.Me.ITJournal.DocDateSBOColumn).Editable = false;
                 AddColumnForDataColumn(TelmeLorSet.Me.ITJournal.IsIncomingSBOColumn).Editable = false;
 
-                BxGridColumn cbbx = AddColumnForDataColumn(TelmeLorSet.Me.ITJournal.DocTypeSBOColumn);
-                cbbx.ComboDisplayDescription = true;
-                cbbx.Editable = false;
+                BxGridColumn docType = AddColumnForDataColumn(TelmeLorSet.Me.ITJournal.DocTypeSBOColumn);
+                docType.ComboDisplayDescription = true;
+                docType.Editable = false;
                 BxGridColumn docEntry = AddColumnForDataColumn(TelmeLorSet.Me.ITJournal.DocEntrySBOColumn);
                 docEntry.Editable = false;
                 docEntry.Visible = false;
-                AddColumnForDataColumnDocNum(TelmeLorSet.Me.ITJournal.DocNumSBOColumn, cbbx, docEntry).Editable = false;
+                AddColumnForDataColumnDocNum(TelmeLorSet.Me.ITJournal.DocNumSBOColumn, docType, docEntry).Editable = false;
 
                 AddColumnForDataColumn(TelmeLorSet.Me.ITJournal.DocLineNumSBOColumn).Editable = false;
                 AddColumnForDataColumn(TelmeLorSet.Me.ITJournal.CommentSBOColumn).Editable = false;

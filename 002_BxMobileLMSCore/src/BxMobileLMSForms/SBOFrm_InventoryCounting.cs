@@ -167,11 +167,11 @@ namespace BxMobileLMSCore.BxMobileLMSForms
                                 invcounting.BatchNumber,
                                 invcounting.SerialNumber
                             };
-                        List<object> list2 = new List<object>(values);
+                        List<object> lineValues = new List<object>(values);
                         if (!String.IsNullOrEmpty(name))
-                            list2.Add(name);
+                            lineValues.Add(name);
 
-                        dataString += CreateStringWithTabs(list2.ToArray()) + Environment.NewLine;
+                        dataString += CreateStringWithTabs(lineValues.ToArray()) + Environment.NewLine;
                     }
 
                     // UTF-16 little-endian with no byte order mark; a reader has to be told the
