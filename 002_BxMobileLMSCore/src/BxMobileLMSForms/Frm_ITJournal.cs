@@ -331,7 +331,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
 
                     // The cap is read from the form so that the grid truncates at the same value
                     // that was used to build the query.
-                    int maxRowsCount = ((Frm_ITJournal)(object)ContainerForm).MaxRowsCount;
+                    int maxRowsCount = ((Frm_ITJournal)ContainerForm).MaxRowsCount;
 
 
                     SBODataTableDA sbotbl = GetDataTableData();
@@ -452,7 +452,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
                         // Serial and batch data are keyed by message and bin location together,
                         // because the same message ID can appear on several rows with different
                         // locations; for message 42 in bin A1 the key is "42$$$A1".
-                        string keyForDictionary = messageId.ToString() + "$$$" + locationCode.ToString();
+                        string keyForDictionary = messageId.ToString() + "$$$" + locationCode;
 
                         // Each journal row's details are queried once per grid fill; later clicks
                         // on the same row reuse the cached table until FillGrid clears the cache.
