@@ -423,8 +423,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
             protected virtual int GetSelectedRow()
             {
                 if (AsGrid.Rows == null || AsGrid.Rows.SelectedRows == null || AsGrid.Rows.SelectedRows.Count == 0) return -1;
-                int ret = AsGrid.Rows.SelectedRows.Item(0, BoOrderType.ot_RowOrder);
-                return ret;
+                return AsGrid.Rows.SelectedRows.Item(0, BoOrderType.ot_RowOrder);
             }
 
             public override void ItemEvent_ItemPressed(BxItemEvent eventData, BxBubbleEvent bubbleEvent)
