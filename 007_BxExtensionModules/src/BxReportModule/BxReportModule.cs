@@ -261,20 +261,20 @@ namespace BxExtensionModules.BxReportModule
         /// </summary>
         private string GenerateXMLDataFilename(string layout)
         {
-            string tmpDir;
+            string outputDir;
             string layoutName = System.IO.Path.GetFileNameWithoutExtension(layout);
 
             if (!BxCoreUtility.IsEmpty(XMLReportDataOutputDirectory))
-                tmpDir = XMLReportDataOutputDirectory;
+                outputDir = XMLReportDataOutputDirectory;
             else
-                tmpDir = App.GetBxApplicationPath("XMLReportData");
+                outputDir = App.GetBxApplicationPath("XMLReportData");
 
             // The counter is appended straight after the seconds with no separator, so "…0910" can
             // be second 09 with i = 10, or second 091 with i = 0.
             for (int i = 0; i < MaxXMLFileNumTries; i++)
             {
                 string n = App.GetDateTimeNow().ToString("yyyyMMddHHmmss") + i.ToString();
-                string fn = System.IO.Path.Combine(tmpDir, layoutName + "-" + n + "-data.xml");
+                string fn = System.IO.Path.Combine(outputDir, layoutName + "-" + n + "-data.xml");
                 if (!System.IO.File.Exists(fn))
                     return fn;
             }
@@ -288,20 +288,20 @@ namespace BxExtensionModules.BxReportModule
         /// </summary>
         private string GeneratePDFFilename(string reportType)
         {
-            string tmpDir;
+            string outputDir;
 
             if (!BxCoreUtility.IsEmpty(PDFOutputDirectory))
-                tmpDir = PDFOutputDirectory;
+                outputDir = PDFOutputDirectory;
             else
-                tmpDir = App.GetBxApplicationPath("PDF");
+                outputDir = App.GetBxApplicationPath("PDF");
 
             DateTime d = App.GetDateTimeNow();
             string time = d.Year.ToString() + "-" + d.Month.ToString() + "-" + d.Day.ToString() + "-" + 
                 d.Hour.ToString() + "-" + d.Minute.ToString() + "-" + d.Second.ToString();
 
-            // tmpDir goes into the format string, so a folder path with braces would break
+            // outputDir goes into the format string, so a folder path with braces would break
             // String.Format.
-            return String.Format(tmpDir + "\\{0}-{1}.pdf", time, reportType);
+            return String.Format(outputDir + "\\{0}-{1}.pdf", time, reportType);
         }
         #endregion
 

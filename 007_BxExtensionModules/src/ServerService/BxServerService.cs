@@ -131,10 +131,10 @@ namespace BxExtensionModules.ServerService
         /// </summary>
         public static void Initialize(BxApplication app, string application, string password, string url)
         {
-            string company = app.DICompany.UserName;
-            string client = app.SBOCompany.DatabaseName;
+            string client = app.DICompany.UserName;
+            string company = app.SBOCompany.DatabaseName;
 
-            myInstance = new BxServerService(app, company, application, password, client, url);
+            myInstance = new BxServerService(app, client, application, password, company, url);
             try
             {
                 myInstance.StartupTest();

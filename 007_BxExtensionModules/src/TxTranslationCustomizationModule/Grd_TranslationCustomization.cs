@@ -129,8 +129,8 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
 
                 // At most 500 rows are shown; for example, a table of 730 rows fills 500 grid rows
                 // and shows the truncation message once.
-                int taxRows = Math.Min(table.Count, 500);
-                InitRows(taxRows);
+                int rowCount = Math.Min(table.Count, 500);
+                InitRows(rowCount);
                  
                 SBODataTableDA dt = GetDataTableData();
 
