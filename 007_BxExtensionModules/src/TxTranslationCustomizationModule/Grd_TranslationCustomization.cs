@@ -129,7 +129,7 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
 
                 // At most 500 rows are shown; for example, a table of 730 rows fills 500 grid rows
                 // and shows the truncation message once.
-                int rowCount = Math.Min(table.Count, 500);
+                int rowCount = Math.Min(table.Count, TxTranslationCustomizationForm.MAXROWS);
                 InitRows(rowCount);
                  
                 SBODataTableDA dt = GetDataTableData();
@@ -137,9 +137,9 @@ namespace BxExtensionModules.TxTranslationCustomizationModule
                 int index = 0;
                 foreach(TxDataSet.TranslationCustomizationRow row in table)
                 {
-                    if (index >= 500)
+                    if (index >= TxTranslationCustomizationForm.MAXROWS)
                     {
-                        App.ShowBlueText(F.ResultHasBeenTruncatedBecauseItContainsMoreThanXRowsTryToUseMoreRestrictiveFiltersFormat(500));
+                        App.ShowBlueText(F.ResultHasBeenTruncatedBecauseItContainsMoreThanXRowsTryToUseMoreRestrictiveFiltersFormat(TxTranslationCustomizationForm.MAXROWS));
                         break;
                     }
 
