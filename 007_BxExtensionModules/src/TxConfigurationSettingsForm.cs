@@ -342,52 +342,52 @@ namespace BxExtensionModules
                         switch( item.ValueType )
                         {
                             case TxDataSet.VVConfigurationValueTypesEnum.String:
-                                string s1 = myConfigService.GetSettingString( item );
-                                string s2 = GetUDSStringValue( item.Code );
+                                string storedString = myConfigService.GetSettingString( item );
+                                string enteredString = GetUDSStringValue( item.Code );
 
-                                if( s1 != s2 )
-                                    myConfigService.SetSettingString( item, s2 );
+                                if( storedString != enteredString )
+                                    myConfigService.SetSettingString( item, enteredString );
                                 break;
                             case TxDataSet.VVConfigurationValueTypesEnum.Integer:
-                                int i1 = myConfigService.GetSettingInt( item );
-                                int i2 = GetUDSIntValue( item.Code );
+                                int storedInt = myConfigService.GetSettingInt( item );
+                                int enteredInt = GetUDSIntValue( item.Code );
 
-                                if( i1 != i2 )
-                                    myConfigService.SetSettingInt( item, i2 );
+                                if( storedInt != enteredInt )
+                                    myConfigService.SetSettingInt( item, enteredInt );
                                 break;
 
                             case TxDataSet.VVConfigurationValueTypesEnum.Float:
-                                double d1 = myConfigService.GetSettingDouble( item );
-                                double d2 = Convert.ToDouble( GetUDSDecimalValue( item.Code ) );
+                                double storedDouble = myConfigService.GetSettingDouble( item );
+                                double enteredDouble = Convert.ToDouble( GetUDSDecimalValue( item.Code ) );
 
-                                if( d1 != d2 )
-                                    myConfigService.SetSettingDouble( item, d2 );
+                                if( storedDouble != enteredDouble )
+                                    myConfigService.SetSettingDouble( item, enteredDouble );
                                 break;
 
                             case TxDataSet.VVConfigurationValueTypesEnum.Boolean:
-                                bool b1 = myConfigService.GetSettingBool( item );
-                                bool b2 = GetUDSBoolValue( item.Code );
+                                bool storedBool = myConfigService.GetSettingBool( item );
+                                bool enteredBool = GetUDSBoolValue( item.Code );
 
-                                if( b1 != b2 )
-                                    myConfigService.SetSettingBool( item, b2 );
+                                if( storedBool != enteredBool )
+                                    myConfigService.SetSettingBool( item, enteredBool );
                                 break;
 
                             case TxDataSet.VVConfigurationValueTypesEnum.Time:
-                                DateTime dt1 = myConfigService.GetSettingDate( item );
-                                DateTime dt2 = GetUDSDateTimeValue( item.Code );
+                                DateTime storedTime = myConfigService.GetSettingDate( item );
+                                DateTime enteredTime = GetUDSDateTimeValue( item.Code );
 
-                                if( dt1 != dt2 )
-                                    myConfigService.SetSettingDate( item, dt2 );
+                                if( storedTime != enteredTime )
+                                    myConfigService.SetSettingDate( item, enteredTime );
                                 break;
 
                             case TxDataSet.VVConfigurationValueTypesEnum.FileName:
                             case TxDataSet.VVConfigurationValueTypesEnum.FileNameMustExists:
                             case TxDataSet.VVConfigurationValueTypesEnum.Path:
-                                string s3 = myConfigService.GetSettingString( item );
-                                string s4 = GetUDSStringValue( item.Code );
+                                string storedPath = myConfigService.GetSettingString( item );
+                                string enteredPath = GetUDSStringValue( item.Code );
 
-                                if( s3 != s4 )
-                                    myConfigService.SetSettingString( item, s4 );
+                                if( storedPath != enteredPath )
+                                    myConfigService.SetSettingString( item, enteredPath );
                                 break;
 
                             case TxDataSet.VVConfigurationValueTypesEnum.ValidValues:
@@ -396,10 +396,10 @@ namespace BxExtensionModules
 
                                 if( vVal != null )
                                 {
-                                    string vt1 = myConfigService.GetSettingString( item );
+                                    string storedValue = myConfigService.GetSettingString( item );
 
                                     // Compares against the value text, as loading selects by value.
-                                    if( vt1 != vVal.Value )
+                                    if( storedValue != vVal.Value )
                                         myConfigService.SetSettingString( item, vVal.Value );
                                 }
                                 break;
