@@ -49,14 +49,14 @@ namespace BXSRFTools
                 p.FormType = TYPE_ID;
                 p.UniqueID = FORM_UID;
 
-                bool existed = false;
+                bool created = false;
                 try
                 {
                     frm = myApp.Forms.AddEx( p );
 
                     // The flag is set only when this call created the form, so the data source and
                     // button are added just once.
-                    existed = true;
+                    created = true;
                 }
                 catch ( Exception ex1 )
                 {
@@ -80,7 +80,7 @@ namespace BXSRFTools
 
                 }
 
-                if ( existed )
+                if ( created )
                 {
                     // The message travels as long text in this data source, so it can hold up to
                     // 65000 characters.

@@ -24,9 +24,9 @@ namespace BXSRFTools
 		public SRFChooseFromList Find(string uid)
 		{
 			if( ChooseFromList != null )
-				foreach( SRFChooseFromList vqe in ChooseFromList )
-					if(vqe.UniqueID == uid)
-						return vqe;
+				foreach( SRFChooseFromList cfl in ChooseFromList )
+					if(cfl.UniqueID == uid)
+						return cfl;
 			return null;
 		}
 	}
