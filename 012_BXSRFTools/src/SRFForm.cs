@@ -218,14 +218,14 @@ namespace BXSRFTools
 
         public SRFItem Add(SRFItem item)
         {
-            this.GetItemsForAction("add").Add(item);
+            this.GetItemsForAction(SRFApplication.ACTION_ADD).Add(item);
 
             return item;
         }
 
         public SRFItem Update(SRFItem item)
         {
-            this.GetItemsForAction("update").Add(item);
+            this.GetItemsForAction(SRFApplication.ACTION_UPDATE).Add(item);
 
             return item;
         }
@@ -432,7 +432,7 @@ namespace BXSRFTools
             if (this.datasources.dbdatasources.action == null)
             {
                 this.datasources.dbdatasources.action = new SRFDBDataSources_Action();
-                this.datasources.dbdatasources.action.type = "add";
+                this.datasources.dbdatasources.action.type = SRFApplication.ACTION_ADD;
             }
             if (this.datasources.dbdatasources.action.datasource == null) this.datasources.dbdatasources.action.datasource = new List<SRFDBDataSource>();
 
@@ -447,7 +447,7 @@ namespace BXSRFTools
             if (this.datasources.userdatasources.action == null)
             {
                 this.datasources.userdatasources.action = new SRFUserdataSources_Action();
-                this.datasources.userdatasources.action.type = "add";
+                this.datasources.userdatasources.action.type = SRFApplication.ACTION_ADD;
             }
             if (this.datasources.userdatasources.action.datasource == null) this.datasources.userdatasources.action.datasource = new List<SRFUserDataSource>();
 
@@ -467,7 +467,7 @@ namespace BXSRFTools
             if (this.FormMenu.Menus.action.Count == 0)
             {
                 SRFMenus_Action action = new SRFMenus_Action();
-                action.type = "add";
+                action.type = SRFApplication.ACTION_ADD;
                 this.FormMenu.Menus.action.Add(action);
             }
             if (this.FormMenu.Menus.action[0].Menu == null) this.FormMenu.Menus.action[0].Menu = new List<SRFMenu>();
@@ -482,7 +482,7 @@ namespace BXSRFTools
             if (this.ChooseFromListCollection.action == null)
             {
                 this.ChooseFromListCollection.action = new SRFChooseFromListCollection_Action();
-                this.ChooseFromListCollection.action.type = "add";
+                this.ChooseFromListCollection.action.type = SRFApplication.ACTION_ADD;
             }
             if (this.ChooseFromListCollection.action.ChooseFromList == null) this.ChooseFromListCollection.action.ChooseFromList = new List<SRFChooseFromList>();
 
@@ -514,7 +514,7 @@ namespace BXSRFTools
             if (this.Menus == null) this.Menus = new SRFMenus();
             if (this.Menus.action == null) this.Menus.action = new List<SRFMenus_Action>();
 
-            string type = enabled ? "enable" : "disable";
+            string type = enabled ? SRFApplication.ACTION_MENUS_ENABLE : SRFApplication.ACTION_MENUS_DISABLE;
 
             SRFMenus_Action action = this.FindMenusFor(type);
             if (action == null)

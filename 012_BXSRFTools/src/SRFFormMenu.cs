@@ -30,7 +30,7 @@ namespace BXSRFTools
 			if(action.Count==0)
 			{
 				action.Add( new SRFMenus_Action() );
-				action[0].type = "add";
+				action[0].type = SRFApplication.ACTION_ADD;
 			}
 			if(action[0].Menu == null)
 				action[0].Menu = new List<SRFMenu>();

@@ -275,7 +275,7 @@ namespace BXSRFTools
 			if(action == null)
 			{
 				action = new SRFValidValues_Action();
-				action.type = "add";
+				action.type = SRFApplication.ACTION_ADD;
 			}
 			if(action.ValidValue == null)
 				action.ValidValue = new List<SRFValidValue>();
