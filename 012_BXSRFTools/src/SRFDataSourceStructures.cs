@@ -290,8 +290,7 @@ namespace BXSRFTools
         /// </summary>
         public int GetIntValue(int defaultValue)
         {
-            double dblDef = defaultValue;
-            return (int)this.GetDoubleValue(dblDef);
+            return (int)this.GetDoubleValue(defaultValue);
         }
         public double GetDoubleValue(double defaultValue)
         {
