@@ -388,7 +388,6 @@ namespace BXMobileLMSBLL
             {
                 // The pick list stays marked pending for the whole post and custom query step, and
                 // the finally block releases it even when posting or the custom query throws.
-
                 var session = Sessions[request.AuthenticationContext];
                 BxMobileLMSBusinessTransactions wh9BLL = FensanixScanBLLs[request.AuthenticationContext];
                 bool succeeded = wh9BLL.SetAndPostMobilePickings(session, myDataConverter.ToMobilePickingDataTable(mobilePickingParams),
@@ -614,7 +613,6 @@ namespace BXMobileLMSBLL
 
             try
             {
-
                 var session = Sessions[request.AuthenticationContext];
                 BxMobileLMSBusinessTransactions wh9BLL = FensanixScanBLLs[request.AuthenticationContext];
 
