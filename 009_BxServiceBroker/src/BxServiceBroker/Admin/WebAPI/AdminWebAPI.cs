@@ -370,7 +370,7 @@ namespace BxServiceBroker.Admin.WebAPI
         {
             List<BrokerDatabaseEntry> result = new List<BrokerDatabaseEntry>();
             var statusInfo = myModuleManager.GetStatusInfo();
-            var serverName = statusInfo.DefaultDatabase;
+            var defaultDatabase = statusInfo.DefaultDatabase;
 
             foreach (var db in statusInfo.Databases)
             {
@@ -378,7 +378,7 @@ namespace BxServiceBroker.Admin.WebAPI
                 {
                     CompanyName = db.CompanyName,
                     DatabaseName = db.DatabaseName,
-                    IsDefault = serverName == db.DatabaseName
+                    IsDefault = defaultDatabase == db.DatabaseName
                 });
             }
             return result;
