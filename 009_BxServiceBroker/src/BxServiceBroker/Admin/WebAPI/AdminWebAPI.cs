@@ -145,8 +145,7 @@ namespace BxServiceBroker.Admin.WebAPI
         [HttpGet]
         public List<RequestLogEntry> GetAllLogs()
         {
-            var result = (List<RequestLogEntry>) myModuleManager.GetLogsReverseOrder(100);
-            return result;
+            return (List<RequestLogEntry>) myModuleManager.GetLogsReverseOrder(100);
         }
 
         //===========================================================================
@@ -179,8 +178,7 @@ namespace BxServiceBroker.Admin.WebAPI
         [HttpGet]
         public List<RequestStatistics> GetPageStatistics()
         {
-            var result = myModuleManager.GetPageStatitics();
-            return result;
+            return myModuleManager.GetPageStatitics();
         }
 
 
