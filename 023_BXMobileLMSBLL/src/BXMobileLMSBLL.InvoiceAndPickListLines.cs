@@ -124,9 +124,7 @@ namespace BXMobileLMSBLL
         {
             var session = Sessions[request.AuthenticationContext];
             var wh9BLL = FensanixScanBLLs[request.AuthenticationContext];
-            var retval = wh9BLL.DeliveryLines_GetSalesOrderLinesForEntry(session, docEntry, branchId);
-
-            return retval;
+            return wh9BLL.DeliveryLines_GetSalesOrderLinesForEntry(session, docEntry, branchId);
         }
         
         #endregion

@@ -471,8 +471,7 @@ namespace BXMobileLMSBLL
 
 			// Only active warehouses are returned, meaning those whose inactive flag is false.
 			string queryFilter = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.Warehouses.InactiveSBOColumn, false);
-			List<Warehouse> warehouses = myDataConverter.GetWarehouses(wh9BLL.Warehouses_Query(session, queryFilter, null, branchId));
-			return warehouses;
+			return myDataConverter.GetWarehouses(wh9BLL.Warehouses_Query(session, queryFilter, null, branchId));
 		}
 
 		private BusinessPartner GetBusinessPartnersByCardCode(BLRequestContext request, string cardCode, TelmeLor.Enums.VVCardTypes.VVCardTypesEnum cardType)

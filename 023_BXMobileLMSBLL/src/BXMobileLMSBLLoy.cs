@@ -159,9 +159,7 @@ namespace BXMobileLMSBLL
 			var session = Sessions[company];
 			var bll = FensanixScanBLLs[company];
 
-			var timings = bll.GetFeedbackActivationTimings(session);
-			
-			return  timings; 
+			return bll.GetFeedbackActivationTimings(session);
 		}
 		public DateTime SendFeedbackDataFromDatabaseAndDeleteRecords(String company)
 		{
@@ -239,9 +237,7 @@ namespace BXMobileLMSBLL
 			BxDBConnectionParams session = Sessions[request.AuthenticationContext];
 			BxMobileLMSBusinessLogicTransactions.BxMobileLMSBusinessTransactions bll = FensanixScanBLLs[request.AuthenticationContext];
 
-			Configuration InvOpsConfig = GetConfiguration(bll, session);
-			
-			return InvOpsConfig;
+			return GetConfiguration(bll, session);
 		}
 			public Configuration GetConfiguration(BxMobileLMSBusinessLogicTransactions.BxMobileLMSBusinessTransactions wh9BLL, BxDBConnectionParams session)
 		{
