@@ -290,16 +290,16 @@ namespace BxServiceBroker.Admin.WebAPI
             
             text += "<div class=\"my_container\"><p><h1><u>API Documentation</u></h1><br>";
 
-            foreach (ApiDescription router in apiExplorer.ApiDescriptions)
+            foreach (ApiDescription apiDescription in apiExplorer.ApiDescriptions)
             {
                 // label primary, and label success
                 text += string.Format("<blockquote><h4><span class='label label-primary'>{0}</span> " 
-                    + "<u>{1}</u></h4><h5>", router.HttpMethod, router.ActionDescriptor.ActionName);
-                text += string.Format("Path: {0}<br>", router.RelativePath);
-                if (router.ParameterDescriptions.Count > 0)
+                    + "<u>{1}</u></h4><h5>", apiDescription.HttpMethod, apiDescription.ActionDescriptor.ActionName);
+                text += string.Format("Path: {0}<br>", apiDescription.RelativePath);
+                if (apiDescription.ParameterDescriptions.Count > 0)
                 {
                     text += string.Format("Parameter(s):<ul>");
-                    foreach (var parameter in router.ParameterDescriptions)
+                    foreach (var parameter in apiDescription.ParameterDescriptions)
                     {
                         text += string.Format("<li>{0}: {1} ({2})</li>",
                             parameter.Name, parameter.Documentation,
@@ -307,7 +307,7 @@ namespace BxServiceBroker.Admin.WebAPI
                     }
                     text += string.Format("</ul>");
                 }
-                text += "Return value: " + router.ActionDescriptor.ReturnType?.ToString();
+                text += "Return value: " + apiDescription.ActionDescriptor.ReturnType?.ToString();
                 text += "</h5></blockquote>";
             }
             text += "</p></div></div>";
