@@ -467,7 +467,7 @@ namespace BXMobileLMSBLL
 
                 foreach (var tuple in vLstUnifiedDocEntries)
                 {
-                    if ((int)tuple.Item2 == (int)VVDocumentType.VVDocumentTypeEnum.GoodsReturnRequest)
+                    if (tuple.Item2 == VVDocumentType.VVDocumentTypeEnum.GoodsReturnRequest)
                         grrDocEntries.Add(tuple.Item1);
                     else
                         otherDocEntries.Add(tuple.Item1);

@@ -54,7 +54,7 @@ namespace BXMobileLMSBLL
                 }
             }
             TelmeLorSet.ItemsDataTable itemsInfo = myDataConverter.FillItemData(wh9BLL, session, itemCodes);
-            List<SalesOrderLine> result = (List<SalesOrderLine>)myDataConverter.GetSalesOrderLineList(rows, itemsInfo);
+            List<SalesOrderLine> result = myDataConverter.GetSalesOrderLineList(rows, itemsInfo);
             Dictionary<string, bool> nonInventoryItemWarehouses = new Dictionary<string, bool>();
             List<BinLocationStock> stockInfo = null;
             int decimals = wh9BLL.SBOAdministrationGet(session).QuantitiesAccuracySBO;
