@@ -176,17 +176,17 @@ namespace TelmeLor
             // callers can tell "no results" apart from "no input", which gives null.
             if (res.Drafts.Count < 1) return new PagingResult() { StockTransferRequests = new List<StockTransfer>() , TotalResultCount = 0 };
 
-            var l = new List<StockTransfer>();
+            var stockTransfers = new List<StockTransfer>();
             foreach (var d in res.Drafts)
             {
                 // Each draft maps one to one, so the output order and length match the input. A
                 // null draft inside the list adds a null entry rather than being skipped.
-                l.Add(GetFromDraft(d));
+                stockTransfers.Add(GetFromDraft(d));
             }
             // TotalResultCount is copied from the source page rather than taken from the list
             // length, because it holds the full result count across all pages while the list holds
             // only this page. For example, a page of 20 drafts out of 130 keeps 130.
-            return new PagingResult() { StockTransferRequests = l, TotalResultCount = res.TotalResultCount };
+            return new PagingResult() { StockTransferRequests = stockTransfers, TotalResultCount = res.TotalResultCount };
         }
 
         /// <summary>
