@@ -30,7 +30,7 @@ namespace BXMobileLMSBLL
             if (soLineRow == null)
                 return null;
             
-            var SalesOrderLine = new SalesOrderLine()
+            return new SalesOrderLine()
             {
                 DocEntry = soLineRow.DocEntrySBO,
                 ItemCode = soLineRow.ItemCodeSBO,
@@ -48,8 +48,6 @@ namespace BXMobileLMSBLL
                 VisualOrder = soLineRow.VisualOrderSBO + 1,
                 WarehouseCode = soLineRow.WarehouseCodeSBO,
             };
-
-            return SalesOrderLine;
         }
 
         /// <summary>
