@@ -322,9 +322,9 @@ namespace BxDALforADONET {
             }
             // Created with false here, unlike DoQuery which passes true; each write uses its own
             // transaction, apart from the query's, and the finally block always disconnects it.
-            BxIADONETTransaction myTransaction = new BxADONETTransaction(myDatabaseParams, false);
+            BxIADONETTransaction writeTransaction = new BxADONETTransaction(myDatabaseParams, false);
             try {
-                BxSqlCommand update = new BxSqlCommand(sql, myTransaction);
+                BxSqlCommand update = new BxSqlCommand(sql, writeTransaction);
 
                 // fill in the values
                 for (int i = 0; i < fieldNames.Count; i++) {
@@ -339,15 +339,14 @@ namespace BxDALforADONET {
                 update.ExecuteNonQuery();
                 // The commit happens only after the statement succeeds; any failure rolls back and
                 // is rethrown with the original as its inner exception.
-                myTransaction.Commit();
+                writeTransaction.Commit();
             } catch (Exception exc) {
-                myTransaction.Rollback();
+                writeTransaction.Rollback();
                 throw new Exception(exc.Message, exc);
             } finally {
                 // The log line is written whether the write succeeds or fails.
                 BxCoreUtility.DebugWriteLine(LogStr);
-                myTransaction.Disconnect();
-                myTransaction = null;
+                writeTransaction.Disconnect();
 
             }
         }
