@@ -1307,8 +1307,8 @@ namespace BxDALforADONET {
 					bool isDST = false;
 					if (!rs.EoF)
 					{
-						var osy =rs.GetFieldValue("offset");
-						if (osy != null) {
+						var offsetValue =rs.GetFieldValue("offset");
+						if (offsetValue != null) {
 							offset = rs.GetFieldInt("offset");
 
 							string activeDST = rs.GetFieldString("ActiveDst");

@@ -191,14 +191,14 @@ namespace BxDALforADONET
         {
             if (!myTransaction.InTransaction) throw new Exception("Not in Transaction");
 
-            int ra = 0;
+            int rowsAffected = 0;
             bool error = false;
             BxDALInterfaces.BxSqlDiagnostics diagnostics = new BxDALInterfaces.BxSqlDiagnostics();
             try
             {
                 ResolveParameters();
                 diagnostics.Start();
-                ra = myCommand.ExecuteNonQuery();
+                rowsAffected = myCommand.ExecuteNonQuery();
                 // Must follow the execute call, since output values only exist once the statement
                 // has run.
                 ResolveOutputParameterValues();
@@ -217,7 +217,7 @@ namespace BxDALforADONET
                 if(myTransaction.UseAudit) myTransaction.AuditLogSQLStatement(this.myCommand.CommandText);
             }
 
-            return ra;
+            return rowsAffected;
         }
 
         public object ExecuteScalar()
@@ -227,14 +227,14 @@ namespace BxDALforADONET
 
         public object ExecuteScalar(bool showDebug)
         {
-            object ra = null;
+            object result = null;
             bool error = false;
             BxDALInterfaces.BxSqlDiagnostics diagnostics = new BxDALInterfaces.BxSqlDiagnostics();
             try
             {
                 ResolveParameters();
                 diagnostics.Start();
-                ra = myCommand.ExecuteScalar();
+                result = myCommand.ExecuteScalar();
             }
             catch (Exception e)
             {
@@ -249,7 +249,7 @@ namespace BxDALforADONET
                 diagnostics.Log(BxADONETTransaction.UseDebugWriteLine & showDebug, error, this.myCommand.CommandText);
                 if (myTransaction.UseAudit) myTransaction.AuditLogSQLStatement(this.myCommand.CommandText);
             }
-            return ra;
+            return result;
         }
 
         /// <summary>
@@ -258,14 +258,14 @@ namespace BxDALforADONET
         /// </summary>
         public DbDataReader ExecuteReader()
         {
-            DbDataReader ra = null;
+            DbDataReader reader = null;
             bool error = false;
             BxDALInterfaces.BxSqlDiagnostics diagnostics = new BxDALInterfaces.BxSqlDiagnostics();
             try
             {
                 ResolveParameters();
                 diagnostics.Start();
-                ra = myCommand.ExecuteReader();
+                reader = myCommand.ExecuteReader();
             }
             catch (Exception e)
             {
@@ -278,7 +278,7 @@ namespace BxDALforADONET
                 diagnostics.Log(BxADONETTransaction.UseDebugWriteLine, error, this.myCommand.CommandText);
                 if (myTransaction.UseAudit) myTransaction.AuditLogSQLStatement(this.myCommand.CommandText);
             }
-            return ra;
+            return reader;
         }
 
         public string CommandText
