@@ -301,11 +301,11 @@ namespace TxBOImplementations
             CollectGeneralSystemData(generalModule);
             CollectGeneralScanSettings(generalModule, configDictionary);
 
-            var datatTable = TxDataSet.Me.NewFeedbackDataTable();
+            var feedbackTable = TxDataSet.Me.NewFeedbackDataTable();
             string code = seq.GetNextNumber().ToString();
-            datatTable.AddFeedbackRow(code, code, tempController.GetXmlFromCurrentFeedbackData(lastStartupDurationSecs));
+            feedbackTable.AddFeedbackRow(code, code, tempController.GetXmlFromCurrentFeedbackData(lastStartupDurationSecs));
 
-            this.myTransaction.UpdateUserTable<TxDataSet.FeedbackDataTable>(datatTable);
+            this.myTransaction.UpdateUserTable<TxDataSet.FeedbackDataTable>(feedbackTable);
 
             // Removing the entry keeps the static dictionary from growing with each session.
             sessionControllers.Remove(sessionId);
@@ -328,12 +328,12 @@ namespace TxBOImplementations
 
             FillDataCache(tempController, feedbackData, false, productId, productName, userId);
 
-            var datatTable = TxDataSet.Me.NewFeedbackDataTable();
+            var feedbackTable = TxDataSet.Me.NewFeedbackDataTable();
             // Code and Name both take the same sequence number.
             string code = seq.GetNextNumber().ToString();
-            datatTable.AddFeedbackRow(code, code, tempController.GetXmlFromCurrentFeedbackData(lastStartupDurationSecs));
+            feedbackTable.AddFeedbackRow(code, code, tempController.GetXmlFromCurrentFeedbackData(lastStartupDurationSecs));
 
-            this.myTransaction.UpdateUserTable<TxDataSet.FeedbackDataTable>(datatTable);
+            this.myTransaction.UpdateUserTable<TxDataSet.FeedbackDataTable>(feedbackTable);
 
             sessionControllers.Remove(sessionId);
         }

@@ -37,19 +37,19 @@ namespace TxBOImplementations
 
         public List<string> QueryWithPrefix(string prefix)
         {
-            List<string> out1 = new List<string>();
+            List<string> queryNames = new List<string>();
             // The prefix is quoted and "%" is appended, so names that start with it match.
             string qry = "SELECT QName FROM OUQR WHERE QName LIKE " + BxCoreUtility.ToSQLString(prefix + "%");
             using (TxISQLRecordset rs = this.myTransaction.GetRecordset(qry))
             {
                 while (!rs.EoF)
                 {
-                    string allLayoutNames = rs.GetFieldString("QName");
-                    out1.Add(allLayoutNames);
+                    string queryName = rs.GetFieldString("QName");
+                    queryNames.Add(queryName);
                     rs.MoveNext();
                 }
             }
-            return out1;
+            return queryNames;
         }
 
         /// <summary>
