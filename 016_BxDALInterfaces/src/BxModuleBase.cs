@@ -18,14 +18,14 @@ namespace BxDALInterfaces
 		//-------------------------------------------------------
 		public static DR GetLastRowByCode<DR, DT>(DT table) where DR: DataRow, BxIDataRow where DT: DataTable
 		{
-            string firstCode = "00000000";
+            string highestCode = "00000000";
 			DR lastCodeRow = default(DR);
 			foreach (DR r in table.Rows)
             {
                 string currCode = AddLeadingZeros(r.Code);
-				if (lastCodeRow == null || currCode.CompareTo(firstCode) > 0)
+				if (lastCodeRow == null || currCode.CompareTo(highestCode) > 0)
 				{
-					firstCode = currCode;
+					highestCode = currCode;
 					lastCodeRow = r;
 				}
 			}
@@ -37,14 +37,14 @@ namespace BxDALInterfaces
 		{
 			// Codes that pad to "ZZZZZZZZ" or higher are never chosen. An empty table returns
 			// null.
-			string lastCode = "ZZZZZZZZ";
+			string lowestCode = "ZZZZZZZZ";
 			DR firstCodeRow = default(DR);
 			foreach (DR r in table.Rows)
 			{
 				string currCode = AddLeadingZeros(r.Code);
-				if (currCode.CompareTo(lastCode) < 0)
+				if (currCode.CompareTo(lowestCode) < 0)
 				{
-					lastCode = currCode;
+					lowestCode = currCode;
 					firstCodeRow = r;
 				}
 			}
