@@ -62,7 +62,7 @@ namespace BxDALInterfaces
 			{
 				if (ascendant)
 				{
-					DataRow firstRow = (DataRow)GetFirstRowByCode<DR, DT>(tempDataTable);
+					DataRow firstRow = GetFirstRowByCode<DR, DT>(tempDataTable);
 					// Rows are cloned into the schema-only copy, because a row cannot belong to
 					// two tables.
 					sortedDataTable.Rows.Add(BxCoreUtility.CloneRow(firstRow, sortedDataTable.NewRow()));
@@ -70,7 +70,7 @@ namespace BxDALInterfaces
 				}
 				else
 				{
-					DataRow lastRow = (DataRow)GetLastRowByCode<DR, DT>(tempDataTable);
+					DataRow lastRow = GetLastRowByCode<DR, DT>(tempDataTable);
 					sortedDataTable.Rows.Add(BxCoreUtility.CloneRow(lastRow, sortedDataTable.NewRow()));
 					tempDataTable.Rows.Remove(lastRow);
 				}
