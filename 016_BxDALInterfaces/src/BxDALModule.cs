@@ -80,7 +80,6 @@ namespace BxDALInterfaces
 				{
 					if (BxCoreUtility.IsUserDefinedField(c))
 					{
-						string uColName = BxCoreUtility.DBColumnName(c);
 						if (first) first = false;
 						else update += ", ";
 						update += BxCoreUtility.ClauseEQForUpdate(c, r[c.ColumnName]);
