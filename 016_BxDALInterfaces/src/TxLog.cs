@@ -223,13 +223,13 @@ namespace BxDALInterfaces
             {
                 // Parameters arrive as an object array of connection parameters and the table
                 // copy, matching the order used in SaveLogRowsToDB.
-                object[] rgwOfValues = (object[])parameter;
-                BxDBConnectionParams myDBConnPars = (BxDBConnectionParams)rgwOfValues[0];
-                TxDataSet.LogDataTable logTableToInsert = (TxDataSet.LogDataTable)rgwOfValues[1];
+                object[] threadArguments = (object[])parameter;
+                BxDBConnectionParams dbConnPars = (BxDBConnectionParams)threadArguments[0];
+                TxDataSet.LogDataTable logTableToInsert = (TxDataSet.LogDataTable)threadArguments[1];
 
                 // Uses its own connection, separate from any caller transaction, so log rows
                 // survive a rollback.
-                System.Data.Common.DbConnection connection = myDBConnPars.GetConnection();
+                System.Data.Common.DbConnection connection = dbConnPars.GetConnection();
                 try
                 {
                     //we don't wrap this into a transaction because we want it to happen even in the case of global errors
