@@ -402,9 +402,9 @@ namespace BxDALforADONET {
 		}
 
 		public List<SqlError> RetrieveInfoMessages() {
-			var t = myInfoMessages;
+			var infoMessages = myInfoMessages;
 			ClearInfoMessages();
-			return t;
+			return infoMessages;
 		}
 
 		protected void OnInfoMessage_ODBC(object sender, OdbcInfoMessageEventArgs args) {
