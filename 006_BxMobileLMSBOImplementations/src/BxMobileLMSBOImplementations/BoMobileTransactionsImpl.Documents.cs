@@ -107,15 +107,15 @@ namespace BxMobileLMSBOImplementations
                 whereClause += " AND " + BxCoreUtility.ClauseEQ(Me.MobileTransactionLine.DocTypeColumn, VVDocumentType.ToInt(docType));
 
             if (forSOBatchTransfer)
-                whereClause += " AND " + BxCoreUtility.ClauseEQ(Me.MobileTransactionLine.BaseDocLineColumn, -999);
+                whereClause += " AND " + BxCoreUtility.ClauseEQ(Me.MobileTransactionLine.BaseDocLineColumn, VelmeDor.WarehouseConstants.SOBatchTransferBaseLineNum);
             else if (docType == VVDocumentTypeEnum.StockTransfer && baseDocType == VVDocumentTypeEnum.Orders)
-                whereClause += " AND (" + BxCoreUtility.ClauseNE(Me.MobileTransactionLine.BaseDocLineColumn, -999) +
+                whereClause += " AND (" + BxCoreUtility.ClauseNE(Me.MobileTransactionLine.BaseDocLineColumn, VelmeDor.WarehouseConstants.SOBatchTransferBaseLineNum) +
                     " OR " + BxCoreUtility.ClauseIsNull(Me.MobileTransactionLine.BaseDocLineColumn) + ")";
 
             if (forBatchDelivery)
-                whereClause += " AND " + BxCoreUtility.ClauseEQ(Me.MobileTransactionLine.DocLineColumn, -1000);
+                whereClause += " AND " + BxCoreUtility.ClauseEQ(Me.MobileTransactionLine.DocLineColumn, VelmeDor.WarehouseConstants.BatchDeliveryLineNum);
             else if (docType == VVDocumentTypeEnum.DeliveryNotes && baseDocType == VVDocumentTypeEnum.Orders)
-                whereClause += " AND (" + BxCoreUtility.ClauseNE(Me.MobileTransactionLine.DocLineColumn, -1000) +
+                whereClause += " AND (" + BxCoreUtility.ClauseNE(Me.MobileTransactionLine.DocLineColumn, VelmeDor.WarehouseConstants.BatchDeliveryLineNum) +
                     " OR " + BxCoreUtility.ClauseIsNull(Me.MobileTransactionLine.DocLineColumn) + ")";
 
             return GetHeadCodeForLines(whereClause, onlyOpen, isDraft, userId);

@@ -17,7 +17,7 @@ namespace BxMobileLMSBOImplementations
             // document; -999 and values of 0 or more are matched exactly. The doc type condition
             // is left out when docType is Unknown.
             var filter = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, baseDocEntry)
-                       + (!(baseLineNumber < 0 && baseLineNumber != -999) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, baseLineNumber) : "")
+                       + (!(baseLineNumber < 0 && baseLineNumber != VelmeDor.WarehouseConstants.SOBatchTransferBaseLineNum) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, baseLineNumber) : "")
                        + " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, (int)baseDocType)
                        + (docType != TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.None) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocTypeColumn, docType) : "");
             // For transfer requests, positive and negative line numbers are kept apart: a line
@@ -84,7 +84,7 @@ namespace BxMobileLMSBOImplementations
                     // A negative line number other than -999 adds no line condition and repeats
                     // the entry condition instead, matching every line of the document; -999 and
                     // every non-negative value are matched exactly.
-                    filter.Append(!(t.Item2 < 0 && t.Item2 != -999) ? BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, t.Item2) : BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, t.Item1));
+                    filter.Append(!(t.Item2 < 0 && t.Item2 != VelmeDor.WarehouseConstants.SOBatchTransferBaseLineNum) ? BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, t.Item2) : BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, t.Item1));
                     if (docType == TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest)) // only for TransferRequests
                     {
                         if (t.Item2 >= 0)
@@ -107,7 +107,7 @@ namespace BxMobileLMSBOImplementations
             {
                 foreach (var t in baseDocEntriesAndBaseLines)
                 {
-                    filter.Append("(" + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, t.Item1) + (!(t.Item2 < 0 && t.Item2 != -999) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, t.Item2) : string.Empty));
+                    filter.Append("(" + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, t.Item1) + (!(t.Item2 < 0 && t.Item2 != VelmeDor.WarehouseConstants.SOBatchTransferBaseLineNum) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, t.Item2) : string.Empty));
                     if (docType == TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest)) // only for TransferRequests
                     {
                         if (t.Item2 >= 0)

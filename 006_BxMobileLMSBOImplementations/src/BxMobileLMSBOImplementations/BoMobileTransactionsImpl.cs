@@ -110,10 +110,10 @@ namespace BxMobileLMSBOImplementations
         if (transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer &&
           transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.Orders)
         {
-          if (transactionParams.BaseDocLine == -999)
-            whereClause += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, -999);
+          if (transactionParams.BaseDocLine == VelmeDor.WarehouseConstants.SOBatchTransferBaseLineNum)
+            whereClause += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, VelmeDor.WarehouseConstants.SOBatchTransferBaseLineNum);
           else
-            whereClause += " AND (" + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, -999)
+            whereClause += " AND (" + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, VelmeDor.WarehouseConstants.SOBatchTransferBaseLineNum)
               + " OR " + BxCoreUtility.ClauseIsNull(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn) + ")";
         }
 
@@ -122,10 +122,10 @@ namespace BxMobileLMSBOImplementations
         {
           // This is the same split for deliveries from a sales order, but keyed on DocLine -1000
           // instead of BaseDocLine.
-          if (transactionParams.DocLine == -1000)
-            whereClause += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocLineColumn, -1000);
+          if (transactionParams.DocLine == VelmeDor.WarehouseConstants.BatchDeliveryLineNum)
+            whereClause += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocLineColumn, VelmeDor.WarehouseConstants.BatchDeliveryLineNum);
           else
-            whereClause += " AND (" + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.DocLineColumn, -1000)
+            whereClause += " AND (" + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.DocLineColumn, VelmeDor.WarehouseConstants.BatchDeliveryLineNum)
               + " OR " + BxCoreUtility.ClauseIsNull(TelmeLorSet.Me.MobileTransactionLine.DocLineColumn) + ")";
         }
 
@@ -342,9 +342,9 @@ namespace BxMobileLMSBOImplementations
       // must have a null DocEntry. The target warehouse is compared only for transfers.
       string whereClause = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.HeadCodeColumn, headCode) + " AND "
         + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, transactionParams.BaseDocEntry) + " AND "
-        + (!(transactionParams.BaseDocLine < 0 && transactionParams.BaseDocLine != -999) ?
+        + (!(transactionParams.BaseDocLine < 0 && transactionParams.BaseDocLine != VelmeDor.WarehouseConstants.SOBatchTransferBaseLineNum) ?
         BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, transactionParams.BaseDocLine) :
-        "(" + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, -999) + " OR " +
+        "(" + BxCoreUtility.ClauseNE(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, VelmeDor.WarehouseConstants.SOBatchTransferBaseLineNum) + " OR " +
               BxCoreUtility.ClauseIsNull(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn) + ")") + " AND "
         + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, TelmeLorSet.VVDocumentType.ToInt(transactionParams.BaseDocType)) + " AND "
         + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.ItemCodeColumn, transactionParams.ItemCode) + " AND "
@@ -358,7 +358,7 @@ namespace BxMobileLMSBOImplementations
       // DocLine -1000 always matches exactly. Otherwise, DocLine is compared only when both
       // DocEntry is positive and DocLine is 0 or more. In every other case, the line must have a
       // null DocLine.
-      if (transactionParams.DocLine == -1000)
+      if (transactionParams.DocLine == VelmeDor.WarehouseConstants.BatchDeliveryLineNum)
       {
         whereClause += " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocLineColumn, transactionParams.DocLine);
       }
@@ -433,7 +433,7 @@ namespace BxMobileLMSBOImplementations
           lineRow.Currency = p.Currency;
           lineRow.DistributionRuleCode = p.DistributionRuleCode;
           // DocLine is set on insert only for -1000. On update it is never changed.
-          if (p.DocLine == -1000)
+          if (p.DocLine == VelmeDor.WarehouseConstants.BatchDeliveryLineNum)
           {
             lineRow.DocLine = p.DocLine; //we need to specify this because of the constraint in the DB
           }

@@ -286,16 +286,16 @@ namespace BxMobileLMSBOImplementations
             if (forTransfer)//we are asking for prepared or open orders for transfer documents
             {
                 if (forSOBatchTransfer)
-                    trLines = trLines.Where(l => l.BaseDocLine == -999).ToList();
+                    trLines = trLines.Where(l => l.BaseDocLine == WarehouseConstants.SOBatchTransferBaseLineNum).ToList();
                 else
-                    trLines = trLines.Where(l => l.BaseDocLine != -999).ToList();
+                    trLines = trLines.Where(l => l.BaseDocLine != WarehouseConstants.SOBatchTransferBaseLineNum).ToList();
             }
             else //we are asking for prepared or open orders for delivery documents
             {
                 if (batchReserved)
-                    trLines = trLines.Where(l => l.DocLine == -1000).ToList();
+                    trLines = trLines.Where(l => l.DocLine == WarehouseConstants.BatchDeliveryLineNum).ToList();
                 else
-                    trLines = trLines.Where(l => l.DocLine != -1000).ToList();
+                    trLines = trLines.Where(l => l.DocLine != WarehouseConstants.BatchDeliveryLineNum).ToList();
             }
             if (trLines.Count < 1)
                 return Tuple.Create(result, result.Count);
