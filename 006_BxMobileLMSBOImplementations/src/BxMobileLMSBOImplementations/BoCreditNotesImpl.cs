@@ -98,7 +98,7 @@ namespace BxMobileLMSBOImplementations
                     {
                         documentLines.BaseEntry = transactionLine.BaseDocEntry;
                         documentLines.BaseLine = transactionLine.BaseDocLine;
-                        documentLines.BaseType = (int)AlbeVio.TelmeLorSet.VVDocumentType.ToInt(transactionLine.BaseDocType);
+                        documentLines.BaseType = AlbeVio.TelmeLorSet.VVDocumentType.ToInt(transactionLine.BaseDocType);
                         if (udfCopy)
                         {
                             using (COMObjRef<SAPbobsCOM.Documents> baseDocumentObj = new COMObjRef<SAPbobsCOM.Documents>((BxSBODITransaction)myTransaction, SAPbobsCOM.BoObjectTypes.oInvoices))

@@ -49,7 +49,7 @@ namespace BxMobileLMSBOImplementations
 		public virtual CompanyInfoRow GetSBOCompanyInfo()
 		{
 			CompanyInfoDataTable companyInfoDataTable =
-				myTransaction.QueryDataTable<CompanyInfoDataTable>(null, null, 1) as CompanyInfoDataTable;
+				myTransaction.QueryDataTable<CompanyInfoDataTable>(null, null, 1);
 
 			return companyInfoDataTable.Count > 0 ? companyInfoDataTable[0] : null;
 		}
@@ -282,7 +282,7 @@ namespace BxMobileLMSBOImplementations
 				if (!mySkipBranchInConditionsCache.HasValue)
 				{
 					CompanyInfoDataTable companyInfo =
-						myTransaction.QueryDataTable<CompanyInfoDataTable>(null, null, 1) as CompanyInfoDataTable;
+						myTransaction.QueryDataTable<CompanyInfoDataTable>(null, null, 1);
 
 					// True only for the KR and BR law sets; no company row gives false.
 					mySkipBranchInConditionsCache = 

@@ -1263,7 +1263,7 @@ namespace BxMobileLMSBOImplementations
                 {
                     // The return value of GetByKey is not checked; if the base is not found, the
                     // line loop finds no match and nothing is copied.
-                    objRef.Obj.GetByKey((int)lineRow.BaseDocEntry);
+                    objRef.Obj.GetByKey(lineRow.BaseDocEntry);
                     var baseLines = objRef.Obj.Lines;
 
                     var lineCount = baseLines.Count;
@@ -1291,7 +1291,7 @@ namespace BxMobileLMSBOImplementations
                 using (var objRef = new COMObjRef<Documents>((BxSBODITransaction)myTransaction,
                     isDraft ? BoObjectTypes.oDrafts : BoObjectTypes.oOrders))
                 {
-                    objRef.Obj.GetByKey((int)lineRow.BaseDocEntry);
+                    objRef.Obj.GetByKey(lineRow.BaseDocEntry);
                     var baseLines = objRef.Obj.Lines;
 
                     var lineCount = baseLines.Count;
@@ -1332,7 +1332,7 @@ namespace BxMobileLMSBOImplementations
                                                                          ? BoObjectTypes.oStockTransferDraft
                                                                          : BoObjectTypes.oInventoryTransferRequest))
                     {
-                        objRef.Obj.GetByKey((int)baseDocEntry);
+                        objRef.Obj.GetByKey(baseDocEntry);
                         var baseUdFields = objRef.Obj.UserFields.Fields;
                         foreach (Field field in baseUdFields)
                         {
@@ -1352,7 +1352,7 @@ namespace BxMobileLMSBOImplementations
                     using (var objRef = new COMObjRef<Documents>((BxSBODITransaction)myTransaction,
                                                                  isDraft ? BoObjectTypes.oDrafts : BoObjectTypes.oOrders))
                     {
-                        objRef.Obj.GetByKey((int)baseDocEntry);
+                        objRef.Obj.GetByKey(baseDocEntry);
                         var baseUdFields = objRef.Obj.UserFields.Fields;
                         foreach (Field field in baseUdFields)
                         {

@@ -18,7 +18,7 @@ namespace BxMobileLMSBOImplementations
             // is left out when docType is Unknown.
             var filter = BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocEntryColumn, baseDocEntry)
                        + (!(baseLineNumber < 0 && baseLineNumber != VelmeDor.WarehouseConstants.SOBatchTransferBaseLineNum) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocLineColumn, baseLineNumber) : "")
-                       + " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, (int)baseDocType)
+                       + " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.BaseDocTypeColumn, baseDocType)
                        + (docType != TelmeLorSet.VVDocumentType.ToInt(TelmeLorSet.VVDocumentTypeEnum.None) ? " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionLine.DocTypeColumn, docType) : "");
             // For transfer requests, positive and negative line numbers are kept apart: a line
             // number of 0 or more only sees lines with a non-negative base line, and a negative

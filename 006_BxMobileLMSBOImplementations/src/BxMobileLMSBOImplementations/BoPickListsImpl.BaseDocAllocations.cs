@@ -297,7 +297,7 @@ namespace BxMobileLMSBOImplementations
                                 // call can replace the error text.
                                 if (sboRetVal != 0)
                                 {
-                                    string msgFromSap = ((myTransaction as BxSBODITransaction).Company as SAPbobsCOM.Company).GetLastErrorDescription();
+                                    string msgFromSap = (myTransaction as BxSBODITransaction).Company.GetLastErrorDescription();
 
                                     // The "***SBO***" prefix marks the message as text from the DI
                                     // API.
@@ -398,7 +398,7 @@ namespace BxMobileLMSBOImplementations
                                     $"PickList BaseDoc Update() for BaseDoc={baseDocEntry}", sboDIDuration);
                                 if (sboRetVal != 0)
                                 {
-                                    string msgFromSap = ((myTransaction as BxSBODITransaction).Company as SAPbobsCOM.Company).GetLastErrorDescription();
+                                    string msgFromSap = (myTransaction as BxSBODITransaction).Company.GetLastErrorDescription();
 
                                     throw new Exception("***SBO***" + msgFromSap);
                                 }
@@ -497,7 +497,7 @@ namespace BxMobileLMSBOImplementations
                                     $"PickList BaseDoc Update() for BaseDoc={baseDocEntry}", sboDIDuration);
                                 if (sboRetVal != 0)
                                 {
-                                    string msgFromSap = ((myTransaction as BxSBODITransaction).Company as SAPbobsCOM.Company).GetLastErrorDescription();
+                                    string msgFromSap = (myTransaction as BxSBODITransaction).Company.GetLastErrorDescription();
 
                                     throw new Exception("***SBO***" + msgFromSap);
                                 }

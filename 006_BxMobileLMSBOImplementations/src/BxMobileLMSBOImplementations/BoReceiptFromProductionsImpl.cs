@@ -46,9 +46,9 @@ namespace BxMobileLMSBOImplementations
                 // transaction.
                 entityRef.Obj.DocDate = DateTime.Today;
 
-                ((Field)((UserFields) entityRef.Obj.UserFields).Fields.Item(
+                entityRef.Obj.UserFields.Fields.Item(
                     BxCoreUtility.DBColumnName(
-                        TelmeLorSet.Me.GoodsReceipt.EmployeeIDColumn))).Value = empId;
+                        TelmeLorSet.Me.GoodsReceipt.EmployeeIDColumn)).Value = empId;
 
                 // This runs after the employee field is set, so customization values for the same
                 // field take precedence.

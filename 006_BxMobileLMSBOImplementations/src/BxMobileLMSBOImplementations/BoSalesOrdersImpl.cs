@@ -530,7 +530,7 @@ namespace BxMobileLMSBOImplementations
                 soObj.Obj.CardName = transactionHead.CardName;
                 soObj.Obj.DocDate = DateTime.Today;
                 soObj.Obj.DocDueDate = DateTime.Today;
-                ((Field) soObj.Obj.UserFields.Fields.Item(TelmeLorSet.Me.DeliveryNote.EmployeeIDColumn.DBColumnName())).Value = empId;
+                soObj.Obj.UserFields.Fields.Item(TelmeLorSet.Me.DeliveryNote.EmployeeIDColumn.DBColumnName()).Value = empId;
                 CustomizationProcessUtil.UpdateDIFieldsIfNeeded(soObj.Obj, userFields);
 
                 //Add Lines
