@@ -289,7 +289,7 @@ namespace BxMobileLMSBOImplementations
         q = q.Replace("SELECT L1.Qty, *", String.Format("SELECT L1.Qty, CASE WHEN U_BXPEmpID = {0} THEN 0 ELSE 1 END AS EmpOrd, *", empId));
 
       // The page size comes from configuration and defaults to 10.
-      int pageSize = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue("BXMMNDTD", 10, false);
+      int pageSize = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, 10, false);
       q += " ORDER BY " + (isSalesReturn ? "DocNum" : "EmpOrd, DocDate DESC, DocDueDate, DocNum DESC") +
            BoGeneralImpl.GetOffsetQuery(pageNum, pageSize);
 
@@ -905,7 +905,7 @@ namespace BxMobileLMSBOImplementations
         {
           // With this setting on, lines are posted in base document line order, and BoM parents
           // and unpicked open lines are placed between them.
-          bool respectBaseDocLineOrder = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMKBOFD", false, false);
+          bool respectBaseDocLineOrder = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_KeepBaseDocLineOrderForDelivery, false, false);
 
           if (respectBaseDocLineOrder)
           {
@@ -2116,7 +2116,7 @@ namespace BxMobileLMSBOImplementations
         {
           // The same configuration flag as on the pick-list path chooses between base line order
           // and parents-first order.
-          if (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMKBOFD", false, false))
+          if (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_KeepBaseDocLineOrderForDelivery, false, false))
           {
             emptySerials = Delivery_PostForSalesOrderOrARReserveInvoice_KeepBaseDocLineOrderForDelivery(transactionHeadRow, quantityDeliveredByBoMParents, processedLineRows, relevantDoc,
                                                                                                         baseEntriesBaseLinesDeliveryLines, lines, emptySerials, isSalesOrder, serialQtys,

@@ -300,7 +300,7 @@ namespace BxMobileLMSBOImplementations
 				// setting, or "" when BXMAITNF is missing.
 				if (myAlternativeItemNameFieldCache == "-1")
 				{
-					myAlternativeItemNameFieldCache = GetConfigValue("BXMAITNF", "", false);
+					myAlternativeItemNameFieldCache = GetConfigValue(WarehouseConstants.CFG_AlternativeItemNameField, "", false);
 				}
 				return myAlternativeItemNameFieldCache;
 			}
@@ -313,7 +313,7 @@ namespace BxMobileLMSBOImplementations
 				if (!myDiApiLoggingEnabledCache.HasValue)
 				{
 					myDiApiLoggingEnabledCache =
-						GetConfigBoolValue("BXMDILOG", false);
+						GetConfigBoolValue(WarehouseConstants.CFG_DiApiLoggingEnabled, false);
 				}
 				return myDiApiLoggingEnabledCache.Value;
 			}

@@ -122,7 +122,7 @@ namespace BxMobileLMSBOImplementations
                     var counter = 0;
 
                     var batchesUtil = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction);
-                    var expBoardExportMultisourceBatches = batchesUtil.GetConfigBoolValue("BXMUSBBL", false, false);
+                    var expBoardExportMultisourceBatches = batchesUtil.GetConfigBoolValue(WarehouseConstants.CFG_UpdateSerBatUserFieldsFromBaseLine, false, false);
 
                     foreach (var trHeadRow in trHeadRows)
                     {

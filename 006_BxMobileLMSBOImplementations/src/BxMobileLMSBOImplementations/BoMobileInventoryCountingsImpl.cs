@@ -285,7 +285,7 @@ namespace BxMobileLMSBOImplementations
             // A supplied table means the call comes from synchronization and always transfers.
             // Otherwise the BXMRTSC configuration value decides whether to transfer now or only to
             // mark the location done.
-            bool setCounted = tableProvided || BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMRTSC", true, false);
+            bool setCounted = tableProvided || BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_RealTimeStockCounting, true, false);
 
             if (!setCounted)
                 return SetCountingDoneForLocation(warehouseCode, binCode, docEntry, userId, seq); 

@@ -55,7 +55,7 @@ namespace BxMobileLMSBOImplementations
                     //for stock transfer without base document - not delete it
                     if (entry.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer &&
                         linesFoLines.Single(l => l.Code == entry.LineCode).BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None &&
-                        BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMLMIST", false))
+                        BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_EnableMultiItemStockTransfers, false))
                     {
                         continue;
                     }
@@ -101,7 +101,7 @@ namespace BxMobileLMSBOImplementations
             TelmeLorSet.MobileTransactionEntryDataTable entityDt = TelmeLorSet.Me.NewMobileTransactionEntryDataTable();
             // Per-document attachment limit from configuration, 20 when not set.
             int maxNumOfAttPerDoc = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction)
-                .GetConfigIntValue("BXMAIPID", 20);
+                .GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaximumNumberOfAttachedImagesPerIncomingDocument, 20);
 
             BxDictionary<string, int> curStoredAttCountForHeadCodes = new BxDictionary<string, int>();
             BxDictionary<string, int> alreadyStoredAttsCountInDbForHeadCodes = new BxDictionary<string, int>();
@@ -473,9 +473,9 @@ namespace BxMobileLMSBOImplementations
 
             if (userId > 0 &&
                 ((docType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer 
-                  && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPI", false)) ||
+                  && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionIssue, false)) ||
                  (docType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer 
-                  && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPR", false))))
+                  && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionReceipt, false))))
             {
 
                 List<string> lineCodesTakeOver = new List<string>();

@@ -74,11 +74,11 @@ namespace BxMobileLMSBOImplementations
         // further limits the match to heads of the same employee.
         if (docIsDelivery)
         {
-          if (!BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMLMIST", false))
+          if (!BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_EnableMultiItemStockTransfers, false))
           {
             return null;
           }
-          if (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFWS", false))
+          if (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForWarehouseScanners, false))
           {
             employeeStr = " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.EmployeeIDColumn
               , transactionParams.EmployeeID);
@@ -89,8 +89,8 @@ namespace BxMobileLMSBOImplementations
         // The -5002 and -5001 cases with a production-order source get the same per-employee
         // restriction, under their own switches. If several switches apply, the later assignment
         // wins, but both build the same clause.
-        if ((_docReceipt && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPI", false)) ||
-          (_docDelivery && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPR", false)))
+        if ((_docReceipt && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionIssue, false)) ||
+          (_docDelivery && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionReceipt, false)))
         {
           employeeStr = " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.EmployeeIDColumn, 
             transactionParams.EmployeeID);
@@ -377,7 +377,7 @@ namespace BxMobileLMSBOImplementations
       // reused if the new from-bin already appears as a to-bin in its entries, or the new to-bin
       // already appears as a from-bin. A line is returned null in that case, so a separate line
       // gets created. Bin numbers of 0 or less skip that side of the check.
-      if (lineRow != null && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMLMIST", false)
+      if (lineRow != null && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_EnableMultiItemStockTransfers, false)
         && transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None
         && transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer)
       {

@@ -44,7 +44,7 @@ namespace BxMobileLMSBOImplementations
                     return true;
                 // Unless config BXAWTKPL is true, a picklist that another employee already holds
                 // cannot be taken over.
-                if (!BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXAWTKPL", false, false) && pickListRow.PickedByEmployeeID > 0)
+                if (!BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_AllowWorkingOnTakenPickLists, false, false) && pickListRow.PickedByEmployeeID > 0)
                     return false;
 
                 newEmpId = empId;

@@ -127,7 +127,7 @@ namespace BxMobileLMSBOImplementations {
 			if ( filters == string.Empty ) { filters = null; }
 			// Page size comes from configuration and falls back to 10 records per page when the
 			// value is not set.
-			int recsPerPage = BxMobileLMSBOFactoryImpl.Me.GetGeneral( myTransaction ).GetConfigIntValue( "BXMMNDTD", 10, false );
+			int recsPerPage = BxMobileLMSBOFactoryImpl.Me.GetGeneral( myTransaction ).GetConfigIntValue( VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, 10, false );
 			// The many joins multiply rows per pick list, once for each line and each serial,
 			// batch or bin detail. DISTINCT reduces the result to one row per absolute entry, so
 			// the page size counts pick lists rather than joined rows.
@@ -228,7 +228,7 @@ namespace BxMobileLMSBOImplementations {
 			// The employee condition applies only while the configuration flag is off. A list with
 			// no assigned employee still matches, so unassigned pick lists stay visible to every
 			// employee.
-			if ( !BxMobileLMSBOFactoryImpl.Me.GetGeneral( myTransaction ).GetConfigBoolValue( "BXAWTKPL", false, false ) ) {
+			if ( !BxMobileLMSBOFactoryImpl.Me.GetGeneral( myTransaction ).GetConfigBoolValue( VelmeDor.WarehouseConstants.CFG_AllowWorkingOnTakenPickLists, false, false ) ) {
 				// Assign me the tasks is off
 				if ( !QDB.IsEmpty( p.EmployeeNo ) && p.EmployeeNo > 0 ) {
 					filters = "(" +

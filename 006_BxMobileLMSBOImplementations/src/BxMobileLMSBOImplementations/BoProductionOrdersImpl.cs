@@ -110,7 +110,7 @@ namespace BxMobileLMSBOImplementations
             if (!forReturn && !forReceipt && !forByProducts)
             {
                 string addClause = string.Empty;
-                if (!BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMAIMIP", false, false))
+                if (!BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_AllowIssuingMoreItemsForProductionThanPlanned, false, false))
                 {
                     addClause = 
                         "OR IssuedQty >= PlannedQty";
@@ -128,7 +128,7 @@ namespace BxMobileLMSBOImplementations
             {
                 if (forReceipt && forByProducts && !forReturn)
                 {
-                    if (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMARMPP", false, false))
+                    if (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_AllowReceptionOfMoreProductsThanPlanned, false, false))
                     {
                         // With BXMARMPP set, every manual by-product line counts, whether or not
                         // anything is left to receive.
@@ -150,7 +150,7 @@ namespace BxMobileLMSBOImplementations
                 }
                 else if (forReceipt && !forByProducts && !forReturn)
                 {
-                    if (!BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXMARMPP", false, false))
+                    if (!BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_AllowReceptionOfMoreProductsThanPlanned, false, false))
                     {
                         // Without BXMARMPP, only orders with a remaining receipt quantity are
                         // listed. For example, PlannedQty 100 with CmpltQty 100 gives 0, so the
@@ -186,7 +186,7 @@ namespace BxMobileLMSBOImplementations
             string countQuery = docsQuery.Replace("* FROM", "COUNT(*) AS TotalCount FROM");
             countQuery = countQuery.Replace(" L1.Qty,", string.Empty);
 
-            int pageSize = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue("BXMMNDTD", 10, false);
+            int pageSize = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, 10, false);
             docsQuery = docsQuery + " ORDER BY " + orderBy + BoGeneralImpl.GetOffsetQuery(pageNum, pageSize);
 
             TelmeLorSet.ProductionOrdersDataTable prodOrders = myTransaction.QueryDataTable<TelmeLorSet.ProductionOrdersDataTable>(docsQuery);
@@ -277,8 +277,8 @@ namespace BxMobileLMSBOImplementations
             List<TelmeLorSet.MobileTransactionLineRow> po_foruser_lines = new List<TelmeLorSet.MobileTransactionLineRow>();
             // Lines for the current user are loaded only when BXTSFPI or BXTSFPR is true.
             // Otherwise every "ForUser" count stays 0.
-            if (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPI", false, false) ||
-                BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue("BXTSFPR", false, false))
+            if (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionIssue, false, false) ||
+                BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionReceipt, false, false))
             {
                 List<TelmeLorSet.MobileTransactionHeadRow> po_foruser_headers = BxMobileLMSBOFactoryImpl.Me.GetMobileTransactions(myTransaction).MobileTransactionHeads_QueryForHeadCodes(po_headcodes, true, true, false, userId);
                 po_foruser_lines = po_foruser_headers.SelectMany(header => header.Lines).ToList();

@@ -52,7 +52,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 			try
 			{
 				// Read once and forwarded only to the goods receipt PO and stock transfer posting.
-				Boolean fnc_isUVTDUPriceUsed = GetConfigValueBool(session, "BXCUVTD", false, false);
+				Boolean fnc_isUVTDUPriceUsed = GetConfigValueBool(session, WarehouseConstants.CFG_CopyUDFValuesToTargetDocument, false, false);
 
 				switch (headRow.DocType)
 				{

@@ -179,7 +179,7 @@ namespace BxMobileLMSBusinessLogicTransactions
                         DateTime startTime = DateTime.Now;
                         // The BXCUVTD config flag is read once per call and defaults to false when
                         // it is not set; the same value applies to every transfer in the loop.
-                        Boolean isDocTypeDefTransferPrice = BxMobileLMSBOFactoryImpl.Me.GetGeneral(txs).GetConfigBoolValue("BXCUVTD", false);
+                        Boolean isDocTypeDefTransferPrice = BxMobileLMSBOFactoryImpl.Me.GetGeneral(txs).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_CopyUDFValuesToTargetDocument, false);
 
                         foreach (MobileTransactionHeadRow row in trHeads)
                         {

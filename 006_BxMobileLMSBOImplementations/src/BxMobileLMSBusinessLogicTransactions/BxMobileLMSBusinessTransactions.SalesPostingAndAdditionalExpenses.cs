@@ -30,7 +30,7 @@ namespace BxMobileLMSBusinessLogicTransactions
                     {
                         // The currency setting is read once per batch, before the loop, so every
                         // head in this call uses the same value.
-                        Boolean autoUpdateCurrency = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue("BXCUVTD", false, false);
+                        Boolean autoUpdateCurrency = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_CopyUDFValuesToTargetDocument, false, false);
 
                         foreach (var transactionHeadRow in transactionHeadRows)
                         {
@@ -82,7 +82,7 @@ namespace BxMobileLMSBusinessLogicTransactions
                 {
                     try
                     {
-                        Boolean autoUpdateCurrency = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue("BXCUVTD", false, false);
+                        Boolean autoUpdateCurrency = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_CopyUDFValuesToTargetDocument, false, false);
 
                         foreach (var transactionHeadRow in transactionHeadRows)
                         {
@@ -311,11 +311,11 @@ namespace BxMobileLMSBusinessLogicTransactions
                 {
                     try
                     {
-                        Boolean throwIfAcceptedDNHasNoDNLines = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue("BXDNCTLD", false, false);
+                        Boolean throwIfAcceptedDNHasNoDNLines = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_IgnoreSpecialLinesForDocuments, false, false);
                         // The backorder flag comes from the session's administration data, not
                         // from sboTx.
                         Boolean isBackorderEnabled = SBOAdministrationGet(session).BackOrderSBO;
-                        Boolean autoUpdateCurrency = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue("BXCUVTD", false, false);
+                        Boolean autoUpdateCurrency = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_CopyUDFValuesToTargetDocument, false, false);
 
                         foreach (var transactionHeadRow in transactionHeadRows)
                         {
@@ -359,8 +359,8 @@ namespace BxMobileLMSBusinessLogicTransactions
                 {
                     try
                     {
-                        Boolean throwIfAcceptedDNHasNoDNLines = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue("BXDNCTLD", false, false);
-                        Boolean autoUpdateCurrency = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue("BXCUVTD", false, false);
+                        Boolean throwIfAcceptedDNHasNoDNLines = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_IgnoreSpecialLinesForDocuments, false, false);
+                        Boolean autoUpdateCurrency = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_CopyUDFValuesToTargetDocument, false, false);
 
                         foreach (var transactionHead in transactionHeadRows)
                         {
@@ -463,7 +463,7 @@ namespace BxMobileLMSBusinessLogicTransactions
                 {
                     try
                     {
-                        Boolean autoUpdateCurrency = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue("BXCUVTD", false, false);
+                        Boolean autoUpdateCurrency = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sboTx).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_CopyUDFValuesToTargetDocument, false, false);
 
                         foreach (var transactionHeadRow in transactionHeadRows)
                         {

@@ -506,7 +506,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 					// BXMQ003 holds a comma-separated list of employee IDs; any "*" enables
 					// diagnostics for everyone. Entries that are not integers are ignored, so "3,
 					// x,12" enables employees 3 and 12.
-					var idString = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sqlTx).GetConfigValue("BXMQ003", "", false);
+					var idString = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sqlTx).GetConfigValue(VelmeDor.WarehouseConstants.CFG_DiagnosticClientLogOption, "", false);
 					sqlTx.Commit();
 					if (idString == null) return false;
 					if (idString.Contains("*")) return true;
@@ -668,7 +668,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 				try
 				{
 					// 54 is the default used when BXMPRAO is not configured.
-					var ret = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sqlTx).GetConfigIntValue("BXMPRAO", 54, false);
+					var ret = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sqlTx).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_PrinterAdvancedOptions, 54, false);
 					sqlTx.Commit();
 					return ret;
 				}

@@ -571,7 +571,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
                         // The flag is read once, before the loop, and the same value is passed to
                         // every TransferPickList call.
-                        bool sequenceTransfers = BxMobileLMSBOFactoryImpl.Me.GetGeneral(dalTransaction).GetConfigBoolValue("BXCUVTD", false, false);
+                        bool sequenceTransfers = BxMobileLMSBOFactoryImpl.Me.GetGeneral(dalTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_CopyUDFValuesToTargetDocument, false, false);
 
                         //Create documents from transactions
                         foreach(MobileTransactionHeadRow transactionHeader in pickListTransactions)
@@ -729,7 +729,7 @@ namespace BxMobileLMSBusinessLogicTransactions
                         // The condition short-circuits: the BXMRTP value is read only when a table
                         // was passed in.
                         if (mobilePickingDataTable == null || //posting mobile pickings disabled, always do posting
-                            BxMobileLMSBOFactoryImpl.Me.GetGeneral(dalTransaction).GetConfigBoolValue("BXMRTP", true, false)) //post mobile pickings checkbox is checked
+                            BxMobileLMSBOFactoryImpl.Me.GetGeneral(dalTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_RealTimePicking, true, false)) //post mobile pickings checkbox is checked
                         {
                             // DateTime.Now measures only the Post call. For example, a post that
                             // takes one and a half seconds stores "00:00:01.5000000".
