@@ -690,7 +690,7 @@ namespace BxMobileLMSBOImplementations
 			// The TOP limit applies to the SQL rows only. Warehouse-level rows appended below are
 			// not limited.
 			var topClaus = loadAllBatches ? "" :
-				"TOP " + BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, 100, false).ToString() + " ";
+				"TOP " + BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, WarehouseConstants.DFLT_MaxNumberOfSerialsBatchesToDisplay, false).ToString() + " ";
 
 			var query = "SELECT " + topClaus +
 				(TelmeLorSet.Me.BatchBinAccumulator.QDBTableName() + ".*, ") +
@@ -782,7 +782,7 @@ namespace BxMobileLMSBOImplementations
 				filter = filter.Substring(0, filter.Length - 4);
 			filter += ")";
 
-			var topClaus = loadAllBatches ? string.Empty : "TOP " + BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, 100, false).ToString() + " ";
+			var topClaus = loadAllBatches ? string.Empty : "TOP " + BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, WarehouseConstants.DFLT_MaxNumberOfSerialsBatchesToDisplay, false).ToString() + " ";
 
 			var query = "SELECT " + topClaus +
 				(TelmeLorSet.Me.BatchBinAccumulator.QDBTableName() + ".*, ") +
@@ -849,7 +849,7 @@ namespace BxMobileLMSBOImplementations
 			var filter = GetSerialByWHBinCodeSBOItemCodeFilter(warehouseCode, binLocationCodeSBO, itemCodes, serialNumber, salesItemOnly, branchId);
 
 			var topClaus = loadAllSerials ? "" :
-				"TOP " + BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, 100, false).ToString() + " ";
+				"TOP " + BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, WarehouseConstants.DFLT_MaxNumberOfSerialsBatchesToDisplay, false).ToString() + " ";
 
 			var query = "SELECT " + topClaus +
 				(TelmeLorSet.Me.SerialBinAccumulator.QDBTableName() + ".*, ") +
@@ -892,7 +892,7 @@ namespace BxMobileLMSBOImplementations
 
 			var filter = GetSerialByWarehousesAndItemsFilter(whsAndItems, branchId);
 
-			var topClaus = loadAllSerials ? string.Empty : "TOP " + BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, 100, false).ToString() + " ";
+			var topClaus = loadAllSerials ? string.Empty : "TOP " + BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, WarehouseConstants.DFLT_MaxNumberOfSerialsBatchesToDisplay, false).ToString() + " ";
 
 			var query = "SELECT " + topClaus +
 				(TelmeLorSet.Me.SerialBinAccumulator.QDBTableName() + ".*, ") +
@@ -993,7 +993,7 @@ namespace BxMobileLMSBOImplementations
 					// listing single serials; sums always read everything.
 					if (!loadAllSerials && !isSum)
 					{
-						var topCfg = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, 100, false);
+						var topCfg = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, WarehouseConstants.DFLT_MaxNumberOfSerialsBatchesToDisplay, false);
 						stocks = stocks.Take(topCfg).ToList();
 					}
 
@@ -1061,7 +1061,7 @@ namespace BxMobileLMSBOImplementations
 			{
 				if (!loadAllSerials && !isSum)
 				{
-					var topCfg = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, 100, false);
+					var topCfg = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfSerialsBatchesToDisplay, WarehouseConstants.DFLT_MaxNumberOfSerialsBatchesToDisplay, false);
 					stocks = stocks.Take(topCfg).ToList();
 				}
 
@@ -1132,7 +1132,7 @@ namespace BxMobileLMSBOImplementations
 			// With a limit, one row more than the BXMNLSQD setting (default 100) is read. Example:
 			// 100 gives TOP 101.
 			var topClaus = loadAllSerials ? "" :
-				"TOP " + (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfLinesForStockQueriesToDisplay, 100, false) + 1).ToString() + " ";
+				"TOP " + (BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfLinesForStockQueriesToDisplay, WarehouseConstants.DFLT_MaxNumberOfLinesForStockQueriesToDisplay, false) + 1).ToString() + " ";
 
 			var query = "SELECT " + topClaus +
 				TelmeLorSet.Me.Items.ItemCodeSBOColumn.QDBColumnName() +

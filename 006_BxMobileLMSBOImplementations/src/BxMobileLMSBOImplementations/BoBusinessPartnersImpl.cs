@@ -98,7 +98,7 @@ namespace BxMobileLMSBOImplementations
 
             // The row limit comes from config BXMMNDTD, which defaults to 10.
             var dbQueryResult = myTransaction.QueryDataTable<TelmeLorSet.BusinessPartnersDataTable>(whereClause, null, 
-                BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, 10, false));
+                BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, VelmeDor.WarehouseConstants.DFLT_MaxNumberOfDocumentsToDisplay, false));
             
             // No match returns null here, unlike the other queries, which return an empty list.
             if (dbQueryResult.Count < 1)

@@ -289,7 +289,7 @@ namespace BxMobileLMSBOImplementations
         q = q.Replace("SELECT L1.Qty, *", String.Format("SELECT L1.Qty, CASE WHEN U_BXPEmpID = {0} THEN 0 ELSE 1 END AS EmpOrd, *", empId));
 
       // The page size comes from configuration and defaults to 10.
-      int pageSize = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, 10, false);
+      int pageSize = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, VelmeDor.WarehouseConstants.DFLT_MaxNumberOfDocumentsToDisplay, false);
       q += " ORDER BY " + (isSalesReturn ? "DocNum" : "EmpOrd, DocDate DESC, DocDueDate, DocNum DESC") +
            BoGeneralImpl.GetOffsetQuery(pageNum, pageSize);
 

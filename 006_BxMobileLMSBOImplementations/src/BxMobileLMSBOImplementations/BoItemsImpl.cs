@@ -303,7 +303,7 @@ namespace BxMobileLMSBOImplementations
             int maxCount = dt.Count;
 
             // The page size comes from configuration and defaults to 10.
-            var pageSize = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, 10, false);
+            var pageSize = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, WarehouseConstants.DFLT_MaxNumberOfDocumentsToDisplay, false);
             var offsetOrderByClause = BxCoreUtility.QDBColumnName(TelmeLorSet.Me.Items.ItemCodeSBOColumn);
             offsetOrderByClause += BoGeneralImpl.GetOffsetQuery(pageNum, pageSize);
             dt = myTransaction.QueryDataTable<TelmeLorSet.ItemsDataTable>(whereClause, offsetOrderByClause);

@@ -101,7 +101,7 @@ namespace BxMobileLMSBOImplementations
             TelmeLorSet.MobileTransactionEntryDataTable entityDt = TelmeLorSet.Me.NewMobileTransactionEntryDataTable();
             // Per-document attachment limit from configuration, 20 when not set.
             int maxNumOfAttPerDoc = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction)
-                .GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaximumNumberOfAttachedImagesPerIncomingDocument, 20);
+                .GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaximumNumberOfAttachedImagesPerIncomingDocument, VelmeDor.WarehouseConstants.DFLT_MaximumNumberOfAttachedImagesPerIncomingDocument);
 
             BxDictionary<string, int> curStoredAttCountForHeadCodes = new BxDictionary<string, int>();
             BxDictionary<string, int> alreadyStoredAttsCountInDbForHeadCodes = new BxDictionary<string, int>();

@@ -127,7 +127,7 @@ namespace BxMobileLMSBOImplementations {
 			if ( filters == string.Empty ) { filters = null; }
 			// Page size comes from configuration and falls back to 10 records per page when the
 			// value is not set.
-			int recsPerPage = BxMobileLMSBOFactoryImpl.Me.GetGeneral( myTransaction ).GetConfigIntValue( VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, 10, false );
+			int recsPerPage = BxMobileLMSBOFactoryImpl.Me.GetGeneral( myTransaction ).GetConfigIntValue( VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, VelmeDor.WarehouseConstants.DFLT_MaxNumberOfDocumentsToDisplay, false );
 			// The many joins multiply rows per pick list, once for each line and each serial,
 			// batch or bin detail. DISTINCT reduces the result to one row per absolute entry, so
 			// the page size counts pick lists rather than joined rows.

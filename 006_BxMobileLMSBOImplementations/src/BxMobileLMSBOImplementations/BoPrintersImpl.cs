@@ -477,7 +477,7 @@ namespace BxMobileLMSBOImplementations
             report.SetParameterValue("BinCodeMask", binCodeMask + "*");
             this.PrintBinFillExtraParameters(report, binCodeMask, branchId);
             BxCrystalPrint.Print(myTransaction.DBConnectionParams, report, printer.LocalPrinterName, p.Copies,
-                false, BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_PrinterAdvancedOptions, 54, false));
+                false, BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_PrinterAdvancedOptions, VelmeDor.WarehouseConstants.DFLT_PrinterAdvancedOptions, false));
             // Close is not reached if printing throws, so the report stays open in that case.
             report.Close();
         }
@@ -604,7 +604,7 @@ namespace BxMobileLMSBOImplementations
             report.SetParameterValue("Quantity", quantity);
             this.PrintStockFillExtraParameters(report, item, batchNumber, serialNumber);
             BxCrystalPrint.Print(myTransaction.DBConnectionParams, report, printer.LocalPrinterName, p.Copies,
-                false, BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_PrinterAdvancedOptions, 54, false));
+                false, BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_PrinterAdvancedOptions, VelmeDor.WarehouseConstants.DFLT_PrinterAdvancedOptions, false));
             report.Close();
         }
 

@@ -186,7 +186,7 @@ namespace BxMobileLMSBOImplementations
             string countQuery = docsQuery.Replace("* FROM", "COUNT(*) AS TotalCount FROM");
             countQuery = countQuery.Replace(" L1.Qty,", string.Empty);
 
-            int pageSize = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, 10, false);
+            int pageSize = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, VelmeDor.WarehouseConstants.DFLT_MaxNumberOfDocumentsToDisplay, false);
             docsQuery = docsQuery + " ORDER BY " + orderBy + BoGeneralImpl.GetOffsetQuery(pageNum, pageSize);
 
             TelmeLorSet.ProductionOrdersDataTable prodOrders = myTransaction.QueryDataTable<TelmeLorSet.ProductionOrdersDataTable>(docsQuery);

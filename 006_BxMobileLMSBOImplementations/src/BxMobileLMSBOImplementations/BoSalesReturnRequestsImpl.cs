@@ -96,7 +96,7 @@ namespace BxMobileLMSBOImplementations
                     " THEN 0 ELSE 1 END AS EmpOrd, *", empId));
 
                 // Page size comes from configuration and defaults to 10.
-                int pg_size = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, 10, false);
+                int pg_size = BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_MaxNumberOfDocumentsToDisplay, VelmeDor.WarehouseConstants.DFLT_MaxNumberOfDocumentsToDisplay, false);
                 query += " ORDER BY " + (isSalesReturn ? "DocNum" : "EmpOrd, DocDate DESC, DocDueDate, DocNum DESC") +
                     BoGeneralImpl.GetOffsetQuery(pageNum, pg_size);
 

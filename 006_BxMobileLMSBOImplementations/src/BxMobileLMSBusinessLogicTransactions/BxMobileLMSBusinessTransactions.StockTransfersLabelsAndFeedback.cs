@@ -668,7 +668,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 				try
 				{
 					// 54 is the default used when BXMPRAO is not configured.
-					var ret = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sqlTx).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_PrinterAdvancedOptions, 54, false);
+					var ret = BxMobileLMSBOFactoryImpl.Me.GetGeneral(sqlTx).GetConfigIntValue(VelmeDor.WarehouseConstants.CFG_PrinterAdvancedOptions, VelmeDor.WarehouseConstants.DFLT_PrinterAdvancedOptions, false);
 					sqlTx.Commit();
 					return ret;
 				}
