@@ -49,8 +49,8 @@ namespace BxMobileLMSBOImplementations
             // its own configuration flag; otherwise entries of all users are returned.
             if (userId > 0)
             {
-                if ((docType == -5002 && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionIssue, false, false))
-                 || (docType == -5001 && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionReceipt, false, false)))
+                if ((docType == (int)TelmeLorSet.VVDocumentTypeEnum.IssueForProduction && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionIssue, false, false))
+                 || (docType == (int)TelmeLorSet.VVDocumentTypeEnum.ReceiptFromProduction && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionReceipt, false, false)))
                 {
                     // Starts with " AND " because it is appended directly after the line code and
                     // status conditions.

@@ -44,10 +44,10 @@ namespace BxMobileLMSBOImplementations
       bool docIsDelivery = transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer
         && transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None;
 
-      bool _docReceipt = (int)transactionParams.DocType == -5002
+      bool _docReceipt = (int)transactionParams.DocType == (int)TelmeLorSet.VVDocumentTypeEnum.IssueForProduction
         && (int)transactionParams.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders;
 
-      bool _docDelivery = (int)transactionParams.DocType == -5001
+      bool _docDelivery = (int)transactionParams.DocType == (int)TelmeLorSet.VVDocumentTypeEnum.ReceiptFromProduction
         && (int)transactionParams.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders;
 
       // These five document types with no source document are never merged into an existing head,

@@ -307,7 +307,7 @@ namespace BxMobileLMSBOImplementations
                     // is not counted as a line.
                     if (trLine.BaseDocEntry == po.AbsoluteEntrySBO &&
                         (int)trLine.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders &&
-                        (int)trLine.DocType == (forReturn ? -5003 : (forByProducts || forReceipt) ? -5001 : -5002) &&
+                        (int)trLine.DocType == (forReturn ? (int)TelmeLorSet.VVDocumentTypeEnum.ReturnFromProduction : (forByProducts || forReceipt) ? (int)TelmeLorSet.VVDocumentTypeEnum.ReceiptFromProduction : (int)TelmeLorSet.VVDocumentTypeEnum.IssueForProduction) &&
                         !po_state_headers.Contains(trLine.HeadCode))
                     {
                         if ((!forByProducts || trLine.BaseDocLine >= 0) && !po_requested_lines.Contains(trLine.BaseDocLine))
@@ -322,7 +322,7 @@ namespace BxMobileLMSBOImplementations
                     if (trLine.BaseDocEntry == po.AbsoluteEntrySBO &&
                         (int)trLine.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders &&
                         trLine.BaseDocLine < 0 &&
-                        (int)trLine.DocType == -5001 && !po_state_headers.Contains(trLine.HeadCode))
+                        (int)trLine.DocType == (int)TelmeLorSet.VVDocumentTypeEnum.ReceiptFromProduction && !po_state_headers.Contains(trLine.HeadCode))
                     {
                         trLine.Entries = uniqueList.Where(entry => entry.LineCode == trLine.Code).ToList();
                         preparedForReceipt = preparedForReceipt + trLine.Quantity;
@@ -333,7 +333,7 @@ namespace BxMobileLMSBOImplementations
                 {
                     if (trLineForUser.BaseDocEntry == po.AbsoluteEntrySBO &&
                         (int)trLineForUser.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders &&
-                        (int)trLineForUser.DocType == (forReturn ? -5003 : (forByProducts || forReceipt) ? -5001 : -5002) &&
+                        (int)trLineForUser.DocType == (forReturn ? (int)TelmeLorSet.VVDocumentTypeEnum.ReturnFromProduction : (forByProducts || forReceipt) ? (int)TelmeLorSet.VVDocumentTypeEnum.ReceiptFromProduction : (int)TelmeLorSet.VVDocumentTypeEnum.IssueForProduction) &&
                         !po_state_headers.Contains(trLineForUser.HeadCode))
                     {
                         // This uses the same rule as the overall count, limited to transactions
@@ -347,7 +347,7 @@ namespace BxMobileLMSBOImplementations
                     if (trLineForUser.BaseDocEntry == po.AbsoluteEntrySBO &&
                         (int)trLineForUser.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders &&
                         trLineForUser.BaseDocLine < 0 &&
-                        (int)trLineForUser.DocType == -5001 && !po_state_headers.Contains(trLineForUser.HeadCode))
+                        (int)trLineForUser.DocType == (int)TelmeLorSet.VVDocumentTypeEnum.ReceiptFromProduction && !po_state_headers.Contains(trLineForUser.HeadCode))
                     {
                         trLineForUser.Entries = uniqueList.Where(entry => entry.LineCode == trLineForUser.Code).ToList();
                         preparedForReceiptForUser = preparedForReceiptForUser + trLineForUser.Quantity;

@@ -78,7 +78,7 @@ namespace BxMobileLMSBOImplementations
           // quantities into document-line quantities further down. The type code compared here is
           // the one the code treats as a sales return request; any other base type is looked up as
           // a delivery line. A missing base line aborts the whole post before anything is added.
-          if ((int)transactionLineRow.BaseDocType == 234000031)
+          if ((int)transactionLineRow.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.SalesReturnRequest)
           {
             var srr = BxMobileLMSBOFactoryImpl.Me.GetSalesReturnRequestLines(myTransaction).GetByDocEntryAndLineNum(transactionLineRow.BaseDocEntry, transactionLineRow.BaseDocLine);
             if (srr == null) throw new Exception("Sales Return Request not found for DocEntry = " + transactionLineRow.BaseDocEntry.ToString() + " and DocLine = " + transactionLineRow.BaseDocLine.ToString());
@@ -120,7 +120,7 @@ namespace BxMobileLMSBOImplementations
                 var srr =
                   new COMObjRef<Documents>(
                     (BxSBODITransaction)myTransaction,
-                    (int)transactionLineRow.BaseDocType == 234000031 ? BoObjectTypes.oReturnRequest : BoObjectTypes.oDeliveryNotes)) {
+                    (int)transactionLineRow.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.SalesReturnRequest ? BoObjectTypes.oReturnRequest : BoObjectTypes.oDeliveryNotes)) {
                 ((IDocuments)srr.Obj).GetByKey(transactionLineRow.BaseDocEntry);
 
                 // Line-level user fields come from the one base line whose LineNum matches
@@ -305,7 +305,7 @@ namespace BxMobileLMSBOImplementations
               var srr =
                 new COMObjRef<Documents>(
                   (BxSBODITransaction)myTransaction,
-                  (int)firstBaseDocType == 234000031 ? BoObjectTypes.oReturnRequest : BoObjectTypes.oDeliveryNotes)) {
+                  (int)firstBaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.SalesReturnRequest ? BoObjectTypes.oReturnRequest : BoObjectTypes.oDeliveryNotes)) {
               ((IDocuments)srr.Obj).GetByKey(firstBaseDocEntry);
               foreach (Field field in ((IFields)((IUserFields)((IDocuments)srr.Obj).UserFields).Fields)) {
                 if (((IField)field).IsNull() == BoYesNoEnum.tYES) continue;
