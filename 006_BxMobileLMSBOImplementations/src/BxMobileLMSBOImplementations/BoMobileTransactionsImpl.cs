@@ -41,13 +41,13 @@ namespace BxMobileLMSBOImplementations
     /// </summary>
     private TelmeLorSet.MobileTransactionHeadRow GetHeadIfExistsForParams(MobileTransactionParameters transactionParams)
     {
-      bool docIsDelivery = transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer
+      bool isTransferWithoutBase = transactionParams.DocType == TelmeLorSet.VVDocumentTypeEnum.StockTransfer
         && transactionParams.BaseDocType == TelmeLorSet.VVDocumentTypeEnum.None;
 
-      bool _docReceipt = (int)transactionParams.DocType == (int)TelmeLorSet.VVDocumentTypeEnum.IssueForProduction
+      bool isIssueForProduction = (int)transactionParams.DocType == (int)TelmeLorSet.VVDocumentTypeEnum.IssueForProduction
         && (int)transactionParams.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders;
 
-      bool _docDelivery = (int)transactionParams.DocType == (int)TelmeLorSet.VVDocumentTypeEnum.ReceiptFromProduction
+      bool isReceiptFromProduction = (int)transactionParams.DocType == (int)TelmeLorSet.VVDocumentTypeEnum.ReceiptFromProduction
         && (int)transactionParams.BaseDocType == (int)TelmeLorSet.VVDocumentTypeEnum.ProductionOrders;
 
       // These five document types with no source document are never merged into an existing head,
@@ -72,7 +72,7 @@ namespace BxMobileLMSBOImplementations
         string employeeStr = null;
         // A transfer with no source document is merged only when "BXMLMIST" is on. "BXTSFWS"
         // further limits the match to heads of the same employee.
-        if (docIsDelivery)
+        if (isTransferWithoutBase)
         {
           if (!BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_EnableMultiItemStockTransfers, false))
           {
@@ -89,8 +89,8 @@ namespace BxMobileLMSBOImplementations
         // The -5002 and -5001 cases with a production-order source get the same per-employee
         // restriction, under their own switches. If several switches apply, the later assignment
         // wins, but both build the same clause.
-        if ((_docReceipt && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionIssue, false)) ||
-          (_docDelivery && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionReceipt, false)))
+        if ((isIssueForProduction && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionIssue, false)) ||
+          (isReceiptFromProduction && BxMobileLMSBOFactoryImpl.Me.GetGeneral(myTransaction).GetConfigBoolValue(VelmeDor.WarehouseConstants.CFG_TransactionSeparationForProductionReceipt, false)))
         {
           employeeStr = " AND " + BxCoreUtility.ClauseEQ(TelmeLorSet.Me.MobileTransactionHead.EmployeeIDColumn, 
             transactionParams.EmployeeID);

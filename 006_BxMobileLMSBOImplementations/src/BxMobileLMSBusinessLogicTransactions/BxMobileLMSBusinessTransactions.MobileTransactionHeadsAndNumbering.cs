@@ -52,17 +52,17 @@ namespace BxMobileLMSBusinessLogicTransactions
 			try
 			{
 				// Read once and forwarded only to the goods receipt PO and stock transfer posting.
-				Boolean fnc_isUVTDUPriceUsed = GetConfigValueBool(session, WarehouseConstants.CFG_CopyUDFValuesToTargetDocument, false, false);
+				Boolean udfCopy = GetConfigValueBool(session, WarehouseConstants.CFG_CopyUDFValuesToTargetDocument, false, false);
 
 				switch (headRow.DocType)
 				{
 					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.DeliveryNotes:
 						// A base type of None is passed as the "free" flag. An Invoice base
 						// is passed as isBaseDN.
-						Boolean isFreeGRPO = (headRow.BaseDocTypeTrans == AlbeVio.TelmeLorSet.VVDocumentTypeEnum.None);
+						Boolean isCashAndCarry = (headRow.BaseDocTypeTrans == AlbeVio.TelmeLorSet.VVDocumentTypeEnum.None);
 						Boolean isBaseDN = (headRow.BaseDocTypeTrans == AlbeVio.TelmeLorSet.VVDocumentTypeEnum.Invoices);
 
-						Deliveries_PostForHeadCodes(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, isFreeGRPO, isBaseDN, null, branchId);
+						Deliveries_PostForHeadCodes(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, isCashAndCarry, isBaseDN, null, branchId);
 						break;
 					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.IssueForProduction:
 						IssueForProduction_PostForHeadCodes(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, null, branchId);
@@ -76,14 +76,14 @@ namespace BxMobileLMSBusinessLogicTransactions
 					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.PurchaseDeliveryNotes:
 						// For goods receipt POs the free flag comes from a separate lookup, not
 						// from BaseDocTypeTrans.
-						Boolean isFreeGRPO_ = GoodsReceiptPOs_IsFreeGRPO(session, headCode);
-						GoodsReceiptPOs_Post(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, isFreeGRPO_, null, branchId, fnc_isUVTDUPriceUsed);
+						Boolean isFreeGRPO = GoodsReceiptPOs_IsFreeGRPO(session, headCode);
+						GoodsReceiptPOs_Post(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, isFreeGRPO, null, branchId, udfCopy);
 						break;
 					// Transfers and transfer requests share one posting path. isDraft is forwarded
 					// only here.
 					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.StockTransfer:
 					case AlbeVio.TelmeLorSet.VVDocumentTypeEnum.StockTransferRequest:
-						StockTransfers_Post(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, null, isDraft, null, null, branchId, fnc_isUVTDUPriceUsed);
+						StockTransfers_Post(session, new List<String>() { headCode }, BxCoreUtility.NULL_Int, null, isDraft, null, null, branchId, udfCopy);
 						break;
 					// Unsupported types do not throw; the message makes the method return false.
 					default:

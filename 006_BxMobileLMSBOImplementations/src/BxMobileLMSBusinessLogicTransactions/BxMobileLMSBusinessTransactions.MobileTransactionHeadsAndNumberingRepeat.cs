@@ -36,7 +36,7 @@ namespace BxMobileLMSBusinessLogicTransactions
             {
                 // The BXCUVTD flag is read once, before dispatch, and only the goods receipt PO
                 // and stock transfer branches pass it on.
-                var useBarCodeToProcess = this.GetConfigValueBool(session, "BXCUVTD", false, false);
+                var udfCopy = this.GetConfigValueBool(session, "BXCUVTD", false, false);
                 switch (head.DocType)
                 {
                     case VVDocumentTypeEnum.DeliveryNotes:
@@ -64,13 +64,13 @@ namespace BxMobileLMSBusinessLogicTransactions
                         // on the head code, not by the head loaded above, and that result picks
                         // the posting mode.
                         var isFreeGRPO = this.GoodsReceiptPOs_IsFreeGRPO(session, headCode);
-                        this.GoodsReceiptPOs_Post(session, new List<string>() { headCode }, BxCoreUtility.NULL_Int, isFreeGRPO, null, branchId, useBarCodeToProcess);
+                        this.GoodsReceiptPOs_Post(session, new List<string>() { headCode }, BxCoreUtility.NULL_Int, isFreeGRPO, null, branchId, udfCopy);
                         break;
                     // Inventory transfers and transfer requests share one posting path. isDraft is
                     // only used here; every other branch ignores it.
                     case VVDocumentTypeEnum.InventoryTransfer:
                     case VVDocumentTypeEnum.BxInventoryTransferRequest:
-                        this.StockTransfers_Post(session, new List<string>() { headCode }, BxCoreUtility.NULL_Int, null, isDraft, null, null, branchId, useBarCodeToProcess);
+                        this.StockTransfers_Post(session, new List<string>() { headCode }, BxCoreUtility.NULL_Int, null, isDraft, null, null, branchId, udfCopy);
                         break;
                     default:
                         // The localized message takes the enum's name, so a document type with no
