@@ -507,7 +507,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 			using (BxIDALTransaction trans = StartReadOnlyTransaction(session))
 			{
 				// The query is looked up by this name in the BXMOBILEWH9 category.
-				List<Dictionary<string, object>> returnArray = UserQueryExecute(trans, "bx_mobile_wh9_get_new_batchnumber", "BXMOBILEWH9", returnParamsList, queryParams);
+				List<Dictionary<string, object>> returnArray = UserQueryExecute(trans, WarehouseConstants.USERQUERY_NAME_GetNewBatchNumber, WarehouseConstants.USERQUERY_CATEGORY_MobileWH9, returnParamsList, queryParams);
 
 				Object param = null;
 
@@ -557,7 +557,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
 			using (BxIDALTransaction trans = StartReadOnlyTransaction(session))
 			{
-				List<Dictionary<string, object>> returnArray = UserQueryExecute(trans, "bx_mobile_wh9_get_new_serialnumber", "BXMOBILEWH9", returnParamsList, queryParams);
+				List<Dictionary<string, object>> returnArray = UserQueryExecute(trans, WarehouseConstants.USERQUERY_NAME_GetNewSerialNumber, WarehouseConstants.USERQUERY_CATEGORY_MobileWH9, returnParamsList, queryParams);
 
 				Object param = null;
 
@@ -599,7 +599,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
 			using (BxIDALTransaction trans = StartReadOnlyTransaction(session))
 			{
-				List<Dictionary<string, object>> returnArray = UserQueryExecute(trans, "bx_mobile_wh9_get_new_delivery_packagenumber", "BXMOBILEWH9", returnParamsList, queryParams);
+				List<Dictionary<string, object>> returnArray = UserQueryExecute(trans, WarehouseConstants.USERQUERY_NAME_GetNewDeliveryPackageNumber, WarehouseConstants.USERQUERY_CATEGORY_MobileWH9, returnParamsList, queryParams);
 
 				Object param = null;
 
@@ -649,7 +649,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 			{
 				// isIssue picks the goods issue query; otherwise the goods receipt query is used.
 				// Both take the same three parameters and return the same four columns.
-				List<Dictionary<string, object>> returnArray = UserQueryExecute(trans, isIssue ? "bx_mobile_wh9_goodsissue_pricing" : "bx_mobile_wh9_goodsreceipt_pricing", "BXMOBILEWH9", returnParamsList, queryParams);
+				List<Dictionary<string, object>> returnArray = UserQueryExecute(trans, isIssue ? WarehouseConstants.USERQUERY_NAME_GetGoodsIssuePricing : WarehouseConstants.USERQUERY_NAME_GetGoodsReceiptPricing, WarehouseConstants.USERQUERY_CATEGORY_MobileWH9, returnParamsList, queryParams);
 
 				Object param = null;
 
@@ -739,7 +739,7 @@ namespace BxMobileLMSBusinessLogicTransactions
 
 			using (BxIDALTransaction trans = StartReadOnlyTransaction(session))
 			{
-				List<Dictionary<string, object>> returnArray = UserQueryExecute(trans, "bx_mobile_wh9_document_creation_type", "BXMOBILEWH9", returnParamsList, queryParams);
+				List<Dictionary<string, object>> returnArray = UserQueryExecute(trans, WarehouseConstants.USERQUERY_NAME_DocumentCreationType, WarehouseConstants.USERQUERY_CATEGORY_MobileWH9, returnParamsList, queryParams);
 
 				Object param = null;
 
