@@ -575,8 +575,7 @@ namespace BxMobileLMSBusinessLogicTransactions
             queryParams.Add("[%4]", groupedHeadCodes == null ? "" : BxCoreUtility.ToSQLString((object)String.Join("#", groupedHeadCodes)));
             // isDocumentLevel chooses between the header and line queries. Both are looked up
             // under the BXMOBILEWH9 category.
-            var ret = UserQueryExecute(tx, isDocumentLevel ? VelmeDor.WarehouseConstants.USERQUERY_NAME_DocumentAdditionalExpenses : VelmeDor.WarehouseConstants.USERQUERY_NAME_DocumentLinesAdditionalExpenses, VelmeDor.WarehouseConstants.USERQUERY_CATEGORY_MobileWH9, null, queryParams);
-            return ret;
+            return UserQueryExecute(tx, isDocumentLevel ? VelmeDor.WarehouseConstants.USERQUERY_NAME_DocumentAdditionalExpenses : VelmeDor.WarehouseConstants.USERQUERY_NAME_DocumentLinesAdditionalExpenses, VelmeDor.WarehouseConstants.USERQUERY_CATEGORY_MobileWH9, null, queryParams);
         }
 
         /// <summary>
