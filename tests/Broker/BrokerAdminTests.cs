@@ -47,6 +47,17 @@ namespace Backend.Tests
             }
         }
 
+        public JToken Post(string path, JToken body)
+        {
+            using (WebClient client = new WebClient())
+            {
+                client.Headers["Accept"] = "application/json";
+                client.Headers["Content-Type"] = "application/json";
+                client.Headers["BX_USER"] = "tester";
+                return JToken.Parse(client.UploadString(Url + path, body.ToString(Newtonsoft.Json.Formatting.None)));
+            }
+        }
+
         public void Dispose()
         {
             myHost.Dispose();
@@ -91,8 +102,9 @@ namespace Backend.Tests
         [Fact]
         public void CheckPasswordRefusesAWrongPassword()
         {
-            Assert.False((bool)myBroker.Get("Admin_Authentication/CheckPassword?userPwd=wrong"));
-            Assert.True((bool)myBroker.Get("Admin_Authentication/CheckPassword?userPwd=secret"));
+            // the password goes in the request's body, not in its address
+            Assert.False((bool)myBroker.Post("Admin_Authentication/CheckPassword", "wrong"));
+            Assert.True((bool)myBroker.Post("Admin_Authentication/CheckPassword", "secret"));
         }
     }
 }

@@ -120,8 +120,8 @@ namespace BxServiceBroker.Admin.WebAPI
         }
 
         [WebAPIDescription("Check admin page password")]
-        [HttpGet]
-        public bool CheckPassword(String userPwd)
+        [HttpPost]
+        public bool CheckPassword([FromBody] String userPwd)
         {
             return myModuleManager.CheckPassword(userPwd);
         }
