@@ -29,7 +29,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
         {
             get
             {
-                return "1";
+                return "2";
             }
         }
 
@@ -40,7 +40,7 @@ namespace BxMobileLMSCore.BxMobileLMSForms
         {
             get
             {
-                return "2";
+                return "1";
             }
         }
 
