@@ -151,9 +151,9 @@ namespace BxMobileLMSCore.BxMobileLMSForms
                         bubbleEvent.Value = false;
                     }
                 }
-
-                base.ItemEvent_ComboSelect(eventData, bubbleEvent);
             }
+
+            base.ItemEvent_ComboSelect(eventData, bubbleEvent);
         }
 
         protected virtual void PostMobilePickingData()
