@@ -278,8 +278,8 @@ namespace BxMobileLMSBOImplementations {
 					"))";
 			}
 			// For sales orders, invoices and transfer requests an item match also requires an open
-			// quantity above zero and a line status other than the one used for open. Production
-			// order lines are matched on item code alone.
+			// quantity above zero and a line status other than closed. Production order lines are
+			// matched on item code alone.
 			if ( !QDB.IsEmpty( p.ItemCode ) ) {
 				if ( !QDB.IsEmpty( filters ) ) { filters += " AND "; }
 				filters +=
@@ -358,8 +358,7 @@ namespace BxMobileLMSBOImplementations {
 				filters +=
 					QDB.ClauseEQ( BxO.Me.BinLocations.BinLocationCodeSBOColumn, p.BinLocationCode );
 			}
-			// Only open requests exclude pick lists whose status equals the released for picking
-			// value.
+			// Only open requests exclude pick lists whose status is closed.
 			if ( p.OnlyOpen ) {
 				if ( !QDB.IsEmpty( filters ) ) { filters += " AND "; }
 				filters +=
