@@ -324,9 +324,9 @@ namespace BxExtensionModules
                 BrowserButtonPressed( eventData, eventData.ItemUID.Substring( UID_BUTTONPREFIX.Length ), bubbleEvent );
             }
 
-            // Runs as well for the same press, so the logo button can also open the generic
-            // picker.
-            if( !eventData.BeforeAction && myPathItems.ContainsKey( eventData.ItemUID ) )
+            // The company logo has its own picker above, so only the other path buttons open the
+            // generic one.
+            if( !eventData.BeforeAction && myPathItems.ContainsKey( eventData.ItemUID ) && eventData.ItemUID != UID_BUTTONPREFIX + myConfigService.BxCompanyLogoDef.Code )
             {
                 OnPathButtonPressed( myPathItems[ eventData.ItemUID ] );
             }
