@@ -10,6 +10,6 @@ namespace BxDALInterfaces
         /// Returns the SQL Server errors raised by the batch; rollbackOnErrorMessageOutput decides
         /// whether such messages roll the transaction back.
         /// </summary>
-        IList<SqlError> ExecuteSQL(int timeOut, bool rollbackOnErrorMessageOutput, string[] args, string sqlText);
+        IList<string> ExecuteSQL(int timeOut, bool rollbackOnErrorMessageOutput, string[] args, string sqlText);
     }
 }

@@ -52,14 +52,14 @@ namespace BxDALInterfaces
         /// </summary>        
         /// <param name="file">virtual path to the file in the folders SQLServerDBSetup, SQLLiteDBSetup, SAPDBScripts</param>
         /// <param name="args">are the parameters to substitute $0..$n</param>        
-        IList<SqlError> ExecuteSQLFileInThisTransaction(string file, params string[] args);
+        IList<string> ExecuteSQLFileInThisTransaction(string file, params string[] args);
         /// <summary>
         /// Same as above; rollbackOnErrorMessageOutput controls whether error messages from the
         /// script roll the transaction back.
         /// </summary>
-        IList<SqlError> ExecuteSQLFileInThisTransaction(string file, bool rollbackOnErrorMessageOutput, params string[] args);
-        IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, params string[] args);
-        IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args);
+        IList<string> ExecuteSQLFileInThisTransaction(string file, bool rollbackOnErrorMessageOutput, params string[] args);
+        IList<string> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, params string[] args);
+        IList<string> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args);
         void ClearInfoMessages();
         BxIDALModule DALModule { get; }
         string TransactionTypeShort { get; }

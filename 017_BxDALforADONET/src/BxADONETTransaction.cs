@@ -289,7 +289,7 @@ namespace BxDALforADONET {
 					GetIsolationLevelFromConnectionParams(connectionParams)){
 		}
 
-		private List<SqlError> myInfoMessages = new List<SqlError>();
+		private List<string> myInfoMessages = new List<string>();
 
 
 		public BxADONETTransaction(
@@ -393,15 +393,15 @@ namespace BxDALforADONET {
 			SetConnection(connection);
 		}
 
-		public List<SqlError> InfoMessages {
+		public List<string> InfoMessages {
 			get { return myInfoMessages; }
 		}
 
 		public void ClearInfoMessages() {
-			myInfoMessages = new List<SqlError>();
+			myInfoMessages = new List<string>();
 		}
 
-		public List<SqlError> RetrieveInfoMessages() {
+		public List<string> RetrieveInfoMessages() {
 			var infoMessages = myInfoMessages;
 			ClearInfoMessages();
 			return infoMessages;
@@ -409,13 +409,13 @@ namespace BxDALforADONET {
 
 		protected void OnInfoMessage_ODBC(object sender, OdbcInfoMessageEventArgs args) {
 			if (CollectInfoMessages) {
-				foreach (SqlError s in args.Errors) myInfoMessages.Add(s);
+				foreach (OdbcError s in args.Errors) myInfoMessages.Add(s.Message);
 			}
 		}
 
 		protected void OnInfoMessage_SQL(object sender, SqlInfoMessageEventArgs args) {
 			if (CollectInfoMessages) {
-				foreach (SqlError s in args.Errors) myInfoMessages.Add(s);
+				foreach (SqlError s in args.Errors) myInfoMessages.Add(s.Message);
 			}
 		}
 
@@ -686,7 +686,7 @@ namespace BxDALforADONET {
 		///		BxCoreUtility.ShowErrorBox( "Setup.sql konnte nicht ausgefuehrt werden!" + x.Message );<br />
 		///	 }
 		/// </example>
-		public virtual IList<SqlError> ExecuteSQLFileInThisTransaction(string file, params string[] args) {
+		public virtual IList<string> ExecuteSQLFileInThisTransaction(string file, params string[] args) {
 			return ExecuteSQLFileInThisTransactionwithTimeout(file, -1, args);
 		}
 		/// <summary>
@@ -718,7 +718,7 @@ namespace BxDALforADONET {
 		///		BxCoreUtility.ShowErrorBox( "Setup.sql konnte nicht ausgefuehrt werden!" + x.Message );<br />
 		///	 }
 		/// </example>
-		public virtual IList<SqlError> ExecuteSQLFileInThisTransaction(string file, bool rollbackOnErrorMessageOutput, params string[] args) {
+		public virtual IList<string> ExecuteSQLFileInThisTransaction(string file, bool rollbackOnErrorMessageOutput, params string[] args) {
 			return ExecuteSQLFileInThisTransactionwithTimeout(file, -1, rollbackOnErrorMessageOutput, args);
 		}
 
@@ -730,7 +730,7 @@ namespace BxDALforADONET {
 		/// <param name="timeOut">Timeout in seconds.</param>
 		/// <param name="args"></param>
 		/// <returns>The PRINT Messages of all statements.<br /></returns>
-		public virtual IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, params string[] args) {
+		public virtual IList<string> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, params string[] args) {
 			return ExecuteSQLFileInThisTransactionwithTimeout(file, timeOut, true, args);
 		}
 
@@ -765,7 +765,7 @@ namespace BxDALforADONET {
 		///		BxCoreUtility.ShowErrorBox( "Setup.sql konnte nicht ausgefuehrt werden!" + x.Message );<br />
 		///	 }
 		/// </example>
-		public virtual IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args) {
+		public virtual IList<string> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args) {
 			if (IsReadOnly) {
 				throw new Exception("No Update operations allowed in a read-only transaction");
 			}
@@ -803,7 +803,7 @@ namespace BxDALforADONET {
 
 		}
 
-		public IList<SqlError> ExecuteSQL(int timeOut, bool rollbackOnErrorMessageOutput, string[] args, string sqlText) {
+		public IList<string> ExecuteSQL(int timeOut, bool rollbackOnErrorMessageOutput, string[] args, string sqlText) {
 			// Collecting is switched on and never switched off here, so messages from later
 			// statements on this transaction keep piling up until they are retrieved or cleared.
 			CollectInfoMessages = true;
@@ -823,14 +823,14 @@ namespace BxDALforADONET {
 				bool foundError = false;
 				StringBuilder messages = new StringBuilder();
 
-				foreach (SqlError err in InfoMessages) {
+				foreach (string err in InfoMessages) {
 					// A server message starting with "E:" counts as a script error. All collected
 					// messages go into the exception text so that the failing output can be seen.
 					// Throwing leaves rollback to the caller, because this transaction is not
 					// ended here.
-					if (err.Message.StartsWith("E:"))
+					if (err.StartsWith("E:"))
 						foundError = true;
-					messages.AppendLine(err.Message);
+					messages.AppendLine(err);
 				}
 
 				string msg = messages.ToString();
@@ -872,21 +872,21 @@ namespace BxDALforADONET {
 		///		BxCoreUtility.ShowErrorBox( "Setup.sql konnte nicht ausgefuehrt werden!" + x.Message );<br />
 		///	 }
 		/// </example>
-		public static IList<SqlError> ExecuteSQLFile(string file, BxDBConnectionParams db, params string[] args) {
+		public static IList<string> ExecuteSQLFile(string file, BxDBConnectionParams db, params string[] args) {
 			// This overload passes false for rollbackOnErrorMessageOutput, so "E:" messages do not
 			// fail the script here.
 			return ExecuteSQLFileWithTimeout(file, db, -1, false, args );
 		}
-		public static IList<SqlError> ExecuteSQLFile(string file, BxDBConnectionParams db, bool rollbackOnErrorMessageOutput, params string[] args) {
+		public static IList<string> ExecuteSQLFile(string file, BxDBConnectionParams db, bool rollbackOnErrorMessageOutput, params string[] args) {
 			return ExecuteSQLFileWithTimeout(file, db, -1, rollbackOnErrorMessageOutput, false, args);
 		}
-		public static IList<SqlError> ExecuteSQLFile(string file, BxDBConnectionParams db, bool rollbackOnErrorMessageOutput, bool disableAudit, params string[] args) {
+		public static IList<string> ExecuteSQLFile(string file, BxDBConnectionParams db, bool rollbackOnErrorMessageOutput, bool disableAudit, params string[] args) {
 			return ExecuteSQLFileWithTimeout(file, db, -1, rollbackOnErrorMessageOutput, disableAudit,  args);
 		}
 
 
 
-		public static IList<SqlError> ExecuteSQLFileWithTimeout(string file, BxDBConnectionParams db, int timeout, bool rollbackOnErrorMessageOutput, params string[] args) {
+		public static IList<string> ExecuteSQLFileWithTimeout(string file, BxDBConnectionParams db, int timeout, bool rollbackOnErrorMessageOutput, params string[] args) {
 			return ExecuteSQLFileWithTimeout(file, db, timeout, rollbackOnErrorMessageOutput, false, args);
 		}
 
@@ -921,7 +921,7 @@ namespace BxDALforADONET {
 		///		BxCoreUtility.ShowErrorBox( "Setup.sql konnte nicht ausgefuehrt werden!" + x.Message );<br />
 		///	 }
 		/// </example>
-		public static IList<SqlError> ExecuteSQLFileWithTimeout(string file, BxDBConnectionParams db, int timeout, bool rollbackOnErrorMessageOutput, bool disableAudit, params string[] args) {
+		public static IList<string> ExecuteSQLFileWithTimeout(string file, BxDBConnectionParams db, int timeout, bool rollbackOnErrorMessageOutput, bool disableAudit, params string[] args) {
 
 			string sqlText = GetSQLText(file);
 
@@ -949,10 +949,10 @@ namespace BxDALforADONET {
 						bool foundError = false;
 						
 						StringBuilder messages = new StringBuilder();
-						foreach (SqlError err in tx.InfoMessages) {
-							if (err.Message.StartsWith("E:"))
+						foreach (string err in tx.InfoMessages) {
+							if (err.StartsWith("E:"))
 								foundError = true;
-							messages.AppendLine(err.Message);
+							messages.AppendLine(err);
 						}
 
 						string msg = messages.ToString();

@@ -261,10 +261,10 @@ namespace BxDALforSBODIAPI
         public void UpdateUserTable<DT>(DT dt) where DT : DataTable { SQL.UpdateUserTable(dt); }
         public void UpdateUserFieldsInSBOTable<DT>(DT dt, params DataColumn[] pkColumns) where DT : DataTable { SQL.UpdateUserFieldsInSBOTable(dt, pkColumns); }
         public void DeleteUserTable<DT>(DT dt) where DT : DataTable, BxIUserTable { SQL.DeleteUserTable(dt); }
-        public IList<SqlError> ExecuteSQLFileInThisTransaction(string file, params string[] args) { return SQL.ExecuteSQLFileInThisTransaction(file, args); }
-        public IList<SqlError> ExecuteSQLFileInThisTransaction(string file, bool rollbackOnErrorMessageOutput, params string[] args) { return SQL.ExecuteSQLFileInThisTransaction(file, rollbackOnErrorMessageOutput, args); }
-        public IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, params string[] args) { return SQL.ExecuteSQLFileInThisTransactionwithTimeout(file, timeOut, args); }
-        public IList<SqlError> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args) { return SQL.ExecuteSQLFileInThisTransactionwithTimeout(file, timeOut, rollbackOnErrorMessageOutput, args); }
+        public IList<string> ExecuteSQLFileInThisTransaction(string file, params string[] args) { return SQL.ExecuteSQLFileInThisTransaction(file, args); }
+        public IList<string> ExecuteSQLFileInThisTransaction(string file, bool rollbackOnErrorMessageOutput, params string[] args) { return SQL.ExecuteSQLFileInThisTransaction(file, rollbackOnErrorMessageOutput, args); }
+        public IList<string> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, params string[] args) { return SQL.ExecuteSQLFileInThisTransactionwithTimeout(file, timeOut, args); }
+        public IList<string> ExecuteSQLFileInThisTransactionwithTimeout(string file, int timeOut, bool rollbackOnErrorMessageOutput, params string[] args) { return SQL.ExecuteSQLFileInThisTransactionwithTimeout(file, timeOut, rollbackOnErrorMessageOutput, args); }
         public void ClearInfoMessages() { SQL.ClearInfoMessages(); }
         public BxIDALModule DALModule { get { return SQL.DALModule; } }
         public void UpdateDataRows(DataRow[] rows) { SQL.UpdateDataRows(rows); }

@@ -67,6 +67,18 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void ExecuteSQL_StatementWithAServerNotice_ReturnsTheNotice()
+        {
+            using (BxADONETTransaction tx = new BxADONETTransaction(myParams, false))
+            {
+                var messages = tx.ExecuteSQL(-1, true, null, "DROP TABLE IF EXISTS \"DLT_NONE\"");
+                tx.Commit();
+
+                Assert.Contains("DLT_NONE", string.Join("|", messages));
+            }
+        }
+
+        [Fact]
         public void UserTableRow_InsertedAndUpdatedThroughTheTransaction_ReadsBackChanged()
         {
             string code = "T" + Guid.NewGuid().ToString("N").Substring(0, 20);
