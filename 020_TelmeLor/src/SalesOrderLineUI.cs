@@ -90,6 +90,7 @@ namespace TelmeLor
             uiLine.DocEntry = line.DocEntry;
             uiLine.ItemCode = line.ItemCode;
             uiLine.ItemsPerUnit = line.ItemsPerUnit;
+            uiLine.KeepWithZeroRemaining = line.KeepWithZeroRemaining;
             uiLine.LineNumber = line.LineNumber;
             uiLine.LineStatus = line.LineStatus;
             uiLine.ManageBatchNumbers = line.ManageBatchNumbers;
