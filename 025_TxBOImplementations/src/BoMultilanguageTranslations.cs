@@ -93,15 +93,17 @@ namespace TxBOImplementations
                     " AND " + transDetailTable + "." + languageCodeOfUserLanguageColumn + "=" + languageCode.ToString() +
                     " AND " + languageCodeOfUserLanguageColumn + " = " + codeInUserLanguagesColumn +
                     " AND " + keyFromHeaderColumn + " = " + numeratorColumn;
-                BxADONETRecordSet rs = new BxADONETRecordSet(this.myTransaction.DBConnectionParams, sqlQuery);
-                rs.MoveFirst();
-                while (!rs.EoF)
+                using (BxADONETRecordSet rs = new BxADONETRecordSet(this.myTransaction.DBConnectionParams, sqlQuery))
                 {
-                    // Add throws when one key comes back twice, so each code must have at most one
-                    // translation per language.
-                    outDict.Add(rs.GetFieldString(BxCoreUtility.DBColumnName(TxDataSet.Me.MultiLanguageTranslation.PrimaryKeyofobjectSBOColumn)),
-                        rs.GetFieldString(BxCoreUtility.DBColumnName(TxDataSet.Me.TranslationsInUserLanguages.TranslationContentSBOColumn)));
-                    rs.MoveNext();
+                    rs.MoveFirst();
+                    while (!rs.EoF)
+                    {
+                        // Add throws when one key comes back twice, so each code must have at most one
+                        // translation per language.
+                        outDict.Add(rs.GetFieldString(BxCoreUtility.DBColumnName(TxDataSet.Me.MultiLanguageTranslation.PrimaryKeyofobjectSBOColumn)),
+                            rs.GetFieldString(BxCoreUtility.DBColumnName(TxDataSet.Me.TranslationsInUserLanguages.TranslationContentSBOColumn)));
+                        rs.MoveNext();
+                    }
                 }
             }
             return outDict;
