@@ -62,11 +62,11 @@ namespace Backend.Tests
         }
 
         /// <summary>The scanner's lines of one document, prepared as mobile transactions; returns the head code.</summary>
-        internal static string PrepareLine(MobileWebAPIFixture fixture, VVDocumentTypeEnum docType, VVDocumentTypeEnum baseDocType, int baseDocEntry, string cardCode, string itemCode, decimal quantity)
+        internal static string PrepareLine(MobileWebAPIFixture fixture, VVDocumentTypeEnum docType, VVDocumentTypeEnum baseDocType, int baseDocEntry, string cardCode, string itemCode, decimal quantity, bool isDraft = false, int baseDocLine = 0)
         {
             MobileTransactionParameters line = new MobileTransactionParameters()
             {
-                DocType = docType, BaseDocType = baseDocType, BaseDocEntry = baseDocEntry, BaseDocLine = 0, BaseDocCardCode = cardCode,
+                DocType = docType, BaseDocType = baseDocType, BaseDocEntry = baseDocEntry, BaseDocLine = baseDocLine, BaseDocCardCode = cardCode, IsDraft = isDraft,
                 CardCode = cardCode, EmployeeID = 1, DocDate = DateTime.Today, PostingDate = DateTime.Today, ItemCode = itemCode,
                 Quantity = quantity, ItemsPerUnit = 1, WarehouseCode = "MWA-W1", BinInternalNumber = -1, ToBinInternalNumber = -1
             };
@@ -150,7 +150,7 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void GetOpenAPReserveInvoicesOrPurchaseOrders_ListsTheDraftReceiptWithItsOpenLineCount()
+        public void GetOpenAPReserveInvoicesOrPurchaseOrders_ListsTheDraftReceiptWithItsOpenAndReceivedLineCounts()
         {
             InsertItemAndPartner("MWA-PUR3", "MWA-V1", "S", 0);
             // the add-on's user fields on the drafts, as its database setup adds them
@@ -163,6 +163,8 @@ namespace Backend.Tests
             StandInDatabase.Execute("DELETE FROM \"OUQR\" WHERE \"QName\" = 'bx_mobile_wh9_goodsreceiptpo_query_custom'");
             StandInDatabase.Execute("INSERT INTO \"OUQR\" (\"IntrnalKey\", \"QCategory\", \"QName\", \"QString\") SELECT COALESCE(MAX(\"IntrnalKey\"), 0) + 1, -1, ?, ? FROM \"OUQR\"",
                 "bx_mobile_wh9_goodsreceiptpo_query_custom", "SELECT 20 AS \"DocType\", 98004 AS \"DocEntry\"");
+            // a line of the draft already prepared on the scanner, under a draft head
+            PrepareLine(myFixture, VVDocumentTypeEnum.PurchaseDeliveryNotes, VVDocumentTypeEnum.PurchaseDeliveryNotes, 98004, "MWA-V1", "MWA-PUR3", 2, true, 1);
             try
             {
                 TelmeLor.PagingResult result = myFixture.Controller<BXMobileLMSPurchaseOrdersController>().GetOpenAPReserveInvoicesOrPurchaseOrders(
@@ -171,6 +173,7 @@ namespace Backend.Tests
                 TelmeLor.PurchaseDocumentBase draft = Assert.Single(result.PurchaseDocuments);
                 Assert.Equal(98004, draft.DocEntry);
                 Assert.Equal(2, draft.LineCountOpen);
+                Assert.Equal(1, draft.Received);
             }
             finally
             {

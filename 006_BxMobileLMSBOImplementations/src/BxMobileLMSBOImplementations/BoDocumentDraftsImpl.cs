@@ -474,11 +474,10 @@ namespace BxMobileLMSBOImplementations
 				List<int> linesForDoc = new List<int>();
 				foreach (TelmeLorSet.MobileTransactionLineRow line in linesCreatedInSBO)
 				{
-					// Unlike the pending count in DocumentDrafts_GetListOfOpen, lines whose head
-					// is a draft head are skipped here, so Received counts lines from non-draft
-					// heads only.
+					// As in the pending count in DocumentDrafts_GetListOfOpen, only lines whose head
+					// is a draft head are kept, so Received counts lines from draft heads only.
 					if (line.BaseDocEntry != row.DocEntrySBO || line.BaseDocType != TelmeLorSet.VVDocumentTypeEnum.PurchaseDeliveryNotes ||
-						dbHeadCodes.Contains(line.HeadCode)) continue;
+						!dbHeadCodes.Contains(line.HeadCode)) continue;
 					// Received is the number of distinct base lines, so several mobile lines on
 					// one base line count once.
 					if (!linesForDoc.Contains(line.BaseDocLine)) linesForDoc.Add(line.BaseDocLine);
