@@ -223,7 +223,7 @@ namespace BXMobileLMSBLL
                             LineNumber = line.LineNumber,
                             LineStatus = line.LineStatus,
                             PreparedForTransfer = line.PreparedForTransfer,
-                            RemainingOpenQuantity = !useRemainingOpenQuantity ? alloc.Quantity / line.ItemsPerUnit : line.RemainingOpenQuantity / line.ItemsPerUnit,
+                            RemainingOpenQuantity = !useRemainingOpenQuantity ? alloc.Quantity / line.ItemsPerUnit : line.RemainingOpenQuantity,
                             SpecialBinCode = line.SpecialBinCode,
                             Unit = line.Unit,
                             UoMCode = line.UoMCode,
@@ -321,10 +321,10 @@ namespace BXMobileLMSBLL
                                 // batch is not allocated. In batch transfer mode the entry must
                                 // also match the row's empty batch plus its item, warehouse and
                                 // bin.
-                                relevantEntries = mobileEntries.Where(e => string.IsNullOrEmpty(e.BatchNumber) ||
-                                                                        (!allocBatches.Contains(e.BatchNumber) &&
+                                relevantEntries = mobileEntries.Where(e => (string.IsNullOrEmpty(e.BatchNumber) ||
+                                                                        !allocBatches.Contains(e.BatchNumber)) &&
                                                                         (e.ItemCode == line.ItemCode && e.WHCodeTrans == line.WarehouseCode && e.BinCode == line.BinCode && e.BatchNumber == line.DistNumber)
-                                                                        )).ToList<TelmeLorSet.MobileTransactionEntryRow>();
+                                                                        ).ToList<TelmeLorSet.MobileTransactionEntryRow>();
                             }
                             else
                                 relevantEntries = mobileEntries.Where(e => string.IsNullOrEmpty(e.BatchNumber) || !allocBatches.Contains(e.BatchNumber)).ToList<TelmeLorSet.MobileTransactionEntryRow>();

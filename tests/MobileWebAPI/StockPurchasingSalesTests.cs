@@ -254,6 +254,62 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public void GetSalesOrderLines_CreationTypeOneWithAnOverdrawnAllocation_ShowsTheOpenQuantityOfTheLineInItsUnits()
+        {
+            InsertItemAndPartner("MWA-BAT3", "MWA-C2", "C", 40);
+            StandInDatabase.Execute("UPDATE \"OITM\" SET \"ManBtchNum\" = 'Y' WHERE \"ItemCode\" = 'MWA-BAT3'");
+            InsertOpenDocument("ORDR", "RDR1", 98009, "MWA-C2", "MWA-BAT3");
+            StandInDatabase.Execute("UPDATE \"RDR1\" SET \"NumPerMsr\" = 2 WHERE \"DocEntry\" = 98009");
+            // batch B-9 allocated to the order's line: 4 items, then 6 items of it delivered by an ended scan
+            StandInDatabase.Execute("DELETE FROM \"OBTN\" WHERE \"AbsEntry\" = 98009");
+            StandInDatabase.Execute("INSERT INTO \"OBTN\" (\"AbsEntry\", \"ItemCode\", \"SysNumber\", \"DistNumber\") VALUES (98009, 'MWA-BAT3', 1, 'B-9')");
+            StandInDatabase.Execute("DELETE FROM \"ITL1\" WHERE \"LogEntry\" = 98009");
+            StandInDatabase.Execute("DELETE FROM \"OITL\" WHERE \"LogEntry\" = 98009");
+            StandInDatabase.Execute("INSERT INTO \"OITL\" (\"LogEntry\", \"ItemCode\", \"ManagedBy\", \"LocCode\", \"ApplyEntry\", \"ApplyLine\", \"ApplyType\") " +
+                "VALUES (98009, 'MWA-BAT3', 10000044, 'MWA-W1', 98009, 0, 17)");
+            StandInDatabase.Execute("INSERT INTO \"ITL1\" (\"LogEntry\", \"ItemCode\", \"SysNumber\", \"MdAbsEntry\", \"Quantity\", \"AllocQty\") VALUES (98009, 'MWA-BAT3', 1, 98009, 0, 4)");
+            StandInDatabase.Execute("DELETE FROM \"@BXPLMSMOBTEN\" WHERE \"U_BXPLnCod\" IN (SELECT \"Code\" FROM \"@BXPLMSMOBTLN\" WHERE \"U_BXPBsDcE\" = ?)", 98009);
+            StandInDatabase.Execute("DELETE FROM \"@BXPLMSMOBTLN\" WHERE \"U_BXPBsDcE\" = ?", 98009);
+            string headCode = PrepareLine(myFixture, VVDocumentTypeEnum.DeliveryNotes, VVDocumentTypeEnum.Orders, 98009, "MWA-C2", "MWA-BAT3", 6);
+            StandInDatabase.Execute("UPDATE \"@BXPLMSMOBTEN\" SET \"U_BXPBatNm\" = 'B-9', \"U_BXPTrxSt\" = 60 WHERE \"U_BXPHdCd\" = ?", headCode);
+            StandInDatabase.Execute("DELETE FROM \"OUQR\" WHERE \"QName\" = 'bx_mobile_wh9_document_creation_type'");
+            StandInDatabase.Execute("INSERT INTO \"OUQR\" (\"IntrnalKey\", \"QCategory\", \"QName\", \"QString\") SELECT COALESCE(MAX(\"IntrnalKey\"), 0) + 1, -1, ?, ? FROM \"OUQR\"",
+                "bx_mobile_wh9_document_creation_type", "SELECT 1 AS \"BXDOCTYP\"");
+            try
+            {
+                List<SalesOrderLine> lines = myFixture.Controller<BXMobileLMSSalesOrdersController>().GetSalesOrderLines(98009, false, false, false, 0, 1, headCode);
+
+                // the whole open quantity of the line, 10 units of 2
+                Assert.Equal(new[] { "B-9|10" }, lines.ConvertAll(l => l.DistNumber + "|" + l.RemainingOpenQuantity.ToString("0")));
+            }
+            finally
+            {
+                StandInDatabase.Execute("DELETE FROM \"OUQR\" WHERE \"QName\" = 'bx_mobile_wh9_document_creation_type'");
+            }
+        }
+
+        [Fact]
+        public void GetSalesOrderLines_ForBatchTransfer_TakesAnEndedScanWithoutBatchOffTheLineOfItsItemOnly()
+        {
+            InsertItemAndPartner("MWA-BAT5", "MWA-C2", "C", 20);
+            InsertItemAndPartner("MWA-BAT4", "MWA-C2", "C", 20);
+            StandInDatabase.Execute("UPDATE \"OITM\" SET \"ManBtchNum\" = 'Y' WHERE \"ItemCode\" IN ('MWA-BAT4', 'MWA-BAT5')");
+            InsertOpenDocument("ORDR", "RDR1", 98010, "MWA-C2", "MWA-BAT4");
+            StandInDatabase.Execute("INSERT INTO \"RDR1\" (\"DocEntry\", \"LineNum\", \"VisOrder\", \"ItemCode\", \"Quantity\", \"OpenQty\", \"LineStatus\", \"WhsCode\", \"Price\", \"NumPerMsr\") " +
+                "VALUES (98010, 1, 1, 'MWA-BAT5', 10, 10, 'O', 'MWA-W1', 2, 1)");
+            // an ended transfer scan of 4 of the first line's item, without a batch, on the order's batch transfer line
+            StandInDatabase.Execute("DELETE FROM \"@BXPLMSMOBTEN\" WHERE \"U_BXPLnCod\" IN (SELECT \"Code\" FROM \"@BXPLMSMOBTLN\" WHERE \"U_BXPBsDcE\" = ?)", 98010);
+            StandInDatabase.Execute("DELETE FROM \"@BXPLMSMOBTLN\" WHERE \"U_BXPBsDcE\" = ?", 98010);
+            string headCode = PrepareLine(myFixture, VVDocumentTypeEnum.StockTransferRequest, VVDocumentTypeEnum.Orders, 98010, "MWA-C2", "MWA-BAT4", 4);
+            StandInDatabase.Execute("UPDATE \"@BXPLMSMOBTLN\" SET \"U_BXPBsDcL\" = -999 WHERE \"U_BXPHdCd\" = ?", headCode);
+            StandInDatabase.Execute("UPDATE \"@BXPLMSMOBTEN\" SET \"U_BXPTrxSt\" = 60 WHERE \"U_BXPHdCd\" = ?", headCode);
+
+            List<SalesOrderLine> lines = myFixture.Controller<BXMobileLMSSalesOrdersController>().GetSalesOrderLines(98010, true, true, false, 0, 1, null);
+
+            Assert.Equal(new[] { "MWA-BAT4|6", "MWA-BAT5|10" }, lines.ConvertAll(l => l.ItemCode + "|" + l.RemainingOpenQuantity.ToString("0")));
+        }
+
+        [Fact]
         public void GetAllocationsForDocLine_OfASalesReturnRequestLine_ReturnsTheBatchAllocatedToIt()
         {
             InsertItemAndPartner("MWA-BAT2", "MWA-C2", "C", 20);
