@@ -233,6 +233,19 @@ namespace Backend.Tests
                 "WHERE h.\"DocEntry\" = ? AND m.\"Code\" = ?", Assert.Single(docEntries), headCode));
         }
 
+        /// <summary>A batch of the item, numbered like the order, allocated to the order's first line.</summary>
+        private static void AllocateBatchToTheFirstLine(int docEntry, string itemCode, string batch, int quantity)
+        {
+            StandInDatabase.Execute("DELETE FROM \"OBTN\" WHERE \"AbsEntry\" = ?", docEntry);
+            StandInDatabase.Execute("INSERT INTO \"OBTN\" (\"AbsEntry\", \"ItemCode\", \"SysNumber\", \"DistNumber\") VALUES (?, ?, 1, ?)", docEntry, itemCode, batch);
+            StandInDatabase.Execute("DELETE FROM \"ITL1\" WHERE \"LogEntry\" = ?", docEntry);
+            StandInDatabase.Execute("DELETE FROM \"OITL\" WHERE \"LogEntry\" = ?", docEntry);
+            StandInDatabase.Execute("INSERT INTO \"OITL\" (\"LogEntry\", \"ItemCode\", \"ManagedBy\", \"LocCode\", \"ApplyEntry\", \"ApplyLine\", \"ApplyType\") " +
+                "VALUES (?, ?, 10000044, 'MWA-W1', ?, 0, 17)", docEntry, itemCode, docEntry);
+            StandInDatabase.Execute("INSERT INTO \"ITL1\" (\"LogEntry\", \"ItemCode\", \"SysNumber\", \"MdAbsEntry\", \"Quantity\", \"AllocQty\") VALUES (?, ?, 1, ?, 0, ?)",
+                docEntry, itemCode, docEntry, quantity);
+        }
+
         [Fact]
         public void GetSalesOrderLines_OfABatchItemWithAnAllocation_SplitsTheLineByTheAllocatedBatch()
         {
@@ -240,13 +253,7 @@ namespace Backend.Tests
             StandInDatabase.Execute("UPDATE \"OITM\" SET \"ManBtchNum\" = 'Y' WHERE \"ItemCode\" = 'MWA-BAT1'");
             InsertOpenDocument("ORDR", "RDR1", 98007, "MWA-C2", "MWA-BAT1");
             // batch B-7 allocated to the order's line: 4 of its 10
-            StandInDatabase.Execute("DELETE FROM \"OBTN\" WHERE \"AbsEntry\" = 98007");
-            StandInDatabase.Execute("INSERT INTO \"OBTN\" (\"AbsEntry\", \"ItemCode\", \"SysNumber\", \"DistNumber\") VALUES (98007, 'MWA-BAT1', 1, 'B-7')");
-            StandInDatabase.Execute("DELETE FROM \"ITL1\" WHERE \"LogEntry\" = 98007");
-            StandInDatabase.Execute("DELETE FROM \"OITL\" WHERE \"LogEntry\" = 98007");
-            StandInDatabase.Execute("INSERT INTO \"OITL\" (\"LogEntry\", \"ItemCode\", \"ManagedBy\", \"LocCode\", \"ApplyEntry\", \"ApplyLine\", \"ApplyType\") " +
-                "VALUES (98007, 'MWA-BAT1', 10000044, 'MWA-W1', 98007, 0, 17)");
-            StandInDatabase.Execute("INSERT INTO \"ITL1\" (\"LogEntry\", \"ItemCode\", \"SysNumber\", \"MdAbsEntry\", \"Quantity\", \"AllocQty\") VALUES (98007, 'MWA-BAT1', 1, 98007, 0, 4)");
+            AllocateBatchToTheFirstLine(98007, "MWA-BAT1", "B-7", 4);
 
             List<SalesOrderLine> lines = myFixture.Controller<BXMobileLMSSalesOrdersController>().GetSalesOrderLines(98007, false, false, false, 0, 1, null);
 
@@ -261,13 +268,7 @@ namespace Backend.Tests
             InsertOpenDocument("ORDR", "RDR1", 98009, "MWA-C2", "MWA-BAT3");
             StandInDatabase.Execute("UPDATE \"RDR1\" SET \"NumPerMsr\" = 2 WHERE \"DocEntry\" = 98009");
             // batch B-9 allocated to the order's line: 4 items, then 6 items of it delivered by an ended scan
-            StandInDatabase.Execute("DELETE FROM \"OBTN\" WHERE \"AbsEntry\" = 98009");
-            StandInDatabase.Execute("INSERT INTO \"OBTN\" (\"AbsEntry\", \"ItemCode\", \"SysNumber\", \"DistNumber\") VALUES (98009, 'MWA-BAT3', 1, 'B-9')");
-            StandInDatabase.Execute("DELETE FROM \"ITL1\" WHERE \"LogEntry\" = 98009");
-            StandInDatabase.Execute("DELETE FROM \"OITL\" WHERE \"LogEntry\" = 98009");
-            StandInDatabase.Execute("INSERT INTO \"OITL\" (\"LogEntry\", \"ItemCode\", \"ManagedBy\", \"LocCode\", \"ApplyEntry\", \"ApplyLine\", \"ApplyType\") " +
-                "VALUES (98009, 'MWA-BAT3', 10000044, 'MWA-W1', 98009, 0, 17)");
-            StandInDatabase.Execute("INSERT INTO \"ITL1\" (\"LogEntry\", \"ItemCode\", \"SysNumber\", \"MdAbsEntry\", \"Quantity\", \"AllocQty\") VALUES (98009, 'MWA-BAT3', 1, 98009, 0, 4)");
+            AllocateBatchToTheFirstLine(98009, "MWA-BAT3", "B-9", 4);
             StandInDatabase.Execute("DELETE FROM \"@BXPLMSMOBTEN\" WHERE \"U_BXPLnCod\" IN (SELECT \"Code\" FROM \"@BXPLMSMOBTLN\" WHERE \"U_BXPBsDcE\" = ?)", 98009);
             StandInDatabase.Execute("DELETE FROM \"@BXPLMSMOBTLN\" WHERE \"U_BXPBsDcE\" = ?", 98009);
             string headCode = PrepareLine(myFixture, VVDocumentTypeEnum.DeliveryNotes, VVDocumentTypeEnum.Orders, 98009, "MWA-C2", "MWA-BAT3", 6);
